@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using _taltaTiaDataLayer;
+using _renriZo.ViewModels.PrintTicket;
+using System.Windows.Forms;
+using _renriZo.ViewModels.Document;
+using _taltaTiaUtil;
+using _renriZo.ViewModels.Payment;
+using _renriZo.ReceiptPrinting;
+using _5.NetDataWebAPI.Models.Rest.Account;
+using _renriZo.ViewModels.Category;
+using _renriZo.ViewModels.Area;
+using _renriZo.ViewModels.Printer;
+using _renriZo.ViewModels.Item;
+using _renriZo.ViewModels.Customer;
+using _renriZo.ViewModels.Table;
+using _renriZo.ViewModels.Order;
+using _renriZo.ViewModels.NF525;
+using _5.NetDataWebAPI.Models.Rest.NF525;
+using System.Data.SqlClient;
+using _renriZo.LanguageProvider;
+using _renriZo.AppServices;
+using System.ServiceModel.Syndication;
+using _taltaTiaDataLayer.Misc;
+using _renriZo.FullPayment;
+using _renriZo.ViewModels.ItemPriceArea;
+using _renriZo.ReceiptPrinting.Canvas;
+using System.Data.Linq;
+using _renriZo.Office;
+
+using _renriZo.ViewModels.Conveyor;
+
+namespace _renriZo
+{
+    public class EvmedorBL : MyBL
+    {
+        /// <summary>
+        /// Fills both ref values from the database counter; if the procedure hands back no series,
+        /// numbering restarts at series 1, number 1.
+        /// </summary>
+        public static void GetNextSubLotNumero(ref int serieSBI, ref int nrSBI)
+        {
+            Nullable<int> _serie = 1;
+            Nullable<int> _nr = 1;
+            using(_taltaTiaDataLayer._taltaTiaDataContext DC = MyBL.GetNewDC())
+            {
+                DC.pGetNewSubLotSerieNr(ref _serie, ref _nr);
+            }
+            if(_serie != null) 
+            {
+                serieSBI = _serie.Value;
+                nrSBI = _nr.Value;
+            }
+            else 
+            {
+                serieSBI = 1;
+                nrSBI = 1;
+            }
+
+            // On a Batista conveyor the series is never below 10, so a lower stored series is
+            // raised to 10 with the number kept.
+            if (Conveyor.ConveyorType == Conveyor.EConveyorType.Batista && serieSBI < 10)
+                serieSBI = 10;
+        }
+
+        /// <summary>
+        /// Numbers every sub-lot in list order with one series and consecutive numbers from the
+        /// fetched start, then saves sub-lots and items in one submit.
+        /// </summary>
+        public static void InsertSubLots(List<SubLot> lstsubLots)
+        {
+            using (_taltaTiaDataLayer._taltaTiaDataContext DC = MyBL.GetNewDC())
+            {
+                try
+                {
+                    int _serie = 1;
+                    int _nr = 1;
+                    // The start is fetched through a separate context, so two callers running
+                    // together can receive the same series and number.
+                    EvmedorBL.GetNextSubLotNumero(ref _serie, ref _nr);
+                    foreach (SubLot subLot in lstsubLots)
+                    {
+                        subLot.sbl_Serie = _serie;
+                        // Post-increment: the first sub-lot takes the fetched number, e.g. start 5
+                        // with three sub-lots gives 5, 6, 7.
+                        subLot.sbl_Numero = _nr++;
+                        DC.SubLot.InsertOnSubmit(subLot);
+                    }
+                    var alsbi = lstsubLots.SelectMany(f => f.SubLotItem).ToList();
+                    DC.SubLotItem.InsertAllOnSubmit(alsbi);
+                    DC.SubmitChanges();
+                }
+                catch (Exception exc)
+                {
+                    // Failures are only logged; the caller gets no exception and nothing is saved.
+                    Log5NetLocal.log.Error(exc.Message);
+                }
+            }
+        }
+    }
+}
