@@ -13,7 +13,6 @@ using _renriZo.ViewModels;
 using System.Data;
 using System.Xml.Serialization;
 using _taltaTiaUtil;
-using System.IdentityModel.Tokens;
 using _taltaTiaUtil.WS.WebModels;
 
 namespace _renriZo

@@ -1,11 +1,9 @@
 using System;
-using _5NetDataLayer;
+using _taltaTiaDataLayer;
 using System.Data.Linq;
 using System.Linq.Expressions;
-using _5NetUtil.Emails;
 using System.Net.Mail;
-using _5NetTravelAPIExchange;
-using _5NetUtil;
+using _taltaTiaUtil;
 
 
 namespace _renriZo

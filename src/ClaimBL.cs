@@ -1,11 +1,11 @@
-using _5NetUtil;
+using _taltaTiaUtil;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using _renriZo.ViewModels;
-using _5NetDataLayer;
+using _taltaTiaDataLayer;
 
 namespace _renriZo
 {
@@ -24,7 +24,7 @@ namespace _renriZo
         {
             List<NameValueOVM> lst = new List<NameValueOVM>();
 
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {
@@ -57,7 +57,7 @@ namespace _renriZo
         {
             List<PecaFamilia> lst = new List<PecaFamilia>();
 
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {
@@ -84,7 +84,7 @@ namespace _renriZo
         public static B2BClaim GetB2BClaimByClaimID(int? p_ClaimID)
         {
             B2BClaim claim = new B2BClaim();
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {
@@ -106,7 +106,7 @@ namespace _renriZo
         {
             List<B2BClaimArticleCategory> lstB2BClaimArticleCategory = null;
 
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {
@@ -128,7 +128,7 @@ namespace _renriZo
         public static bool UpdateB2BClaimByClaim(int? claimID)
         {
             bool updated = false;
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {
@@ -158,7 +158,7 @@ namespace _renriZo
         public static bool IsClaim(int serie, int numero)
         {
             bool isClaim = false;
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {
@@ -200,7 +200,7 @@ namespace _renriZo
         public static bool SetClaimToTicket(Ticket t, int claimID)
         {
             bool isSet = false;
-            using (_5NetDataContext dc = GetNewDC())
+            using (_taltaTiaDataContext dc = GetNewDC())
             {
                 try
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using _taltaTiaDataLayer;
-using _taltaTiaDataLayer.Extension;
 using _renriZo.ViewModels;
 using System.Data.SqlClient;
 using _taltaTiaUtil;

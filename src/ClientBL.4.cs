@@ -9,7 +9,7 @@ using System.Data.Linq;
 
 namespace _renriZo
 {
-    public class ClientBL : MyBL
+    public partial class ClientBL : MyBL
     {
         /// <summary>
         /// Searches central by card or app code and mirrors the result into the local database. For

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using _5NetDataLayer;
-using _5NetUtil;
+using _taltaTiaDataLayer;
+using _taltaTiaUtil;
 using _renriZo.WebService;
 using System.Data.SqlClient;
-using _5NetApiLibs;
 using Microsoft.VisualBasic;
 
 namespace _renriZo
@@ -26,7 +25,7 @@ namespace _renriZo
 				Log5NetLocal.log.Debug("retour API => " + aclResp.errorCode);
 				if (aclResp.errorCode == EApiError.NoError)
 				{
-					using (_5NetDataContext dc = GetNewDC(false))
+					using (_taltaTiaDataContext dc = GetNewDC(false))
 					{
 						CartaoCliente crt = null;
 						if (aclResp.customer != null)

@@ -1,17 +1,15 @@
 using System;
 
 using System.Linq;
-using _5NetDataLayer;
+using _taltaTiaDataLayer;
 using _renriZo.ViewModels;
 using System.Security.Claims;
-using _5NetUtil;
+using _taltaTiaUtil;
 using System.Data.Linq;
 using _renriZo.WebService;
 using _renriZo.SRSynchro;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using _renriZo.Api.Localization;
-using _renriZo.Api.Common.Data;
 
 
 namespace _renriZo
@@ -165,7 +163,7 @@ namespace _renriZo
         public static CartaoCliente CheckGenericPrivilegeClient()
         {
             CartaoCliente ret = null;
-            using (_5NetDataContext DC = GetNewDC(false))
+            using (_taltaTiaDataContext DC = GetNewDC(false))
             {
                 try
                 {
@@ -200,7 +198,7 @@ namespace _renriZo
         /// </summary>
         public static void InsertGenericClientPrivilege()
         {
-            using (_5NetDataContext DC = GetNewDC(false))
+            using (_taltaTiaDataContext DC = GetNewDC(false))
             {
                 try
                 {

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using _5NetDataLayer;
+using _taltaTiaDataLayer;
 
 namespace _renriZo
 {

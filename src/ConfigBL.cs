@@ -9,9 +9,9 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
-using _5NetDataLayer;
-using _5NetTranslate;
-using _5NetUtil;
+using _taltaTiaDataLayer;
+using _taltaTiaTranslate;
+using _taltaTiaUtil;
 using _renriZo;
 using System.Linq;
 using _renriZo.ViewModels;
@@ -127,7 +127,7 @@ namespace _renriZo
         //
         public static void ReLoadTestMode()
         {
-            using (_5NetDataContext ctx = new _5NetDataContext(ConnectionString))
+            using (_taltaTiaDataContext ctx = new _taltaTiaDataContext(ConnectionString))
             {
                 // Field name and value are compared case-insensitively; any value other than
                 // ACTIVE, or no row, turns test mode off.
@@ -165,7 +165,7 @@ namespace _renriZo
             System.ComponentModel.PropertyDescriptorCollection properties =
                 TypeDescriptor.GetProperties(_INIVM);
 
-            using (_5NetDataContext ctx = new _5NetDataContext(ConnectionString))
+            using (_taltaTiaDataContext ctx = new _taltaTiaDataContext(ConnectionString))
             {
                 try
                 {
@@ -226,11 +226,11 @@ namespace _renriZo
             System.ComponentModel.PropertyDescriptorCollection properties =
                 TypeDescriptor.GetProperties(_Customizacao);
 
-            using (_5NetDataContext ctx = new _5NetDataContext(ConnectionString))
+            using (_taltaTiaDataContext ctx = new _taltaTiaDataContext(ConnectionString))
             {
                 // Only the current shop's rows are loaded, so LojaBL.CurrentLoja must be set
                 // before this runs.
-                List<Customizacao> items = _5NetDataLayer.Customizacao.GetAll(ctx, LojaBL.CurrentLoja.loj_Codigo);
+                List<Customizacao> items = _taltaTiaDataLayer.Customizacao.GetAll(ctx, LojaBL.CurrentLoja.loj_Codigo);
 
                 foreach (System.ComponentModel.PropertyDescriptor p in properties)
                 {
@@ -288,9 +288,9 @@ namespace _renriZo
             System.ComponentModel.PropertyDescriptorCollection properties =
                 TypeDescriptor.GetProperties(_Configuracao);
 
-            using (_5NetDataContext ctx = new _5NetDataContext(ConnectionString))
+            using (_taltaTiaDataContext ctx = new _taltaTiaDataContext(ConnectionString))
             {
-                List<Configuracao> items = _5NetDataLayer.Configuracao.GetAll(ctx);
+                List<Configuracao> items = _taltaTiaDataLayer.Configuracao.GetAll(ctx);
 
                 foreach (System.ComponentModel.PropertyDescriptor p in properties)
                 {
@@ -502,7 +502,7 @@ namespace _renriZo
         {
             List<Pais> items = new List<Pais>();
 
-            using (var ctx = new _5NetDataContext(MyBL.ConnectionString))
+            using (var ctx = new _taltaTiaDataContext(MyBL.ConnectionString))
             {
                 items.AddRange(ctx.Pais.OrderBy(f => f.pai_Nome).ToList());
             }
@@ -513,7 +513,7 @@ namespace _renriZo
         public static Pais GetPaisByCodigo(int codigo)
         {
             Pais item;
-            using (_5NetDataContext ctx = new _5NetDataContext(ConnectionString))
+            using (_taltaTiaDataContext ctx = new _taltaTiaDataContext(ConnectionString))
             {
                 item = ctx.Pais.FirstOrDefault(f => f.pai_Codigo == codigo);
             }
@@ -570,7 +570,7 @@ namespace _renriZo
         public static void CheckSerieSAFT()
         {
             Document doc = null;
-            using (_5NetDataContext ctx = new _5NetDataContext(MyBL.ConnectionString))
+            using (_taltaTiaDataContext ctx = new _taltaTiaDataContext(MyBL.ConnectionString))
             {
                 int Year = DateTime.Now.Year;
 
@@ -599,7 +599,7 @@ namespace _renriZo
 
         public static DateTime? GetStartDateChecksNF525()
         {
-            using (var ctx = new _5NetDataContext(MyBL.ConnectionString))
+            using (var ctx = new _taltaTiaDataContext(MyBL.ConnectionString))
             {
                 // Returns the date of the first update with version at least 6429, or null when
                 // none exists.

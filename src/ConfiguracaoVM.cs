@@ -1,6 +1,5 @@
 using System;
 using _taltaTiaDataLayer;
-using _taltaTiaUtil.Extensoes;
 using _taltaTiaUtil;
 using System.Net.Mail;
 using System.Drawing;

@@ -8,7 +8,6 @@ using _renriZo.ViewModels.Conveyor;
 using _taltaTiaDataLayer;
 using _taltaTiaUtil;
 using _taltaTiaTranslate;
-using _renriZo.AppObjs;
 
 namespace _renriZo
 {

@@ -1,5 +1,5 @@
-using _5NetDataLayer;
-using _5NetUtil;
+using _taltaTiaDataLayer;
+using _taltaTiaUtil;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -663,7 +663,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
         /// become cas.Where. "N" and empty reads are treated as "not yet" and polling continues
         /// until the timeout.
         /// </summary>
-        public Cascon DiscoverPositionConvoyerCascon(_5NetUtil.NTLog log, ConfiguracaoVM oconf)
+        public Cascon DiscoverPositionConvoyerCascon(_taltaTiaUtil.NTLog log, ConfiguracaoVM oconf)
         {
             log.TraceMethod();
             Cascon cas = new Cascon();

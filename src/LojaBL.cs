@@ -14,12 +14,6 @@ using _renriZo.ViewModels;
 
 namespace _renriZo
 {
-    public enum EStoreType
-    {
-        AppStore,
-        GooglePlay
-    }
-
     /// <summary>
     /// All store data comes from the first Loja row. Every member reads it through CurrentLoja,
     /// except GetBrandName and GetBrandImage, which read the backing field directly.

@@ -1,4 +1,4 @@
-using _5NetDataLayer;
+using _taltaTiaDataLayer;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -14,7 +14,7 @@ namespace _renriZo
         public static ObservacaoCor GetOrInsertNew_ObservacaoCorDiv(string Name)
         {
             ObservacaoCor ob = null;
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 ob = dc.ObservacaoCor.FirstOrDefault(f => f.obc_Nome == Name);
                 if (null == ob)
@@ -57,7 +57,7 @@ namespace _renriZo
         public static ObservacaoMarca GetOrInsertNew_ObservacaoMarcaDiv(string Name)
         {
             ObservacaoMarca ob = null;
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 ob = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_Nome == Name);
                 if (null == ob)
@@ -91,7 +91,7 @@ namespace _renriZo
         public static ObservacaoEstampa GetOrInsertNew_ObservacaoEstampaDiv(string Name)
         {
             ObservacaoEstampa ob = null;
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 ob = dc.ObservacaoEstampa.FirstOrDefault(f => f.obe_Nome == Name);
                 if (null == ob)
@@ -124,7 +124,7 @@ namespace _renriZo
         public static ObservacaoTamanho GetOrInsertNew_ObservacaoTamanho(string Name)
         {
             ObservacaoTamanho ob = null;
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 ob = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_Nome == Name);
                 if (null == ob)
@@ -158,7 +158,7 @@ namespace _renriZo
         /// </summary>
         public static void InsertOrUpdateObsTamanho(List<ObservacaoTamanho> lst, bool OnlyInsert = true)
         {
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 int sup = 0;
                 int ins = 0;
@@ -209,7 +209,7 @@ namespace _renriZo
         /// </summary>
         public static void InsertOrUpdateObsCor(List<ObservacaoCor> lst, bool OnlyInsert = true)
         {
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 int sup = 0;
                 int ins = 0;
@@ -246,7 +246,7 @@ namespace _renriZo
         /// </summary>
         public static void InsertOrUpdateObsMarca(List<ObservacaoMarca> lst)
         {
-            using (_5NetDataContext dc = GetNewDC(false))
+            using (_taltaTiaDataContext dc = GetNewDC(false))
             {
                 int sup = 0;
                 int ins = 0;

@@ -2,14 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
-using _renriZo.PromoServiceReference;
 using _taltaTiaDataLayer;
 using _renriZo.ViewModels.TvTicket;
 using _taltaTiaTranslate;
-using _renriZo.Controls.Login;
-using _taltaTiaApiLibs.Jeebaz.Models.IA;
 using System.Data.Linq;
-using _taltaTiaApiLibs.Jeebaz.Models.Ticket;
 
 namespace _renriZo
 {

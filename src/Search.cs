@@ -1,12 +1,9 @@
-using _5NetDataLayer;
-using _5NetTranslate;
-using _5NetUtil;
+using _taltaTiaDataLayer;
+using _taltaTiaTranslate;
+using _taltaTiaUtil;
 using _renriZo;
 using _renriZo.Helpers;
-using _renriZo.Helpers.PRINT;
-using _renriZo.TPV;
 using _renriZo.ViewModels;
-using _renriZo.ViewModels.Search;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
@@ -40,7 +37,7 @@ public class Search : MyBL
 		searchType.SearchString = SearchString;
 		searchType.OnlyActive = OnlyActive;
 
-		using (_5NetDataContext dataContext = MyBL.GetNewDC(false))
+		using (_taltaTiaDataContext dataContext = MyBL.GetNewDC(false))
 		{
 			
 			string searchCmd = searchType.GetSQL();

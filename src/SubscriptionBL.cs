@@ -4,7 +4,6 @@ using _taltaTiaDataLayer;
 using System.Linq;
 using _taltaTiaTranslate;
 using System.Text;
-using _renriZo.Domains;
 using _renriZo.ViewModels;
 
 namespace _renriZo

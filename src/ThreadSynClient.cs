@@ -1,6 +1,6 @@
 using _renriZo.SRSynchro;
 using _renriZo.WebService;
-using _5NetUtil;
+using _taltaTiaUtil;
 using System;
 using System.ServiceModel;
 using System.Threading;

@@ -10,29 +10,11 @@ using _renriZo.ViewModels;
 using _taltaTiaDataLayer;
 using _taltaTiaTranslate;
 using _taltaTiaUtil;
-using _renriZo.Clones.WebserviceLight.Model;
-using _renriZo.Clones.WebserviceLight.Business;
-using _renriZo.Model;
-using _renriZo.Clones.WebserviceLight.Clone;
 using _renriZo.ViewModels.Print;
 
 using System.Net.Sockets;
 using System.Drawing.Drawing2D;
 
-using _taltaTiaApiLibs.Windsor;
-using _taltaTiaApiLibs.Windsor.Enums;
-using _taltaTiaApiLibs.Windsor.Arrt1Inner;
-using _taltaTiaApiLibs.Windsor.Models.Enums;
-using _taltaTiaApiLibs.Negentropia.Ticket;
-using _taltaTiaApiLibs.Negentropia.Ticket.PayloadInner;
-using _taltaTiaApiLibs.Negentropia.Ticket.PayloadInner.Enums;
-using _taltaTiaApiLibs.Negentropia;
-using _taltaTiaApiLibs.Negentropia.Contact;
-using _taltaTiaApiLibs.Negentropia.Contact.PayloadInner;
-using _taltaTiaApiLibs.Negentropia.Customer;
-using vma = _taltaTiaApiLibs.Negentropia.Ticket.PayloadInner.Vat;
-using swc = _taltaTiaApiLibs.Negentropia.Ticket.PayloadInner.Struct.WarrantyCondition;
-using swe = _taltaTiaApiLibs.Negentropia.Ticket.PayloadInner.Struct.WarrantyEvent;
 using Newtonsoft.Json;
 
 

@@ -7,7 +7,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Drawing;
-using _taltaTiaApiLibs;
 using _taltaTiaUtil;
 using _renriZo.ViewModels;
 

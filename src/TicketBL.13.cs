@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
-using _5NetDataLayer;
-using _5NetUtil;
+using _taltaTiaDataLayer;
+using _taltaTiaUtil;
 
 namespace _renriZo
 {
@@ -80,9 +80,9 @@ namespace _renriZo
         /// caller-supplied ticket is used as given, so it should belong to the same context, or be
         /// attached to it, for the submit to persist it.
         /// </summary>
-        public static void CalculTO(Loja loja, int NumeroSerie, int NumeroTicket, Ticket ticket = null, _5NetDataLayer._5NetDataContext dc = null)
+        public static void CalculTO(Loja loja, int NumeroSerie, int NumeroTicket, Ticket ticket = null, _taltaTiaDataLayer._taltaTiaDataContext dc = null)
         {
-            using (_5NetDataLayer._5NetDataContext db = (dc == null) ? GetNewDC() : dc)
+            using (_taltaTiaDataLayer._taltaTiaDataContext db = (dc == null) ? GetNewDC() : dc)
             {
                 Ticket tck;
                 if (ticket != null)
@@ -199,7 +199,7 @@ namespace _renriZo
 
         public static bool IsAnyPecaPrinted2TimesInTicket()
         {
-            using (_5NetDataLayer._5NetDataContext db = GetNewDC())
+            using (_taltaTiaDataLayer._taltaTiaDataContext db = GetNewDC())
             {
             }
 
@@ -211,7 +211,7 @@ namespace _renriZo
         /// </summary>
         public static bool NumeroOSExists(string numeroOS)
         {
-            using (_5NetDataLayer._5NetDataContext db = GetNewDC())
+            using (_taltaTiaDataLayer._taltaTiaDataContext db = GetNewDC())
             {
                 var tck = db.Ticket.FirstOrDefault(f => f.tck_NumeroOS == numeroOS);
                 return (tck != null);
@@ -251,7 +251,7 @@ namespace _renriZo
 
         public static bool IsOnlyOneNotifForSubBatch(int sbl_NumeroSerieTicket, int sbl_NumeroTicket)
         {
-            using (_5NetDataLayer._5NetDataContext db = GetNewDC())
+            using (_taltaTiaDataLayer._taltaTiaDataContext db = GetNewDC())
             {
                 // The ticket is expected to exist, because its flag is read directly.
                 Ticket tck = db.Ticket.FirstOrDefault(x => x.tck_Numero == sbl_NumeroTicket && x.tck_Serie == sbl_NumeroSerieTicket);
@@ -261,7 +261,7 @@ namespace _renriZo
 
         public static void SetOnlyOneNotifForSubBatch(int sbl_NumeroSerieTicket, int sbl_NumeroTicket, bool value)
         {
-            using (_5NetDataLayer._5NetDataContext db = GetNewDC())
+            using (_taltaTiaDataLayer._taltaTiaDataContext db = GetNewDC())
             {
                 // The ticket is expected to exist. The flag is saved immediately in its own
                 // context.

@@ -10,8 +10,6 @@ using System.Linq.Expressions;
 
 
 
-using _taltaTiaDataLayer;
-using _taltaTiaUtil;
 
 namespace _renriZo
 {

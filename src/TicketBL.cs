@@ -1,17 +1,12 @@
 using System.Linq;
-using _taltaTiaDataLayer.LinqHelpers;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using _renriZo.ViewModels;
 using _taltaTiaDataLayer;
 using _taltaTiaUtil;
-using JWT;
-using _renriZo.ViewModels.Report;
 using _renriZo.ViewModels.Print;
-using _renriZo.ViewModels.ApiPrinter;
 using Newtonsoft.Json;
-using _taltaTiaUtil.CustomAttributes;
 using System.Xml.Serialization;
 using _taltaTiaTranslate;
 using Microsoft.VisualBasic.FileIO;

@@ -1,5 +1,4 @@
 using _taltaTiaDataLayer;
-using _renriZo.ViewModels.Various;
 using System;
 using System.Drawing;
 

@@ -1,6 +1,5 @@
-using _5NetApiLibs.WebClasses;
 using _renriZo.Helpers;
-using _5NetDataLayer;
+using _taltaTiaDataLayer;
 using System;
 using System.Collections.Generic;
 using System.IO;

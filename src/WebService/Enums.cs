@@ -1,6 +1,3 @@
-using MelnoRen.Cache;
-using MelnoRen.Extensions;
-using MelnoRen.Xml.XmlSAFT;
 using System.Security.Cryptography;
 
 namespace _renriZo.WebService

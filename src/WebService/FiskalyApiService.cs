@@ -1,7 +1,7 @@
-using _5NetUtil.WS;
-using _5NetUtil.WS.WebModels;
+using _taltaTiaUtil.WS;
+using _taltaTiaUtil.WS.WebModels;
 using System;
-using _5NetUtil;
+using _taltaTiaUtil;
 
 namespace _renriZo.WebService
 {

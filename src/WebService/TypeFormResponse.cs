@@ -1,4 +1,4 @@
-using _5NetUtil;
+using _taltaTiaUtil;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using Newtonsoft.Json.Linq;

@@ -1,7 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Diagnostics;
-using _5NetUtil;
+using _taltaTiaUtil;
 
 namespace _renriZo.ViewModels.Conveyor
 {
@@ -92,7 +92,7 @@ namespace _renriZo.ViewModels.Conveyor
         {
             log = _log;
             conveyor = null;
-            _5NetDataLayer._5NetDataContext dc1 = GetNewDC();
+            _taltaTiaDataLayer._taltaTiaDataContext dc1 = GetNewDC();
 
             settings = new ConveyorSettings();
             // Settings are looked up by the Windows machine name, so each workstation gets its own

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using _taltaTiaDataLayer;
-using _taltaTiaDataLayer.DataSets;
 using System.Linq;
 using _taltaTiaTranslate;
 using System.Drawing;

@@ -1,5 +1,4 @@
 using _taltaTiaDataLayer;
-using _taltaTiaDataLayer.DataSets;
 using System.Collections.Generic;
 
 namespace _renriZo.ViewModels.Print

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using _taltaTiaTranslate;
 using System.Drawing;
 using _taltaTiaUtil;
-using _taltaTiaDataLayer.DataSets;
 using _taltaTiaDataLayer;
 using System.Data;
 
