@@ -1,0 +1,32 @@
+CREATE TABLE dbo.CartaoClienteOutrasLojasFranquia (
+    cco_CodigoBarras varchar(50) NOT NULL,
+    cco_CodigoClienteLojaAtual int NOT NULL,
+    cco_DataAtivacao datetime NOT NULL,
+    cco_DataVencimento datetime NOT NULL,
+    cco_IDCliente varchar(50) NULL,
+    CONSTRAINT PK_CartaoClienteOutrasLojasFranquia PRIMARY KEY (cco_CodigoBarras)
+)
+GO
+
+CREATE TABLE dbo.ClienteOutrasLojasFranquia (
+    col_Codigo int NOT NULL,
+    col_CEP varchar(50) NULL,
+    col_Cidade varchar(50) NULL,
+    col_ClienteFaturado char(1) NULL,
+    col_CodigoTitulo int NULL,
+    col_CPFCNPJ varchar(50) NULL,
+    col_DataNascimento datetime NULL,
+    col_DDD varchar(50) NULL,
+    col_DescontoPadrao money NULL,
+    col_EMail varchar(100) NULL,
+    col_Endereco varchar(100) NULL,
+    col_IDCliente varchar(50) NULL,
+    col_Nome varchar(100) NULL,
+    col_Observacao varchar(500) NULL,
+    col_Pais int NOT NULL,
+    col_Sobrenome varchar(100) NULL,
+    col_Telefone varchar(50) NULL,
+    col_Telefone2 varchar(50) NULL,
+    CONSTRAINT PK_ClienteOutrasLojasFranquia PRIMARY KEY (col_Codigo)
+)
+GO
