@@ -30,3 +30,30 @@ CREATE TABLE dbo.ClienteOutrasLojasFranquia (
     CONSTRAINT PK_ClienteOutrasLojasFranquia PRIMARY KEY (col_Codigo)
 )
 GO
+
+CREATE TABLE dbo.TabelaPrecoServicoPacoteItemCartaoOutrasLojasFranquia (
+    tci_ID int IDENTITY(1,1) NOT NULL,
+    tci_ApplicationDateChangeAPPB2C datetime NULL,
+    tci_AutoRenew bit NOT NULL,
+    tci_ClienteID varchar(50) NULL,
+    tci_CodigoBarrasCartao varchar(50) NULL,
+    tci_CodigoClienteLojaAtual int NOT NULL,
+    tci_CodigoEmpresaLoja int NOT NULL,
+    tci_CodigoLojaAdquiriuPacote int NOT NULL,
+    tci_CodigoPeca int NOT NULL,
+    tci_CodigoServico int NOT NULL,
+    tci_CodigoTabelaPrecoServicoPacote int NOT NULL,
+    tci_DataAdquiriuPacote datetime NOT NULL,
+    tci_DataUltimaAlteracaoCentral datetime NULL,
+    tci_DataVencimento datetime NULL,
+    tci_ID_CodigoLojaPacoteOperacao bigint NULL,
+    tci_NumeroSerieTicketAdquiriuPacote int NOT NULL,
+    tci_NumeroTicketAdquiriuPacote int NOT NULL,
+    tci_QuantidadeMaximaPacote int NULL,
+    tci_QuantidadePecas int NULL,
+    tci_QuantidadeUtilizada smallint NOT NULL,
+    tci_ValorMedio money NULL,
+    tci_ValorOriginal money NOT NULL,
+    CONSTRAINT PK_TabelaPrecoServicoPacoteItemCartaoOutrasLojasFranquia PRIMARY KEY (tci_ID)
+)
+GO
