@@ -1,3 +1,4 @@
+using _taltaTiaApiLibs.WebClasses;
 using _renriZo.Helpers;
 using _taltaTiaDataLayer;
 using System;

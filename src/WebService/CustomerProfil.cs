@@ -242,6 +242,8 @@ namespace _renriZo.WebService
         public DateTime CreationDate { get; set; }
         [DataMember(Order = 6)]
         public int VoucherType { get; set; }
+        [DataMember(Order = 7)]
+        public int PrivilegeType { get; set; }
     }
 
     /// <summary>

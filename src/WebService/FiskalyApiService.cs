@@ -7,6 +7,7 @@ namespace _renriZo.WebService
 {
     public class FiskalyApiService
     {
+        public static string BaseAddress { get; set; } = System.Configuration.ConfigurationManager.AppSettings["FiskalyApiService.BaseAddress"] ?? "https://test.es.sign.fiskaly.com/api/v1/";
         public FiskalyAccessToken AccessToken { get; set; }
         public FiskalyAccessToken GetAccessToken()
         {
@@ -15,7 +16,7 @@ namespace _renriZo.WebService
             request.content.api_key = LojaBL.CurrentLoja.loj_FiscalyKey;
             request.content.api_secret = LojaBL.CurrentLoja.loj_FiscalySecret;
             ApiWebClient<FiskalyAccessTokenResponse> webApi = new ApiWebClient<FiskalyAccessTokenResponse>();
-            webApi.Url = "https://test.es.sign.fiskaly.com/api/v1/auth";
+            webApi.Url = BaseAddress + "auth";
             FiskalyAccessToken AccesTokenResponse = null;
             webApi.OnBeforeSendHeaders += ApiWebClient_OnBeforeSendHeaders; ;
             // Sends the shop's key and secret and keeps only the token part of the reply; a reply
@@ -43,7 +44,7 @@ namespace _renriZo.WebService
                 AccessToken = GetAccessToken();
 
                 FiskalyApiWebClient webApi = new FiskalyApiWebClient();
-                webApi.Url = "https://test.es.sign.fiskaly.com/api/v1/clients/" + fiskalyClientId + "/invoices/" + fiskalyInvoiceId;
+                webApi.Url = BaseAddress + "clients/" + fiskalyClientId + "/invoices/" + fiskalyInvoiceId;
                 webApi.Method = "PUT";
                 webApi.OnBeforeSendHeaders += ApiWebClient_OnBeforeSendHeaders; ;
                 // Must be set before upload, because SetDefaultHeaders reads it to build the
