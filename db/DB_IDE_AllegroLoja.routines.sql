@@ -419,24 +419,22 @@ BEGIN
     SET tkp_Status = 'D',
         tkp_DataDisponibilizacao = @Agora,
         tkp_CodigoOperadorDisponibilizou = @Ope,
-        tkp_TempoProducaoDisponibilizacaoMinutos = DATEDIFF(minute, t.tck_DataEmissao, @Agora),
+        tkp_TempoProducaoDisponibilizacaoMinutos = DATEDIFF(minute,
+            (SELECT tck_DataEmissao FROM Ticket WHERE tck_Serie = TicketPeca.tkp_NumeroSerie AND tck_Numero = TicketPeca.tkp_NumeroTicket), @Agora),
         tkp_Posicao = CASE WHEN @BestPos <> -1 THEN CAST(@BestPos AS varchar(50)) ELSE tkp_Posicao END
-    FROM TicketPeca
-    INNER JOIN SubLotItem sli ON sli.sli_NumeroSerieTicket = tkp_NumeroSerie AND sli.sli_NumeroTicket = tkp_NumeroTicket
-                             AND sli.sli_NumeroItemTicket = tkp_NumeroItem
-    INNER JOIN Ticket t ON t.tck_Serie = tkp_NumeroSerie AND t.tck_Numero = tkp_NumeroTicket
-    WHERE sli.sli_IDSubLot = @IDSubLot AND tkp_Status = 'A'
+    WHERE tkp_Status = 'A'
+      AND EXISTS (SELECT 1 FROM SubLotItem WHERE sli_IDSubLot = @IDSubLot AND sli_NumeroSerieTicket = TicketPeca.tkp_NumeroSerie
+                  AND sli_NumeroTicket = TicketPeca.tkp_NumeroTicket AND sli_NumeroItemTicket = TicketPeca.tkp_NumeroItem)
 
     UPDATE TicketPecaServico
     SET tps_Status = 'D',
         tps_DataDisponibilizacao = @Agora,
         tps_CodigoOperadorDisponibilizou = @Ope,
-        tps_TempoProducaoDisponibilizacaoMinutos = DATEDIFF(minute, t.tck_DataEmissao, @Agora)
-    FROM TicketPecaServico
-    INNER JOIN SubLotItem sli ON sli.sli_NumeroSerieTicket = tps_NumeroSerie AND sli.sli_NumeroTicket = tps_NumeroTicket
-                             AND sli.sli_NumeroItemTicket = tps_NumeroItem
-    INNER JOIN Ticket t ON t.tck_Serie = tps_NumeroSerie AND t.tck_Numero = tps_NumeroTicket
-    WHERE sli.sli_IDSubLot = @IDSubLot AND tps_Status = 'A'
+        tps_TempoProducaoDisponibilizacaoMinutos = DATEDIFF(minute,
+            (SELECT tck_DataEmissao FROM Ticket WHERE tck_Serie = TicketPecaServico.tps_NumeroSerie AND tck_Numero = TicketPecaServico.tps_NumeroTicket), @Agora)
+    WHERE tps_Status = 'A'
+      AND EXISTS (SELECT 1 FROM SubLotItem WHERE sli_IDSubLot = @IDSubLot AND sli_NumeroSerieTicket = TicketPecaServico.tps_NumeroSerie
+                  AND sli_NumeroTicket = TicketPecaServico.tps_NumeroTicket AND sli_NumeroItemTicket = TicketPecaServico.tps_NumeroItem)
 
     UPDATE SubLot
     SET sbl_DateProduction = @Agora,
