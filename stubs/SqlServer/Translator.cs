@@ -1,0 +1,381 @@
+// Stand-in for Microsoft SQL Server: turns T-SQL expressions and DML into SQLite SQL.
+using System.Text;
+
+namespace SqlServerStandIn;
+
+public class Translator
+{
+    readonly Session S;
+    public HashSet<string> UsedVars = new();
+    public Translator(Session s) { S = s; }
+
+    static readonly HashSet<string> Keywords = new(StringComparer.OrdinalIgnoreCase) {
+        "SELECT","FROM","WHERE","AND","OR","NOT","ON","JOIN","INNER","LEFT","RIGHT","OUTER","FULL","CROSS","GROUP","BY","ORDER","HAVING","AS","IS",
+        "IN","LIKE","BETWEEN","EXISTS","CASE","WHEN","THEN","ELSE","END","DISTINCT","TOP","UNION","ALL","ASC","DESC","INSERT","INTO","VALUES","UPDATE",
+        "SET","DELETE","LIMIT","OFFSET","ESCAPE","COLLATE","OVER","PARTITION","EXCEPT","INTERSECT","DEFAULT","WITH","ROWS","FETCH","NEXT","ONLY","PERCENT","TIES","APPLY","OUTPUT" };
+    static readonly HashSet<string> Hints = new(StringComparer.OrdinalIgnoreCase) { "NOLOCK", "READUNCOMMITTED", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "PAGLOCK", "XLOCK", "READCOMMITTED", "SERIALIZABLE", "REPEATABLEREAD", "NOWAIT", "INDEX" };
+
+    public static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+
+    /// <summary>Drops table hints: WITH (NOLOCK), (NOLOCK).</summary>
+    public static List<Tok> StripHints(List<Tok> t)
+    {
+        var r = new List<Tok>();
+        for (int i = 0; i < t.Count; i++)
+        {
+            if (t[i].K == TK.LP && i + 1 < t.Count && t[i + 1].K == TK.Word && Hints.Contains(t[i + 1].T))
+            {
+                int j = i; int d = 0;
+                for (; j < t.Count; j++) { if (t[j].K == TK.LP) d++; else if (t[j].K == TK.RP && --d == 0) break; }
+                if (r.Count > 0 && r[^1].Is("WITH")) r.RemoveAt(r.Count - 1);
+                i = j; continue;
+            }
+            if (t[i].Is("OPTION") && i + 1 < t.Count && t[i + 1].K == TK.LP) { int d = 0, j = i + 1; for (; j < t.Count; j++) { if (t[j].K == TK.LP) d++; else if (t[j].K == TK.RP && --d == 0) break; } i = j; continue; }
+            r.Add(t[i]);
+        }
+        return r;
+    }
+
+    public static int MatchParen(List<Tok> t, int i)
+    {
+        int d = 0;
+        for (int j = i; j < t.Count; j++) { if (t[j].K == TK.LP) d++; else if (t[j].K == TK.RP && --d == 0) return j; }
+        throw new SqlError(102, "Incorrect syntax near '('.");
+    }
+    public static int MatchCase(List<Tok> t, int i, int end)
+    {
+        int d = 0;
+        for (int j = i; j < end; j++) { if (t[j].Is("CASE")) d++; else if (t[j].Is("END") && --d == 0) return j; }
+        throw new SqlError(102, "Incorrect syntax near 'CASE'.");
+    }
+    public static List<(int s, int e)> SplitCommas(List<Tok> t, int s, int e)
+    {
+        var r = new List<(int, int)>(); int d = 0, st = s;
+        for (int j = s; j < e; j++)
+        {
+            if (t[j].K == TK.LP) d++; else if (t[j].K == TK.RP) d--;
+            else if (t[j].K == TK.Comma && d == 0) { r.Add((st, j)); st = j + 1; }
+        }
+        if (e > st) r.Add((st, e));
+        return r;
+    }
+
+    /// <summary>Rewrites "alias = expr" select items as "expr AS alias".</summary>
+    public static List<Tok> AliasEquals(List<Tok> t)
+    {
+        for (int i = 0; i < t.Count; i++)
+        {
+            if (!t[i].Is("SELECT")) continue;
+            int j = i + 1;
+            if (j < t.Count && (t[j].Is("DISTINCT") || t[j].Is("ALL"))) j++;
+            if (j < t.Count && t[j].Is("TOP")) { j++; if (j < t.Count && t[j].K == TK.LP) j = MatchParen(t, j) + 1; else j++; if (j < t.Count && t[j].Is("PERCENT")) j++; }
+            // walk items at this depth
+            int d = 0, itemStart = j;
+            for (int k = j; k <= t.Count; k++)
+            {
+                bool endList = k == t.Count || (d == 0 && (t[k].Is("FROM") || t[k].Is("INTO") || t[k].Is("WHERE") || t[k].Is("UNION") || t[k].Is("ORDER") || t[k].Is("GROUP") || t[k].K == TK.Semi)) || (d == 0 && t[k].K == TK.RP);
+                if (endList || (d == 0 && t[k].K == TK.Comma))
+                {
+                    if (k - itemStart >= 3 && t[itemStart].IsName && t[itemStart + 1].K == TK.Op && t[itemStart + 1].T == "=")
+                    {
+                        var alias = t[itemStart];
+                        t.RemoveRange(itemStart, 2); k -= 2;
+                        t.Insert(k, new Tok(TK.Word, "AS")); t.Insert(k + 1, new Tok(TK.Quoted, alias.T)); k += 2;
+                    }
+                    if (endList) break;
+                    itemStart = k + 1; continue;
+                }
+                if (t[k].K == TK.LP) d++; else if (t[k].K == TK.RP) d--;
+            }
+        }
+        return t;
+    }
+
+    public string Translate(List<Tok> toks)
+    {
+        var t = AliasEquals(StripHints(toks));
+        return Emit(t, 0, t.Count);
+    }
+
+    class Piece { public string Text; public bool Operand; public string Op; }
+
+    public string Emit(List<Tok> t, int s, int e)
+    {
+        var pieces = new List<Piece>();
+        string pendingLimit = null;
+        void Add(string text, bool operand) => pieces.Add(new Piece { Text = text, Operand = operand });
+        void FlushLimit() { if (pendingLimit != null) { Add("LIMIT " + pendingLimit, false); pendingLimit = null; } }
+        for (int i = s; i < e; i++)
+        {
+            var k = t[i];
+            switch (k.K)
+            {
+                case TK.Str: Add("'" + k.T.Replace("'", "''") + "'", true); continue;
+                case TK.Num: Add(k.T, true); continue;
+                case TK.Hex: Add("X'" + (k.T.Length % 2 == 1 ? "0" : "") + k.T + "'", true); continue;
+                case TK.Comma: Add(",", false); continue;
+                case TK.Semi: FlushLimit(); continue;
+                case TK.Var: Add(VarRef(k.T), true); continue;
+                case TK.Op:
+                    if (k.T is "+" or "-" && (pieces.Count == 0 || !pieces[^1].Operand)) { Add(k.T == "-" ? "-" : "", false); pieces[^1].Op = "unary"; continue; }
+                    pieces.Add(new Piece { Text = k.T == "!=" ? "<>" : k.T, Op = k.T }); continue;
+                case TK.LP:
+                    {
+                        int m = MatchParen(t, i);
+                        Add("(" + Emit(t, i + 1, m) + ")", true); i = m; continue;
+                    }
+                case TK.RP: Add(")", false); continue;
+                case TK.Dot: Add(".", false); continue;
+            }
+            // words and quoted names
+            if (k.K == TK.Word)
+            {
+                string u = k.U;
+                if (u == "CASE") { int m = MatchCase(t, i, e); Add("CASE " + Emit(t, i + 1, m) + " END", true); i = m; continue; }
+                if (u == "SELECT" && i + 1 < e)
+                {
+                    FlushLimit();
+                    Add("SELECT", false);
+                    int j = i + 1;
+                    if (t[j].Is("DISTINCT") || t[j].Is("ALL")) { Add(t[j].U, false); j++; }
+                    if (j < e && t[j].Is("TOP"))
+                    {
+                        j++;
+                        string n;
+                        if (t[j].K == TK.LP) { int m = MatchParen(t, j); n = "(" + Emit(t, j + 1, m) + ")"; j = m + 1; }
+                        else { n = t[j].K == TK.Var ? VarRef(t[j].T) : t[j].T; j++; }
+                        bool percent = j < e && t[j].Is("PERCENT"); if (percent) j++;
+                        if (j + 1 < e && t[j].Is("WITH") && t[j + 1].Is("TIES")) j += 2;
+                        if (!percent) pendingLimit = n;
+                    }
+                    i = j - 1; continue;
+                }
+                if (u is "UNION" or "EXCEPT" or "INTERSECT") { FlushLimit(); Add(u, false); continue; }
+                if (u == "OFFSET" && i + 2 < e)
+                {
+                    // OFFSET n ROWS FETCH NEXT m ROWS ONLY
+                    int j = i + 1; var off = new StringBuilder();
+                    while (j < e && !t[j].Is("ROWS") && !t[j].Is("ROW")) off.Append(t[j++] is var x && x.K == TK.Var ? VarRef(x.T) : x.T);
+                    j++; string lim = "-1";
+                    if (j < e && t[j].Is("FETCH")) { j += 2; var l = new StringBuilder(); while (j < e && !t[j].Is("ROWS") && !t[j].Is("ROW")) l.Append(t[j++] is var x && x.K == TK.Var ? VarRef(x.T) : x.T); j += 2; lim = l.ToString(); }
+                    Add("LIMIT " + lim + " OFFSET " + off, false); i = j - 1; continue;
+                }
+                if (u == "COLLATE" && i + 1 < e) { i++; continue; }
+                if (u is "CURRENT_TIMESTAMP") { Add("tgetdate()", true); continue; }
+                if (Keywords.Contains(u) && !(i + 1 < e && t[i + 1].K == TK.Dot)) { Add(u == "IS" ? "IS" : k.T, false); continue; }
+            }
+            // multipart name
+            var parts = new List<Tok> { k };
+            bool afterInto = i > s && (t[i - 1].Is("INTO") || t[i - 1].Is("INSERT"));
+            int p = i + 1;
+            while (p < e && t[p].K == TK.Dot)
+            {
+                if (p + 1 < e && t[p + 1].K == TK.Dot) { parts.Add(null); p++; continue; }
+                if (p + 1 < e && (t[p + 1].IsName || (t[p + 1].K == TK.Op && t[p + 1].T == "*"))) { parts.Add(t[p + 1]); p += 2; } else break;
+            }
+            i = p - 1;
+            if (afterInto && p < e && t[p].K == TK.LP)
+            {
+                int m = MatchParen(t, p);
+                Add(Name(parts, t, p, e) + " (" + Emit(t, p + 1, m) + ")", true);
+                i = m; continue;
+            }
+            if (p < e && t[p].K == TK.LP && parts[^1] != null && parts[^1].IsName && !Keywords.Contains(parts[^1].T))
+            {
+                int m = MatchParen(t, p);
+                Add(Function(parts[^1].T, t, p + 1, m, parts.Count > 1 ? parts[0].T : null), true);
+                i = m; continue;
+            }
+            Add(Name(parts, t, p, e), true);
+        }
+        FlushLimit();
+        return Join(pieces);
+    }
+
+    string VarRef(string v)
+    {
+        string l = v.ToLowerInvariant();
+        switch (l)
+        {
+            case "@@identity": return "last_insert_rowid()";
+            case "@@rowcount": return S.RowCount.ToString();
+            case "@@trancount": return S.TranCount.ToString();
+            case "@@error": return "0";
+            case "@@fetch_status": return S.FetchStatus.ToString();
+            case "@@spid": return "53";
+            case "@@version": return "'Microsoft SQL Server stand-in'";
+            case "@@servername": return "'STANDIN'";
+        }
+        if (S.TableVars.Contains(v)) return "temp." + Q(v);
+        UsedVars.Add(l);
+        return l;
+    }
+
+    string Name(List<Tok> parts, List<Tok> t, int next, int e)
+    {
+        string P(Tok x) => x == null ? "" : x.T;
+        if (parts.Count >= 3)
+        {
+            string db = P(parts[0]), schema = P(parts[1]), obj = P(parts[2]);
+            var special = Catalog(db, schema, obj);
+            if (special != null) return special;
+            string alias = S.DbAlias(db);
+            if (alias == null) return string.Join(".", parts.Select(x => x == null ? "" : Q(x.T)));
+            return alias + "." + Q(obj) + (parts.Count > 3 ? "." + Q(P(parts[3])) : "");
+        }
+        if (parts.Count == 2)
+        {
+            string a = P(parts[0]);
+            var special = Catalog(null, a, P(parts[1]));
+            if (special != null) return special;
+            if (a.Equals("dbo", StringComparison.OrdinalIgnoreCase)) return Q(P(parts[1]));
+            if (parts[1].K == TK.Op) return QN(parts[0]) + ".*";
+            return QN(parts[0]) + "." + QN(parts[1]);
+        }
+        var one = parts[0];
+        if (one.K == TK.Word)
+        {
+            var special = Catalog(null, null, one.T);
+            if (special != null) return special;
+            var tvf = S.FindProc(null, one.T);
+            if (tvf != null && tvf.Kind == "V") { }
+            if (one.T.StartsWith("#")) return Q(one.T);
+            return one.T;
+        }
+        return QN(one);
+    }
+    static string QN(Tok x) => x.K == TK.Quoted || x.T.StartsWith("#") ? Q(x.T) : x.T;
+
+    string Catalog(string db, string schema, string obj)
+    {
+        string o = obj.ToLowerInvariant(), sc = (schema ?? "").ToLowerInvariant();
+        if (o == "sysdatabases" && (sc == "dbo" || sc == "" || sc == "sys") || (o == "databases" && sc == "sys"))
+            return "(SELECT name, dbid, name AS filename FROM temp.__sysdatabases)";
+        string a = db == null ? "main" : S.DbAlias(db) ?? "main";
+        string dbname = db ?? S.CurrentDb;
+        if (sc == "information_schema" && o == "tables")
+            return $"(SELECT '{dbname}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM {a}.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND substr(name,1,2) <> '__')";
+        if (sc == "information_schema" && o == "columns")
+            return $"(SELECT '{dbname}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION, CASE WHEN c.\"notnull\" THEN 'NO' ELSE 'YES' END AS IS_NULLABLE, lower(CASE WHEN instr(c.type,'(') > 0 THEN substr(c.type, 1, instr(c.type,'(') - 1) ELSE c.type END) AS DATA_TYPE, c.dflt_value AS COLUMN_DEFAULT FROM {a}.sqlite_master m JOIN pragma_table_info(m.name, '{a.Trim('"')}') c WHERE m.type IN ('table','view') AND substr(m.name,1,2) <> '__')";
+        if (sc == "information_schema" && o == "routines")
+            return $"(SELECT name AS ROUTINE_NAME, CASE kind WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE FROM {a}.__procs WHERE kind <> 'V')";
+        if (sc == "sys" && o == "foreign_keys")
+            return $"(SELECT name, tbl AS parent_table, 'F' AS type FROM {a}.__fk)";
+        if ((sc == "sys" && (o is "objects" or "tables" or "views" or "procedures")) || ((sc == "dbo" || sc == "") && o == "sysobjects"))
+        {
+            string all = $"SELECT name, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype, rowid AS object_id, rowid AS id FROM {a}.sqlite_master WHERE type IN ('table','view') AND substr(name,1,2) <> '__' UNION ALL SELECT name, kind, kind, 100000 + rowid, 100000 + rowid FROM {a}.__procs WHERE kind <> 'V' UNION ALL SELECT name, 'F', 'F', 200000 + rowid, 200000 + rowid FROM {a}.__fk";
+            string w = o switch { "tables" => " WHERE type = 'U'", "views" => " WHERE type = 'V'", "procedures" => " WHERE type = 'P'", _ => "" };
+            return $"(SELECT * FROM ({all}){w})";
+        }
+        if (sc == "sys" && o == "columns" || ((sc == "dbo" || sc == "") && o == "syscolumns"))
+            return $"(SELECT c.name AS name, m.rowid AS object_id, m.rowid AS id FROM {a}.sqlite_master m JOIN pragma_table_info(m.name, '{a.Trim('"')}') c WHERE m.type IN ('table','view'))";
+        if (sc == "sys" && o == "indexes" || ((sc == "dbo" || sc == "") && o == "sysindexes"))
+            return $"(SELECT i.name AS name, t.rowid AS object_id, t.rowid AS id FROM {a}.sqlite_master i JOIN {a}.sqlite_master t ON t.name = i.tbl_name AND t.type = 'table' WHERE i.type = 'index')";
+        return null;
+    }
+
+    string Arg(List<Tok> t, (int s, int e) r) => Emit(t, r.s, r.e);
+    static string TypeText(List<Tok> t, int s, int e) => string.Join("", t.Skip(s).Take(e - s).Select(x => x.K == TK.Comma ? "," : x.T)).ToLowerInvariant();
+
+    string Function(string name, List<Tok> t, int s, int e, string schema)
+    {
+        string u = name.ToUpperInvariant();
+        var args = SplitCommas(t, s, e);
+        string A(int i) => Arg(t, args[i]);
+        string All() => string.Join(", ", args.Select(a => Arg(t, a)));
+        switch (u)
+        {
+            case "CAST": case "TRY_CAST":
+                {
+                    int d = 0, asAt = -1;
+                    for (int j = s; j < e; j++) { if (t[j].K == TK.LP) d++; else if (t[j].K == TK.RP) d--; else if (d == 0 && t[j].Is("AS")) asAt = j; }
+                    return $"tconvert('{TypeText(t, asAt + 1, e)}', {Emit(t, s, asAt)}, -1)";
+                }
+            case "CONVERT": case "TRY_CONVERT":
+                return $"tconvert('{TypeText(t, args[0].s, args[0].e)}', {A(1)}, {(args.Count > 2 ? A(2) : "-1")})";
+            case "DATEADD": return $"tdateadd('{t[args[0].s].T.ToLowerInvariant()}', {A(1)}, {A(2)})";
+            case "DATEDIFF": return $"tdatediff('{t[args[0].s].T.ToLowerInvariant()}', {A(1)}, {A(2)})";
+            case "DATEPART": return $"tdatepart('{t[args[0].s].T.ToLowerInvariant()}', {A(1)})";
+            case "DATENAME": return $"tdatename('{t[args[0].s].T.ToLowerInvariant()}', {A(1)})";
+            case "ISNULL": return $"ifnull({All()})";
+            case "GETDATE": case "SYSDATETIME": return "tgetdate()";
+            case "GETUTCDATE": case "SYSUTCDATETIME": return "tgetutcdate()";
+            case "SCOPE_IDENTITY": return "last_insert_rowid()";
+            case "IDENT_CURRENT": return $"(SELECT seq FROM sqlite_sequence WHERE name = {A(0)})";
+            case "COUNT_BIG": return $"count({All()})";
+            case "DB_NAME": return "'" + S.CurrentDb + "'";
+            case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": case "CURRENT_USER": return "'dbo'";
+            case "HOST_NAME": return "'" + Environment.MachineName + "'";
+            case "LEN": case "LEFT": case "RIGHT": case "SUBSTRING": case "CHARINDEX": case "FLOOR": case "CEILING": case "POWER": case "SQRT": case "SIGN":
+            case "CONCAT": case "STUFF": case "REPLICATE": case "SPACE": case "STR": case "ISNUMERIC": case "DATALENGTH": case "YEAR": case "MONTH": case "DAY":
+            case "ROUND": case "NEWID": case "OBJECT_ID": case "CURSOR_STATUS": case "EOMONTH": case "FORMAT": case "REVERSE": case "PATINDEX": case "ISDATE":
+            case "LTRIM": case "RTRIM": case "LOG": case "EXP": case "PI": case "SQUARE": case "ASCII": case "CHAR": case "NCHAR": case "UNICODE": case "DB_ID":
+            case "QUOTENAME": case "STRING_AGG": case "TRIM": case "ERROR_MESSAGE": case "ERROR_NUMBER":
+                return $"t{u.ToLowerInvariant()}({All()})";
+            case "IIF": return $"iif({All()})";
+        }
+        var def = S.FindProc(schema, name);
+        if (def != null && def.Kind == "IF")
+        {
+            // inline table-valued function: its SELECT with the arguments put in place of its parameters
+            var body = new List<Tok>(def.Body);
+            for (int j = 0; j < body.Count; j++)
+            {
+                if (body[j].K != TK.Var) continue;
+                int pi = def.Params.FindIndex(x => x.Name.Equals(body[j].T, StringComparison.OrdinalIgnoreCase));
+                if (pi < 0 || pi >= args.Count) continue;
+                var rep = new List<Tok> { new Tok(TK.LP, "(") }; rep.AddRange(t.Skip(args[pi].s).Take(args[pi].e - args[pi].s)); rep.Add(new Tok(TK.RP, ")"));
+                body.RemoveAt(j); body.InsertRange(j, rep); j += rep.Count - 1;
+            }
+            return "(" + Translate(body) + ")";
+        }
+        if (def != null && def.Kind == "TF")
+        {
+            string tmp = S.RunTableFunction(def, args.Select(a => S.Eval(t.Skip(a.s).Take(a.e - a.s).ToList())).ToList());
+            return Q(tmp);
+        }
+        return name + "(" + All() + ")";
+    }
+
+    static string Join(List<Piece> ps)
+    {
+        // merge unary signs into the operand after them
+        var m = new List<Piece>();
+        for (int i = 0; i < ps.Count; i++)
+        {
+            if (ps[i].Op == "unary" && i + 1 < ps.Count) { m.Add(new Piece { Text = ps[i].Text + ps[i + 1].Text, Operand = true }); i++; continue; }
+            m.Add(ps[i]);
+        }
+        var sb = new StringBuilder();
+        for (int i = 0; i < m.Count; i++)
+        {
+            if (m[i].Operand)
+            {
+                // term: operand (op operand)* with * / %; chain: term ((+|-) term)*
+                int j = i; var terms = new List<string>(); var ops = new List<string>();
+                string Term(ref int x)
+                {
+                    var tb = new StringBuilder(m[x].Text);
+                    while (x + 2 < m.Count && m[x + 1].Op is "*" or "/" or "%" && m[x + 2].Operand) { tb.Append(' ').Append(m[x + 1].Text).Append(' ').Append(m[x + 2].Text); x += 2; }
+                    return tb.ToString();
+                }
+                terms.Add(Term(ref j));
+                while (j + 2 < m.Count && m[j + 1].Op is "+" or "-" && m[j + 2].Operand) { ops.Add(m[j + 1].Op); j += 2; terms.Add(Term(ref j)); }
+                if (ops.Contains("+"))
+                {
+                    string acc = terms[0];
+                    for (int k = 0; k < ops.Count; k++) acc = ops[k] == "+" ? $"tplus({acc}, {terms[k + 1]})" : $"({acc} - {terms[k + 1]})";
+                    sb.Append(acc).Append(' ');
+                }
+                else
+                {
+                    for (int k = i; k <= j; k++) sb.Append(m[k].Text).Append(' ');
+                }
+                i = j; continue;
+            }
+            if (m[i].Text == "." && sb.Length > 0) { sb.Length--; sb.Append('.'); continue; }
+            sb.Append(m[i].Text).Append(' ');
+        }
+        return sb.ToString().TrimEnd();
+    }
+}
