@@ -192,7 +192,7 @@ public static class Ddl
 
     public static void CreateTable(Session s, string name, List<Tok> defs, bool temp, string qname)
     {
-        var cols = new List<string>(); var cons = new List<string>(); string identity = null; List<string> pk = null;
+        var cols = new List<string>(); var cons = new List<string>(); string identity = null; List<string> pk = null; long seed = 1;
         var tr = new Translator(s);
         foreach (var (a, b) in Translator.SplitCommas(defs, 0, defs.Count))
         {
@@ -219,7 +219,7 @@ public static class Ddl
             bool notNull = false, isPk = false, ident = false; string dflt = null;
             for (; k < d.Count; k++)
             {
-                if (d[k].Is("IDENTITY")) { ident = true; if (k + 1 < d.Count && d[k + 1].K == TK.LP) k = Translator.MatchParen(d, k + 1); }
+                if (d[k].Is("IDENTITY")) { ident = true; if (k + 2 < d.Count && d[k + 1].K == TK.LP && d[k + 2].K == TK.Num) seed = long.Parse(d[k + 2].T); if (k + 1 < d.Count && d[k + 1].K == TK.LP) k = Translator.MatchParen(d, k + 1); }
                 else if (d[k].Is("NOT") && k + 1 < d.Count && d[k + 1].Is("NULL")) { notNull = true; k++; }
                 else if (d[k].Is("PRIMARY")) { isPk = true; k++; }
                 else if (d[k].Is("DEFAULT"))
@@ -245,7 +245,13 @@ public static class Ddl
         else if (pk != null && identity == null) cons.Insert(0, $"PRIMARY KEY ({string.Join(", ", pk.Select(Q))})");
         if (temp) s.Raw($"DROP TABLE IF EXISTS {qname}");
         s.Raw($"CREATE {(temp ? "TEMP " : "")}TABLE {qname} ({string.Join(", ", cols.Concat(cons))})");
-        s.FlushFks(qname.Contains('.') ? qname.Substring(0, qname.IndexOf('.')) : "main");
+        string sch = qname.Contains('.') ? qname.Substring(0, qname.IndexOf('.')) : "main";
+        if (identity != null && seed != 1)
+        {
+            using var c = s.Conn.CreateCommand(); c.CommandText = $"INSERT INTO {sch}.sqlite_sequence (name, seq) VALUES (@n, @s)";
+            c.Parameters.AddWithValue("@n", name); c.Parameters.AddWithValue("@s", seed - 1); c.ExecuteNonQuery();
+        }
+        if (!temp) s.FlushFks(sch); else s.PendingFks.Clear();
     }
 
     static void AlterTable(Session s, List<Tok> t)

@@ -3,7 +3,7 @@ namespace SqlServerStandIn;
 
 public static class Dml
 {
-    static List<Tok> Prep(List<Tok> t) => Translator.AliasEquals(Translator.StripHints(t));
+    static List<Tok> Prep(List<Tok> t) => Translator.AliasEquals(Translator.ApplyRewrite(Translator.StripHints(t)));
 
     public static string InsertHead(Session s, List<Tok> head, Translator tr)
     {
@@ -105,6 +105,7 @@ public static class Dml
         if (ti == 0 && srcs.Count > 0 && srcs[0].On != null) { conds.Add("(" + tr.Emit(srcs[0].On, 0, srcs[0].On.Count) + ")"); srcs[0].On = null; }
         var tt = new List<Tok>(tsrc.Table);
         if (!(tt.Count >= 2 && tt[^1].IsName && tt[^2].K != TK.Dot)) { tt.Add(new Tok(TK.Word, "AS")); tt.Add(new Tok(TK.Quoted, tname)); }
+        else if (!tt[^2].Is("AS")) tt.Insert(tt.Count - 1, new Tok(TK.Word, "AS"));
         string sql = $"UPDATE {tr.Emit(tt, 0, tt.Count)} SET {string.Join(", ", assigns)}";
         if (srcs.Count > 0)
         {

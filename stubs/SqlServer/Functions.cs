@@ -95,7 +95,7 @@ public static class Functions
             if (Null(v, st, n)) return null; var s = Conv.ToStr(v); long a = Conv.ToLong(st), len = Conv.ToLong(n);
             long from = Math.Max(1, a), to = a + len; if (to <= from || from > s.Length) return ""; return s.Substring((int)from - 1, (int)(Math.Min(to, s.Length + 1) - from));
         });
-        c.CreateFunction("tcharindex", (object[] a) =>
+        c.CreateFunction<object>("tcharindex", (object[] a) =>
         {
             if (Null(a[0], a[1])) return null; string f = Conv.ToStr(a[0]), s = Conv.ToStr(a[1]); int st = a.Length > 2 && a[2] is long l ? Math.Max(0, (int)l - 1) : 0;
             if (st > s.Length) return 0L; return (object)(long)(s.IndexOf(f, st, StringComparison.OrdinalIgnoreCase) + 1);
@@ -112,11 +112,11 @@ public static class Functions
             if (Null(v, st, n)) return null; var s = Conv.ToStr(v); int a = Conv.ToInt(st) - 1, len = Conv.ToInt(n);
             if (a < 0 || a > s.Length) return null; return s.Substring(0, a) + Conv.ToStr(N(r) ?? "") + (a + len < s.Length ? s.Substring(a + len) : "");
         });
-        c.CreateFunction("tconcat", (object[] a) => string.Concat(a.Select(x => Conv.ToStr(N(x)) ?? "")));
-        c.CreateFunction("tstr", (object[] a) => { if (Null(a[0])) return null; int len = a.Length > 1 ? Conv.ToInt(a[1]) : 10, dec = a.Length > 2 ? Conv.ToInt(a[2]) : 0; return Math.Round(Conv.ToDecimal(a[0]), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, Inv).PadLeft(len); });
+        c.CreateFunction<object>("tconcat", (object[] a) => string.Concat(a.Select(x => Conv.ToStr(N(x)) ?? "")));
+        c.CreateFunction<object>("tstr", (object[] a) => { if (Null(a[0])) return null; int len = a.Length > 1 ? Conv.ToInt(a[1]) : 10, dec = a.Length > 2 ? Conv.ToInt(a[2]) : 0; return Math.Round(Conv.ToDecimal(a[0]), dec, MidpointRounding.AwayFromZero).ToString("F" + dec, Inv).PadLeft(len); });
         c.CreateFunction("tisnumeric", (object v) => v is long || v is double ? 1L : v is string s && double.TryParse(s, NumberStyles.Float, Inv, out _) ? 1L : 0L);
         c.CreateFunction("tisdate", (object v) => { try { return v is string s && s.Length > 5 && Conv.ToDate(s) > DateTime.MinValue ? 1L : 0L; } catch { return 0L; } });
-        c.CreateFunction("tround", (object[] a) =>
+        c.CreateFunction<object>("tround", (object[] a) =>
         {
             if (Null(a[0])) return null; int n = a.Length > 1 ? Conv.ToInt(a[1]) : 0; bool trunc = a.Length > 2 && Conv.ToLong(a[2]) != 0;
             if (a[0] is long l) { if (n >= 0) return (object)l; long p = (long)Math.Pow(10, -n); return (object)(trunc ? l / p * p : (long)Math.Round((decimal)l / p, MidpointRounding.AwayFromZero) * p); }
@@ -139,13 +139,13 @@ public static class Functions
         c.CreateFunction("tnchar", (object v) => Null(v) ? null : ((char)Conv.ToInt(v)).ToString());
         c.CreateFunction("tquotename", (object v) => Null(v) ? null : "[" + Conv.ToStr(v).Replace("]", "]]") + "]");
         c.CreateFunction("tnewid", () => Guid.NewGuid().ToString().ToUpperInvariant());
-        c.CreateFunction("tformat", (object[] a) =>
+        c.CreateFunction<object>("tformat", (object[] a) =>
         {
             if (Null(a[0])) return null; string f = Conv.ToStr(a[1]);
             if (a[0] is string s && IsDate(s)) return Conv.ToDate(s).ToString(f, Inv);
             return Conv.ToDecimal(a[0]).ToString(f, Inv);
         });
-        c.CreateFunction<object[], object>("tobject_id", a =>
+        c.CreateFunction<object>("tobject_id", a =>
         {
             if (Null(a[0])) return null;
             var parts = Conv.ToStr(a[0]).Replace("[", "").Replace("]", "").Split('.');
@@ -165,7 +165,7 @@ public static class Functions
             var p = Server.FindProc(db, name);
             return p != null ? (object)(100000L + Math.Abs(p.Name.ToLowerInvariant().GetHashCode() % 100000)) : null;
         });
-        c.CreateFunction("tdb_id", (object[] a) => (object)1L);
+        c.CreateFunction<object>("tdb_id", (object[] a) => (object)1L);
         c.CreateFunction("tcursor_status", (object scope, object name) => (long)s.CursorStatus(Conv.ToStr(name)));
         c.CreateFunction("terror_message", () => s.LastError);
         c.CreateFunction("terror_number", () => (long)s.LastErrorNumber);

@@ -126,7 +126,7 @@ public static class Server
         string m = ex.Message;
         if (ex is SqliteException sq)
         {
-            int p = m.IndexOf("SQLite Error"); if (p >= 0) { int colon = m.IndexOf(": ", p); if (colon > 0) m = m.Substring(colon + 2).Trim().Trim('\''); }
+            int p = m.IndexOf("SQLite Error"); if (p >= 0) { int colon = m.IndexOf(": ", p); if (colon > 0) { m = m.Substring(colon + 2).Trim(); if (m.EndsWith("'.")) m = m[..^2]; m = m.Trim('\''); } }
             if (m.StartsWith("no such table: ")) return new SqlError(208, $"Invalid object name '{m.Substring(15).Replace("main.", "")}'.");
             if (m.StartsWith("no such column: ")) return new SqlError(207, $"Invalid column name '{m.Substring(16)}'.");
             if (m.StartsWith("UNIQUE constraint failed")) return new SqlError(2627, $"Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key ({m.Substring(25)}).", 14);

@@ -57,7 +57,7 @@ public partial class Session : IDisposable
         Raw("PRAGMA busy_timeout = 15000; PRAGMA journal_mode = WAL; PRAGMA synchronous = NORMAL; PRAGMA case_sensitive_like = OFF;");
         Functions.Register(this);
         funcVersion = -1;
-        Raw("CREATE TEMP TABLE IF NOT EXISTS __sysdatabases (name TEXT, dbid INTEGER)");
+        Raw("CREATE TEMP TABLE IF NOT EXISTS __sysdatabases (name TEXT COLLATE NOCASE, dbid INTEGER)");
         foreach (var d in Server.DbNames()) Attach(d);
         RefreshFunctions();
     }
@@ -86,6 +86,7 @@ public partial class Session : IDisposable
         return Translator.Q(Server.DbName(db));
     }
     public bool InViewDef;
+    public static readonly bool Trace = Environment.GetEnvironmentVariable("SQLSTANDIN_TRACE") == "1";
 
     public void RefreshFunctions()
     {
@@ -93,7 +94,7 @@ public partial class Session : IDisposable
         funcVersion = Server.ProcVersion;
         foreach (var p in Server.AllProcs())
         {
-            if (p.Kind == "FN") { var def = p; Conn.CreateFunction<object[], object>(p.Name, args => CallScalar(def, args), false); }
+            if (p.Kind == "FN") { var def = p; Conn.CreateFunction<object>(p.Name, args => CallScalar(def, args), false); }
             if (p.Kind == "V" && (p.Db.Equals(CurrentDb, StringComparison.OrdinalIgnoreCase)))
             {
                 try { Raw($"DROP VIEW IF EXISTS temp.{Translator.Q(p.Name)}"); RunView(p, true); } catch { }
@@ -260,6 +261,7 @@ public partial class Session : IDisposable
     public SqliteCommand Command(string sql, Translator tr)
     {
         var c = Conn.CreateCommand(); c.CommandText = sql;
+        if (Trace) Console.WriteLine("  sqlite: " + sql);
         foreach (var v in tr.UsedVars)
         {
             if (!Vars.TryGetValue(v, out var var)) throw new SqlError(137, $"Must declare the scalar variable \"{v}\".");

@@ -103,8 +103,15 @@ public class TdsWriter
     }
     public void ReturnStatus(int v) { w.Write((byte)0x79); w.Write(v); }
 
+    static bool Fixed(SqlType t) => !t.Nullable && t.Name is "int" or "bigint" or "smallint" or "tinyint" or "bit" or "float" or "real" or "money" or "smallmoney" or "datetime" or "smalldatetime";
+
     public void TypeInfo(SqlType t)
     {
+        if (Fixed(t))
+        {
+            Byte(t.Name switch { "int" => 0x38, "bigint" => 0x7F, "smallint" => 0x34, "tinyint" => 0x30, "bit" => 0x32, "float" => 0x3E, "real" => 0x3B, "money" => 0x3C, "smallmoney" => 0x7A, "datetime" => 0x3D, _ => 0x3A });
+            return;
+        }
         switch (t.Name)
         {
             case "int": Byte(0x26); Byte(4); break;
@@ -160,6 +167,13 @@ public class TdsWriter
     public void Value(SqlType t, object v)
     {
         if (v is DBNull) v = null;
+        if (Fixed(t) && v != null)
+        {
+            // fixed-length forms: the value without its length byte
+            var ms2 = new TdsWriter(); var n = t.Clone(); n.Nullable = true; ms2.Value(n, v);
+            var b = ms2.ToArray(); Bytes(b.AsSpan(1).ToArray()); return;
+        }
+        if (Fixed(t)) { t = t.Clone(); t.Nullable = true; }
         switch (t.Name)
         {
             case "int": if (v == null) Byte(0); else { Byte(4); Int(Conv.ToInt(v)); } break;

@@ -91,9 +91,54 @@ public class Translator
         return t;
     }
 
+    /// <summary>CROSS/OUTER APPLY (SELECT e AS c ... FROM ...) a: each a.c becomes the scalar subquery (SELECT e FROM ...).</summary>
+    public static List<Tok> ApplyRewrite(List<Tok> t)
+    {
+        while (true)
+        {
+            int k = -1;
+            for (int j = 0; j + 2 < t.Count; j++) if ((t[j].Is("CROSS") || t[j].Is("OUTER")) && t[j + 1].Is("APPLY") && t[j + 2].K == TK.LP) { k = j; break; }
+            if (k < 0) return t;
+            int m = MatchParen(t, k + 2);
+            int a = m + 1; if (a < t.Count && t[a].Is("AS")) a++;
+            string alias = t[a].T;
+            var inner = t.GetRange(k + 3, m - k - 3);
+            int i = 1; var head = new List<Tok> { inner[0] };
+            if (inner[i].Is("DISTINCT")) head.Add(inner[i++]);
+            if (inner[i].Is("TOP")) { int e = inner[i + 1].K == TK.LP ? MatchParen(inner, i + 1) + 1 : i + 2; head.AddRange(inner.GetRange(i, e - i)); i = e; }
+            int d = 0, from = inner.Count;
+            for (int j = i; j < inner.Count; j++) { if (inner[j].K == TK.LP) d++; else if (inner[j].K == TK.RP) d--; else if (d == 0 && inner[j].Is("FROM")) { from = j; break; } }
+            var rest = inner.Skip(from).ToList();
+            var cols = new Dictionary<string, List<Tok>>(StringComparer.OrdinalIgnoreCase);
+            foreach (var (s0, e0) in SplitCommas(inner, i, from))
+            {
+                var it = inner.GetRange(s0, e0 - s0);
+                string name;
+                if (it.Count >= 3 && it[^2].Is("AS")) { name = it[^1].T; it = it.Take(it.Count - 2).ToList(); }
+                else if (it.Count >= 3 && it[0].IsName && it[1].K == TK.Op && it[1].T == "=") { name = it[0].T; it = it.Skip(2).ToList(); }
+                else if (it.Count >= 2 && it[^1].IsName && !it[^1].Is("END")) { name = it[^1].T; it = it.Take(it.Count - 1).ToList(); }
+                else name = it[^1].T;
+                cols[name] = it;
+            }
+            t = t.Take(k).Concat(t.Skip(a + 1)).ToList();
+            var r = new List<Tok>();
+            for (int j = 0; j < t.Count; j++)
+            {
+                List<Tok> expr = null; int skip = 0;
+                if (j + 2 < t.Count && t[j].IsName && t[j].T.Equals(alias, StringComparison.OrdinalIgnoreCase) && t[j + 1].K == TK.Dot && cols.TryGetValue(t[j + 2].T, out expr)) skip = 2;
+                else if (t[j].IsName && (j == 0 || t[j - 1].K != TK.Dot) && !(j + 1 < t.Count && (t[j + 1].K == TK.Dot || t[j + 1].K == TK.LP)) && cols.TryGetValue(t[j].T, out expr) && !(j > 0 && t[j - 1].Is("AS"))) skip = 0;
+                else expr = null;
+                if (expr == null) { r.Add(t[j]); continue; }
+                r.Add(new Tok(TK.LP, "(")); r.AddRange(head); r.AddRange(expr); r.AddRange(rest); r.Add(new Tok(TK.RP, ")"));
+                j += skip;
+            }
+            t = r;
+        }
+    }
+
     public string Translate(List<Tok> toks)
     {
-        var t = AliasEquals(StripHints(toks));
+        var t = AliasEquals(ApplyRewrite(StripHints(toks)));
         return Emit(t, 0, t.Count);
     }
 
@@ -183,7 +228,7 @@ public class Translator
             if (p < e && t[p].K == TK.LP && parts[^1] != null && parts[^1].IsName && !Keywords.Contains(parts[^1].T))
             {
                 int m = MatchParen(t, p);
-                Add(Function(parts[^1].T, t, p + 1, m, parts.Count > 1 ? parts[0].T : null), true);
+                Add(Function(parts[^1].T, t, p + 1, m, parts.Count > 2 ? parts[0]?.T : null), true);
                 i = m; continue;
             }
             Add(Name(parts, t, p, e), true);
@@ -250,20 +295,20 @@ public class Translator
     {
         string o = obj.ToLowerInvariant(), sc = (schema ?? "").ToLowerInvariant();
         if (o == "sysdatabases" && (sc == "dbo" || sc == "" || sc == "sys") || (o == "databases" && sc == "sys"))
-            return "(SELECT name, dbid, name AS filename FROM temp.__sysdatabases)";
+        { S.UpdateSysDatabases(); return "(SELECT name, dbid, name AS filename FROM temp.__sysdatabases)"; }
         string a = db == null ? "main" : S.DbAlias(db) ?? "main";
         string dbname = db ?? S.CurrentDb;
         if (sc == "information_schema" && o == "tables")
-            return $"(SELECT '{dbname}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM {a}.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND substr(name,1,2) <> '__')";
+            return $"(SELECT '{dbname}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name COLLATE NOCASE AS TABLE_NAME, CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM {a}.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND substr(name,1,2) <> '__')";
         if (sc == "information_schema" && o == "columns")
-            return $"(SELECT '{dbname}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, c.name AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION, CASE WHEN c.\"notnull\" THEN 'NO' ELSE 'YES' END AS IS_NULLABLE, lower(CASE WHEN instr(c.type,'(') > 0 THEN substr(c.type, 1, instr(c.type,'(') - 1) ELSE c.type END) AS DATA_TYPE, c.dflt_value AS COLUMN_DEFAULT FROM {a}.sqlite_master m JOIN pragma_table_info(m.name, '{a.Trim('"')}') c WHERE m.type IN ('table','view') AND substr(m.name,1,2) <> '__')";
+            return $"(SELECT '{dbname}' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name COLLATE NOCASE AS TABLE_NAME, c.name COLLATE NOCASE AS COLUMN_NAME, c.cid + 1 AS ORDINAL_POSITION, CASE WHEN c.\"notnull\" THEN 'NO' ELSE 'YES' END AS IS_NULLABLE, lower(CASE WHEN instr(c.type,'(') > 0 THEN substr(c.type, 1, instr(c.type,'(') - 1) ELSE c.type END) AS DATA_TYPE, c.dflt_value AS COLUMN_DEFAULT FROM {a}.sqlite_master m JOIN pragma_table_info(m.name, '{a.Trim('"')}') c WHERE m.type IN ('table','view') AND substr(m.name,1,2) <> '__')";
         if (sc == "information_schema" && o == "routines")
-            return $"(SELECT name AS ROUTINE_NAME, CASE kind WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE FROM {a}.__procs WHERE kind <> 'V')";
+            return $"(SELECT name COLLATE NOCASE AS ROUTINE_NAME, CASE kind WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE FROM {a}.__procs WHERE kind <> 'V')";
         if (sc == "sys" && o == "foreign_keys")
-            return $"(SELECT name, tbl AS parent_table, 'F' AS type FROM {a}.__fk)";
+            return $"(SELECT name COLLATE NOCASE AS name, tbl AS parent_table, 'F' AS type FROM {a}.__fk)";
         if ((sc == "sys" && (o is "objects" or "tables" or "views" or "procedures")) || ((sc == "dbo" || sc == "") && o == "sysobjects"))
         {
-            string all = $"SELECT name, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype, rowid AS object_id, rowid AS id FROM {a}.sqlite_master WHERE type IN ('table','view') AND substr(name,1,2) <> '__' UNION ALL SELECT name, kind, kind, 100000 + rowid, 100000 + rowid FROM {a}.__procs WHERE kind <> 'V' UNION ALL SELECT name, 'F', 'F', 200000 + rowid, 200000 + rowid FROM {a}.__fk";
+            string all = $"SELECT name COLLATE NOCASE AS name, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype, rowid AS object_id, rowid AS id FROM {a}.sqlite_master WHERE type IN ('table','view') AND substr(name,1,2) <> '__' UNION ALL SELECT name, kind, kind, 100000 + rowid, 100000 + rowid FROM {a}.__procs WHERE kind <> 'V' UNION ALL SELECT name, 'F', 'F', 200000 + rowid, 200000 + rowid FROM {a}.__fk";
             string w = o switch { "tables" => " WHERE type = 'U'", "views" => " WHERE type = 'V'", "procedures" => " WHERE type = 'P'", _ => "" };
             return $"(SELECT * FROM ({all}){w})";
         }

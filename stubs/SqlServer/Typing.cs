@@ -19,8 +19,8 @@ public static class Typing
             names[i] = r.GetName(i);
             if (schema == null) continue;
             var row = schema.Rows[i];
-            string dt = row["DataTypeName"] as string;
             string baseTable = row["BaseTableName"] as string;
+            string dt = DeclType(s, row["BaseSchemaName"] as string, baseTable, row["BaseColumnName"] as string) ?? row["DataTypeName"] as string;
             if (string.IsNullOrEmpty(baseTable) || string.IsNullOrEmpty(dt)) continue;
             var t = dt == "INTEGER" ? SqlType.Parse("int") : dt is "TEXT" or "INT" or "REAL" or "NUM" or "BLOB" ? null : SqlType.Parse(dt);
             if (t == null) continue;
@@ -43,6 +43,15 @@ public static class Typing
             rs.Columns.Add(new Column { Name = name, Type = t });
         }
         return rs;
+    }
+
+    static string DeclType(Session s, string schema, string table, string col)
+    {
+        if (string.IsNullOrEmpty(table) || string.IsNullOrEmpty(col)) return null;
+        using var c = s.Conn.CreateCommand();
+        c.CommandText = $"SELECT type FROM pragma_table_info(@t, @s) WHERE name = @c";
+        c.Parameters.AddWithValue("@t", table); c.Parameters.AddWithValue("@s", string.IsNullOrEmpty(schema) ? "main" : schema); c.Parameters.AddWithValue("@c", col);
+        return c.ExecuteScalar() as string;
     }
 
     static SqlType FromValues(List<object[]> rows, int i, SqlType numericHint)
