@@ -282,7 +282,7 @@ namespace _renriZo
                 }
 
                 ///Duplicatas
-                if (ConfigBL.Gestao.ExportDocsCache == 'T')
+                if (ConfigBL.Configuracao.ExportDocsCache == 'T')
                     foreach (DocumentDuplicata2 dd in DocumentBL.GetDocumentDuplicatasList(startDate, endDate))
                     {
                         result.Duplicatas.Add(new DuplicataNF(dd) { VersionApp = AppVersion });

@@ -7,7 +7,6 @@ using System.Security.Claims;
 using _taltaTiaUtil;
 using System.Data.Linq;
 using _renriZo.WebService;
-using _renriZo.SRSynchro;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 

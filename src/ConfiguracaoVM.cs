@@ -58,6 +58,10 @@ namespace _renriZo
         /// </summary>
         private char _SerieSAFT = '\0';
         public char SerieSAFT { get { return _SerieSAFT; } set { _SerieSAFT = value; } }
+        /// <summary>
+        /// 'T' when the NF525 archive also exports the cached duplicate documents.
+        /// </summary>
+        public char ExportDocsCache { get; set; }
         public Int32 DistanceSensorDeliveryZone { get; set; }
         /// <summary>
         /// Line breaks are stripped both when storing and when reading, so an address pasted with a

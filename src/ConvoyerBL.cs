@@ -925,7 +925,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 int Minuto = 0;
                 DateTime DataEmissao;
                 DateTime DateLimite;
-                var mete = TicketBL.GetSubLot(CodeShop, NumeroSerie, NumeroSubLot, ESubLotLoadWith.TicketVenda);
+                var mete = TicketBL.GetSubLot(CodeShop, NumeroSerie, NumeroSubLot, ESubLotLoadWith.Ticket);
                 var GetServices = DataManager5netProduction.GetServicesProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket);//Só pega uma vez que não ó a séria de vendas. Mais onde entra é na serie de sublotes como foi criada.
                 if (GetServices.Count == 0)
                 {
@@ -1158,7 +1158,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                     StrArt = LineFile.Trim().Substring(7, LineFile.Length - 7);
                 }
 
-                List<DeliveryDoor> LstResTicket = new List<DeliveryDoor>();
+                List<_taltaTiaDataLayer.DeliveryDoor> LstResTicket = new List<_taltaTiaDataLayer.DeliveryDoor>();
 
                 if (ReadTyp != "CARTE")
                 {
@@ -1174,7 +1174,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 {
                     log.Debug("GetTicketDeliveryDoorByCartaoClienteNumero");
                     LstResTicket = DataManager5netProduction.GetTicketDeliveryDoorByCartaoClienteNumero(CodeShop, StrArt);
-                    foreach (DeliveryDoor row in LstResTicket)
+                    foreach (var row in LstResTicket)
                     {
                         // With a piece id and hanger ids present, the rows are cut down to that
                         // single piece, so partial delivery checks only that article.

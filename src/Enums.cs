@@ -274,7 +274,8 @@ namespace _renriZo
         InProduction = 2,
         Available = 4,
         Delivered = 8,
-        Cancelled = 10
+        Cancelled = 10,
+        Confirmado = 67
     }
 
     public enum ETicketMsgType

@@ -47,7 +47,7 @@ namespace _renriZo
         /// </summary>
         public static void LoadLoja()
         {
-            using (_taltaTiaDataContext _taltaTiaDataLayer = GetNewDC(isReadUncommitted: false))
+            using (_taltaTiaDataContext _taltaTiaDataLayer = GetNewDC(ForceNewDC: true))
             {
                 DataLoadOptions dlo = new DataLoadOptions();
                 // Pais is loaded eagerly because the data context is disposed at the end of this
@@ -113,7 +113,7 @@ namespace _renriZo
         {
             get
             {
-                using (_taltaTiaDataContext _taltaTiaDataLayer = GetNewDC(isReadUncommitted: false))
+                using (_taltaTiaDataContext _taltaTiaDataLayer = GetNewDC(ForceNewDC: true))
                 {
                     return _taltaTiaDataLayer.Desconto.Any(f => f.des_LinkedToCRM != null && f.des_LinkedToCRM.Value);
                 }
@@ -672,7 +672,7 @@ namespace _renriZo
             StringBuilder infos = new StringBuilder();
             Encryption _crypto = new Encryption();
 
-            using (var _taltaTiaDataLayer = GetNewDC(isReadUncommitted: false))
+            using (var _taltaTiaDataLayer = GetNewDC(ForceNewDC: true))
             {
                 try
                 {
@@ -821,7 +821,7 @@ namespace _renriZo
         /// </summary>
         public static System.Drawing.Image GetBrandImageB2B(int CodigoB2BCliente)
         {
-            using (var _TrackWebDataLayer = GetNewDC(isReadUncommitted: false))
+            using (var _TrackWebDataLayer = GetNewDC(ForceNewDC: true))
             {
                 B2BCliente cli = _TrackWebDataLayer.B2BCliente.FirstOrDefault(f => f.bcl_Codigo == CodigoB2BCliente);
                 System.Drawing.Image img = null;

@@ -210,7 +210,7 @@ namespace _renriZo
                         ppo_PrepaymentId = pp.pph_id,
                         ppo_TicketNumber = NumeroTicket,
                         ppo_TicketSerie = SerieTicket,
-                        ppo_TypeOperation = (short)EPrepaymentOperationType.ConsumeFromPrepaimentBalance,
+                        ppo_TypeOperation = (short)EPrepaymentoperationType.Consomation,
                         ppo_User = user.Left(20),
                         ppo_DateOperation = DateTime.Now
                     };

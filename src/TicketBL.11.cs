@@ -311,7 +311,7 @@ Where tkp_CodigoLoja =  @CodigoLoja
 
                     // Pega Ticket local Numero e Data entregue menor ou igual a Data informada
 
-                    using (var dc = MyBL.GetNewDC(loadOptions: false))
+                    using (var dc = MyBL.GetNewDC(ForceNewDC: true))
                     {
                         
                         DataLoadOptions options = new DataLoadOptions();

@@ -205,16 +205,16 @@ namespace _renriZo
                 // Any rate not matching one of the three configured percentages counts as the
                 // other bucket, for example a 0% line. Only base amounts are summed there, and a
                 // rate matching none of the three never reaches the tax totals I6 to I8.
-                decimal Detidos = tck.TVATable.Where(q=> q.Percentagem != ProcTvaNormal && q.Percentagem != ProcTvaReduced && q.Percentagem != ProcTvaIntermediate).Sum(q => q.BaseIncidencia);
-                decimal ReduzidaPrct1 = tck.TVATable.Where(q=> q.Percentagem == ProcTvaReduced).Sum(q => q.BaseIncidencia);
-                decimal IntermediaPrct2 = tck.TVATable.Where(q=> q.Percentagem == ProcTvaIntermediate).Sum(q => q.BaseIncidencia);
-                decimal NormalPrct3 = tck.TVATable.Where(q=> q.Percentagem == ProcTvaNormal).Sum(q => q.BaseIncidencia);
-                decimal Reduzida1 = tck.TVATable.Where(q=> q.Percentagem == ProcTvaReduced).Sum(q => q.Valor);
-                decimal Intermedia2 = tck.TVATable.Where(q=> q.Percentagem == ProcTvaIntermediate).Sum(q => q.Valor);
-                decimal Normal3 = tck.TVATable.Where(q=> q.Percentagem == ProcTvaNormal).Sum(q => q.Valor);
+                decimal Detidos = tck.TVATable.Where(q=> q.TVAPercent != ProcTvaNormal && q.TVAPercent != ProcTvaReduced && q.TVAPercent != ProcTvaIntermediate).Sum(q => q.Gross);
+                decimal ReduzidaPrct1 = tck.TVATable.Where(q=> q.TVAPercent == ProcTvaReduced).Sum(q => q.Gross);
+                decimal IntermediaPrct2 = tck.TVATable.Where(q=> q.TVAPercent == ProcTvaIntermediate).Sum(q => q.Gross);
+                decimal NormalPrct3 = tck.TVATable.Where(q=> q.TVAPercent == ProcTvaNormal).Sum(q => q.Gross);
+                decimal Reduzida1 = tck.TVATable.Where(q=> q.TVAPercent == ProcTvaReduced).Sum(q => q.TVAValue);
+                decimal Intermedia2 = tck.TVATable.Where(q=> q.TVAPercent == ProcTvaIntermediate).Sum(q => q.TVAValue);
+                decimal Normal3 = tck.TVATable.Where(q=> q.TVAPercent == ProcTvaNormal).Sum(q => q.TVAValue);
 
-                decimal Taxas = tck.TVATable.Sum(q => q.OutraTaxaValor);
-                decimal Total = tck.TVATable.Sum(q => q.TotalValor);
+                decimal Taxas = tck.TVATable.Sum(q => q.TVAValue);
+                decimal Total = tck.TVATable.Sum(q => q.Net);
 
 
 

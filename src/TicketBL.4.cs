@@ -78,9 +78,9 @@ namespace _renriZo
                                 serviceVal = (decimal)(svrs.tps_ValorOriginalTabela ?? 0) * svrs.tps_Quantidade;
                             }
                             
-                            // Counts only active observations; any active one marks the coupon as
+                            // Counts the defect notes (reserves) of the article; any one marks the coupon as
                             // having a reserve.
-                            int hasReserve = prAddList.Count(r => r.Active == "1");
+                            int hasReserve = prAddList.Count(r => r.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaReserve());
                             ViewModels.Print.Coupon2PrVM cpn = new ViewModels.Print.Coupon2PrVM
                             {
                                 CouponsCount = sublot.SubLotItem.Count,
@@ -278,9 +278,9 @@ namespace _renriZo
                             invoice.content.items.Add(new WebService.InvoiceItem()
                             {
                                 quantity = tckpec.Qty.ToString(),
-                                full_amount = string.Format("{0:0.##}", tckpec.Servicos.Sum(r => r.TotalValue)).Replace(",", "."),
+                                full_amount = string.Format("{0:0.##}", tckpec.Servicos.Sum(r => r.PriceTotal)).Replace(",", "."),
                                 text = tckpec.PecaName,
-                                unit_amount = string.Format("{0:0.##}", tckpec.Servicos.Sum(r => r.TotalValue) / 1.21M).Replace(",", "."),
+                                unit_amount = string.Format("{0:0.##}", tckpec.Servicos.Sum(r => r.PriceTotal) / 1.21M).Replace(",", "."),
                                 system = new WebService.InvoiceItemSystem()
                                 {
                                     type = "REGULAR",

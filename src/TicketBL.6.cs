@@ -170,7 +170,7 @@ namespace _renriZo
                 if (tck.Client.IsB2B)
                 {
                     tck.Client.MustPrintTotal = uo.bcl_VoucherTipo == 67;
-                    tck.Client.VoucherType = uo.bcl_VoucherTipo == 83 ? EVoucherType.Employee : EVoucherType.Global;
+                    tck.Client.VoucherType = uo.bcl_VoucherTipo == 83 ? EVoucherType.WithoutPrice : EVoucherType.WithPrice;
                     tck.Client.VoucherMarca = uo.bcl_VoucherMarca;
                 }
 
@@ -269,20 +269,20 @@ namespace _renriZo
                     {
                         SWCounter.swg.AddLap("before observations") ;
 
-                        if (tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaMarca()).FirstOrDefault() != null)
-                            peca.ObsBrand = tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaMarca()).FirstOrDefault().Name;
+                        if (tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaMarca()).FirstOrDefault() != null)
+                            peca.ObsBrand = tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaMarca()).FirstOrDefault().Name;
 
-                        if (tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaCouleur()).FirstOrDefault() != null)
-                            peca.ObsColor = tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaCouleur()).FirstOrDefault().Name;
+                        if (tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaCouleur()).FirstOrDefault() != null)
+                            peca.ObsColor = tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaCouleur()).FirstOrDefault().Name;
 
-                        if (tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaReserve()).FirstOrDefault() != null)
-                            peca.ObsReserve = tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaReserve()).FirstOrDefault().Name;
+                        if (tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaReserve()).FirstOrDefault() != null)
+                            peca.ObsReserve = tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaReserve()).FirstOrDefault().Name;
 
-                        if (tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaPrint()).FirstOrDefault() != null)
-                            peca.ObsPrint = tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaPrint()).FirstOrDefault().Name;
+                        if (tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaPrint()).FirstOrDefault() != null)
+                            peca.ObsPrint = tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaPrint()).FirstOrDefault().Name;
 
-                        if (tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaSize()).FirstOrDefault() != null)
-                            peca.ObsSize = tckPecaObs.Where(f => f.PecaIndex == peca.Index && f.Type == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaSize()).FirstOrDefault().Name;
+                        if (tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaSize()).FirstOrDefault() != null)
+                            peca.ObsSize = tckPecaObs.Where(f => f.ItemNr == peca.Index && f.Seq == ViewModels.Print.TckPecaAddPrVM.GetEtiquetaSize()).FirstOrDefault().Name;
 
                         SWCounter.swg.AddLap("after observations " + peca.ObsBrand + "/" + peca.ObsColor + "/" + peca.ObsReserve + "/" + peca.ObsPrint + "/" + peca.ObsSize) ;
                     }
@@ -522,7 +522,7 @@ namespace _renriZo
                         peca.PecaAdditional.Add(new ViewModels.Print.TckPecaAddPrVM("   " + tpAdd.Peca.pea_Nome, 0, 0, 0) { Codigo = tpAdd.tpa_CodigoPecaAdicional });
                     // Observations for the piece come after the additional articles, so the
                     // printed order is header, articles, then observations.
-                    peca.PecaAdditional.AddRange(tckPecaObs.Where(f => f.PecaIndex == peca.Index));
+                    peca.PecaAdditional.AddRange(tckPecaObs.Where(f => f.ItemNr == peca.Index));
 
                     // ---- Adiciona a Peca a venda, caso ela ja esteja la, apenas atualiza os dados
                     // Ao atualizar os dados recalcula os preços somando a peça duplicada
@@ -563,7 +563,7 @@ namespace _renriZo
                 for (int j = tckProductPr.Count - 1; j >= 0; j--)
                 {
                     ViewModels.Print.TckProductPrVM _pcP = tckProductPr[j];
-                    ViewModels.Print.TckProductPrVM productPr = tckProductPr.FirstOrDefault(f => f != _pcP && f.CodigoProdutoInterno == _pcP.CodigoProdutoInterno && f.Price == _pcP.Price);
+                    ViewModels.Print.TckProductPrVM productPr = tckProductPr.FirstOrDefault(f => f != _pcP && f.CodigoProduct == _pcP.CodigoProduct && f.Value == _pcP.Value);
                     if (productPr != null)
                         productPr.Qty += _pcP.Qty;
                     else
@@ -582,7 +582,7 @@ namespace _renriZo
                         // privilege economy. Negative-valued products that appear in the return
                         // table get a return suffix on their name.
                         tck.PrivilegeEconomy -= tPr.DiscountValue * tPr.Qty;
-                        if ((tPr.Value < 0) && (produtoDev.Count(r => r.pdv_CodigoProduto == tPr.Code) > 0))
+                        if ((tPr.Value < 0) && (produtoDev.Count(r => r.pdv_CodigoProduto == tPr.CodigoProduct) > 0))
                         {
                             tPr.ProductName += " (" + NetTranslate.TranslateText("DEVOLUCAO", LojaBL.CurrentLanguage) + ")";
                         }
@@ -1034,7 +1034,7 @@ namespace _renriZo
 
                 #endregion
 
-                tck.TotalHT = tck.TVATable.Sum(f => f.TotalHT);
+                tck.TotalHT = tck.TVATable.Sum(f => f.Gross);
 
                 // Totais da TVA
                 tck.IsSoldeDu = Math.Round(tck.TotalPayed, 2, MidpointRounding.AwayFromZero) != Math.Round(tck.TotalValue, 2, MidpointRounding.AwayFromZero);

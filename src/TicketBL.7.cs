@@ -150,10 +150,10 @@ namespace _renriZo
         /// <remarks>
         /// O load do Ticket pasa a opção. Optimização de performance.
         /// </remarks>
-        public static SubLot GetSubLot(int numeroSerie, int numeroSubLot, ESubLotLoadWith ELoadOpts = ESubLotLoadWith.SubLotItem | ESubLotLoadWith.TicketPeca)
+        public static SubLot GetSubLot(int numeroSerie, int numeroSubLot, ESubLotLoadWith ELoadOpts = ESubLotLoadWith.SLI | ESubLotLoadWith.TKP)
         { return GetSubLot(LojaBL.CurrentLoja.loj_Codigo, numeroSerie, numeroSubLot , ELoadOpts); }
 
-        public static SubLot GetSubLot(int codigoLoja, int numeroSerie, int numeroSubLot, ESubLotLoadWith ELoadOpts = ESubLotLoadWith.SubLotItem | ESubLotLoadWith.TicketPeca)
+        public static SubLot GetSubLot(int codigoLoja, int numeroSerie, int numeroSubLot, ESubLotLoadWith ELoadOpts = ESubLotLoadWith.SLI | ESubLotLoadWith.TKP)
         {
             SubLot subLocal = null;
             DataLoadOptions dlo = new DataLoadOptions();
@@ -162,10 +162,10 @@ namespace _renriZo
             if (((ESubLotLoadWith.Ticket & ELoadOpts) > 0))
                 dlo.LoadWith<SubLot>(e => e.Ticket);
 
-            if (((ESubLotLoadWith.SubLotItem & ELoadOpts) > 0))
+            if (((ESubLotLoadWith.SLI & ELoadOpts) > 0))
                 dlo.LoadWith<SubLot>(e => e.SubLotItem);
 
-            if ((ESubLotLoadWith.TicketPeca & ELoadOpts) > 0)
+            if ((ESubLotLoadWith.TKP & ELoadOpts) > 0)
             {
                 // Ticket-level loads only take effect on ticket rows that are actually loaded;
                 // without the Ticket flag, SubLot.Ticket is not eager-loaded.
@@ -175,7 +175,7 @@ namespace _renriZo
                 dlo.LoadWith<TicketPecaServico>(e => e.Servico);
             }
 
-            if ((ESubLotLoadWith.Cliente & ELoadOpts) > 0)
+            if ((ESubLotLoadWith.Client & ELoadOpts) > 0)
             { dlo.LoadWith<Ticket>(e => e.Cliente); }
 
             // The context is disposed on return, so associations not eager-loaded here cannot be

@@ -101,7 +101,7 @@ namespace _renriZo
 					pca.PecaAdditional.Add(new TckPecaAddPrVM("   " + peca.Peca.pea_Nome, 0, 0, 0) {Codigo = peca.tpa_CodigoPecaAdicional});
 				}
 
-				pca.PecaAdditional.AddRange(from pa in ticketObservations where pa.tpo_Seccao == tp.tkp_NumeroItem select pa);
+				pca.PecaAdditional.AddRange(from pa in ticketObservations where pa.ItemNr == tp.tkp_NumeroItem select pa);
 				var je = articlesOnGrouping.FirstOrDefault(p => p.PecaName == pca.PecaName && p.CodigoPeca == pca.CodigoPeca);
 
 				if (je == null)

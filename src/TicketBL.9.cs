@@ -33,7 +33,7 @@ namespace _renriZo
                     // Products are matched against the cover product codes by code. If the ticket
                     // has no product list, no covers are added.
                     var coverProductCodigos = ProductBL.GetCoverProducts().Select(p => p.prd_Codigo).ToList();
-                    coverproducts = tck.Products.Where(p => coverProductCodigos.Contains(p.ProductCode)).ToList();
+                    coverproducts = tck.Products.Where(p => coverProductCodigos.Contains(p.CodigoProduct)).ToList();
                     hasCoverProducts = coverproducts.Count > 0;
                 }
 
@@ -41,7 +41,7 @@ namespace _renriZo
                 var sublots = lcontext.SubLot.Where(f => f.sbl_NumeroTicket == tck.NumeroShort && f.sbl_NumeroSerieTicket == tck.Serie).OrderBy(f => f.sbl_NumeroItem);
                 
                 // All item observations for the ticket are loaded once here and matched to each
-                // item by series and number inside the loop. This avoids one query per item.
+                // item by its item number inside the loop. This avoids one query per item.
                 List<TckPecaAddPrVM> prvm = GetAllTckPecaObservations(LojaBL.CurrentLoja.loj_Codigo, tck.Serie, tck.NumeroShort);
                 
                 Loja lj = LojaBL.CurrentLoja;
@@ -111,13 +111,13 @@ namespace _renriZo
                             // The end-user price sums the subtotals of every ticket line with the
                             // same piece code. Two items of the same piece therefore each show the
                             // combined total.
-                            List<TckPecaPrVM> tpvms = tck.Pecas.Where(t => t.PecaCodigo == sli.TicketPeca.Peca.pea_Codigo).ToList();
-                            s1.Prix = tpvms.SelectMany(t => t.Services).Sum(t1 => t1.SubTotal);
+                            List<TckPecaPrVM> tpvms = tck.Pecas.Where(t => t.CodigoPeca == sli.TicketPeca.Peca.pea_Codigo).ToList();
+                            s1.Prix = tpvms.SelectMany(t => t.Servicos).Sum(t1 => t1.PriceTotal);
                         }
                             
 
 
-                        s1.Obs.AddRange(prvm.Where(f => f.tpe_Serie == sli.TicketPeca.tpe_Serie && f.tpe_Numero == sli.TicketPeca.tpe_Numero));
+                        s1.Obs.AddRange(prvm.Where(f => f.ItemNr == sli.TicketPeca.tkp_NumeroItem));
                         svmi.SubLotitems.Add(s1);
 
                         pr_ok += sli.TicketPeca.Peca.pea_PctConveyorOccupCovers;
@@ -201,7 +201,7 @@ namespace _renriZo
                             Service = s,
                             Prix = p
                         };
-                        s1.Obs.AddRange(prvm.Where(f => f.tpe_Serie == sli.TicketPeca.tpe_Serie && f.tpe_Numero == sli.TicketPeca.tpe_Numero));
+                        s1.Obs.AddRange(prvm.Where(f => f.ItemNr == sli.TicketPeca.tkp_NumeroItem));
                         svmi.SubLotitems.Add(s1);
                     }
                     svm.Add(svmi);

@@ -91,7 +91,7 @@ namespace _renriZo
                         }
                         // 20150113
                         tpVM.ObsPeca.Clear();
-                        tpVM.ObsPeca.AddRange(ticketPecaObservations.Where(x => (x.NumeroItem == tpVM.Index && x.Sequecia > 5) || (x.Sequecia <= 5)));
+                        tpVM.ObsPeca.AddRange(ticketPecaObservations.Where(x => (x.ItemNr == tpVM.Index && x.Seq > 5) || (x.Seq <= 5)));
                         result.Add(tpVM);
                     }
                 }

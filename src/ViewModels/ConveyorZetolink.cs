@@ -159,5 +159,45 @@ namespace _renriZo.ViewModels
             }
             return result;
          }
+
+        // The Zetolink protocol has only /Rtrp, /Lpos and /Posx: there is no command to stop,
+        // to run forward or backwards, or to read or set the slot count.
+
+        /// <summary>
+        /// No stop command in the protocol: nothing is sent and BadReturn is returned.
+        /// </summary>
+        public override EConveyorResult STOPMove()
+        {
+            return EConveyorResult.BadReturn;
+        }
+
+        /// <summary>
+        /// The device is not told the count; the Load/Unload wraparound of this class uses
+        /// TotalSlots, so the new count is kept there.
+        /// </summary>
+        public override EConveyorResult SetTotalNumberOf(int NrSlots)
+        {
+            TotalSlots = NrSlots;
+            return EConveyorResult.OK;
+        }
+
+        public override EConveyorResult RunForward()
+        {
+            return EConveyorResult.BadReturn;
+        }
+
+        public override EConveyorResult RunBackwards()
+        {
+            return EConveyorResult.BadReturn;
+        }
+
+        /// <summary>
+        /// The configured total (TotalPosicoesFixas, or the count given to SetTotalNumberOf), since
+        /// the device cannot be asked.
+        /// </summary>
+        public override int GetTotalSlots(int Delay = -1)
+        {
+            return TotalSlots;
+        }
     }
 }

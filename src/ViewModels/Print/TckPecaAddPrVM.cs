@@ -38,6 +38,32 @@ namespace _renriZo.ViewModels.Print
         public int Codigo { get; set; }
 
         /// <summary>
+        /// Seq of each kind of note, as the observation queries number them
+        /// (TicketBL.GetAllTckPecaObservations): 1 defects (reserve), 2 to 4 colours, 5 brand,
+        /// 6 print, 7 size. A colour note is looked up by its first field.
+        /// </summary>
+        public static int GetEtiquetaReserve()
+        {
+            return 1;
+        }
+        public static int GetEtiquetaCouleur()
+        {
+            return 2;
+        }
+        public static int GetEtiquetaMarca()
+        {
+            return 5;
+        }
+        public static int GetEtiquetaPrint()
+        {
+            return 6;
+        }
+        public static int GetEtiquetaSize()
+        {
+            return 7;
+        }
+
+        /// <summary>
         /// Shallow copy; every member is a value or an immutable string, so the copy shares no
         /// mutable state.
         /// </summary>
