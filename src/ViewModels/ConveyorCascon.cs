@@ -3,7 +3,7 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 using _taltaTiaUtil;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
+using ConfigBL = _renriZo.ConfigBL;
 
 namespace _renriZo.ViewModels
 {

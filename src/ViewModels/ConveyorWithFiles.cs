@@ -1,5 +1,5 @@
 using _taltaTiaDataLayer;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
+using ConfigBL = _renriZo.ConfigBL;
 
 namespace _renriZo.ViewModels
 {

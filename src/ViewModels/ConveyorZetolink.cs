@@ -1,6 +1,6 @@
 using System;
 using _taltaTiaUtil;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
+using ConfigBL = _renriZo.ConfigBL;
 
 namespace _renriZo.ViewModels
 {
