@@ -317,6 +317,15 @@ CREATE TABLE dbo.DominioEmail (
 )
 GO
 
+CREATE TABLE dbo.Equipamento (
+    eqp_Codigo int NOT NULL,
+    eqp_CodigoEmpresaLoja int NULL,
+    eqp_Tipo varchar(10) NULL,
+    eqp_Nome varchar(100) NULL,
+    CONSTRAINT PK_Equipamento PRIMARY KEY (eqp_Codigo)
+)
+GO
+
 CREATE TABLE dbo.FluxoCaixa (
     fcx_Codigo int NOT NULL,
     fcx_Cheque varchar(50) NULL,
@@ -654,11 +663,12 @@ GO
 
 CREATE TABLE dbo.PosicaoFixa (
     pfx_Posicao int NOT NULL,
+    pfx_CodigoLoja int NULL,
+    pfx_NumeroSerie int NULL,
     pfx_Livres int NULL,
-    pfx_NumeroSubLot int NOT NULL,
-    pfx_NumeroTicket int NOT NULL,
-    pfx_SerieSubLot int NOT NULL,
-    PosCalc smallint NOT NULL,
+    pfx_NumeroSubLot int NULL,
+    pfx_NumeroTicket int NULL,
+    pfx_SerieSubLot int NULL,
     CONSTRAINT PK_PosicaoFixa PRIMARY KEY (pfx_Posicao)
 )
 GO
@@ -950,6 +960,10 @@ CREATE TABLE dbo.TicketObservacao (
     tko_NumeroTicket int NOT NULL,
     tko_Sequencia smallint NOT NULL,
     tko_Observacao varchar(500) NULL,
+    tko_CodigoLoja int NOT NULL,
+    tko_Data datetime NULL,
+    tko_CodigoOperador int NULL,
+    tko_ImprimirTicket char(1) NULL,
     CONSTRAINT PK_TicketObservacao PRIMARY KEY (tko_NumeroSerie, tko_NumeroTicket, tko_Sequencia)
 )
 GO
@@ -973,6 +987,10 @@ CREATE TABLE dbo.TicketPeca (
     tkp_Status char(1) NOT NULL,
     tkp_TempoProducaoDisponibilizacaoMinutos int NULL,
     tkp_TipoMedida char(1) NOT NULL,
+    tkp_NaoImprimiTicketPeca char(1) NULL,
+    tkp_PecaDesconsiderada char(1) NULL,
+    tkp_PosicaoCabideiroExtrator int NULL,
+    tkp_PosicaoCabideiroOrganizaLote int NULL,
     tpe_Numero int NOT NULL,
     tpe_Serie int NOT NULL,
     CONSTRAINT PK_TicketPeca PRIMARY KEY (tkp_NumeroSerie, tkp_NumeroTicket, tkp_NumeroItem)

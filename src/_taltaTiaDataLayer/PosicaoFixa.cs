@@ -9,9 +9,9 @@ namespace _taltaTiaDataLayer
     {
         private int _pfx_Posicao;
         private int? _pfx_Livres;
-        private int _pfx_NumeroSubLot;
-        private int _pfx_NumeroTicket;
-        private int _pfx_SerieSubLot;
+        private int? _pfx_NumeroSubLot;
+        private int? _pfx_NumeroTicket;
+        private int? _pfx_SerieSubLot;
         private short _PosCalc;
 
         public PosicaoFixa()
@@ -25,6 +25,12 @@ namespace _taltaTiaDataLayer
             set { this._pfx_Posicao = value; }
         }
 
+        [Column(DbType = "Int")]
+        public int? pfx_CodigoLoja { get; set; }
+
+        [Column(DbType = "Int")]
+        public int? pfx_NumeroSerie { get; set; }
+
         [Column(Storage = "_pfx_Livres", DbType = "Int")]
         public int? pfx_Livres
         {
@@ -32,28 +38,28 @@ namespace _taltaTiaDataLayer
             set { this._pfx_Livres = value; }
         }
 
-        [Column(Storage = "_pfx_NumeroSubLot", DbType = "Int NOT NULL")]
-        public int pfx_NumeroSubLot
+        [Column(Storage = "_pfx_NumeroSubLot", DbType = "Int")]
+        public int? pfx_NumeroSubLot
         {
             get { return this._pfx_NumeroSubLot; }
             set { this._pfx_NumeroSubLot = value; }
         }
 
-        [Column(Storage = "_pfx_NumeroTicket", DbType = "Int NOT NULL")]
-        public int pfx_NumeroTicket
+        [Column(Storage = "_pfx_NumeroTicket", DbType = "Int")]
+        public int? pfx_NumeroTicket
         {
             get { return this._pfx_NumeroTicket; }
             set { this._pfx_NumeroTicket = value; }
         }
 
-        [Column(Storage = "_pfx_SerieSubLot", DbType = "Int NOT NULL")]
-        public int pfx_SerieSubLot
+        [Column(Storage = "_pfx_SerieSubLot", DbType = "Int")]
+        public int? pfx_SerieSubLot
         {
             get { return this._pfx_SerieSubLot; }
             set { this._pfx_SerieSubLot = value; }
         }
 
-        [Column(Storage = "_PosCalc", DbType = "SmallInt NOT NULL")]
+        // Ring order worked out in memory by ConvoyerBL.GetBestPositionOnConveyor; not a column.
         public short PosCalc
         {
             get { return this._PosCalc; }

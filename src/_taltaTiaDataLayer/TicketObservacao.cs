@@ -46,6 +46,18 @@ namespace _taltaTiaDataLayer
             set { this._tko_Observacao = value; }
         }
 
+        [Column(DbType = "Int NOT NULL")]
+        public int tko_CodigoLoja { get; set; }
+
+        [Column(DbType = "DateTime")]
+        public DateTime? tko_Data { get; set; }
+
+        [Column(DbType = "Int")]
+        public int? tko_CodigoOperador { get; set; }
+
+        [Column(DbType = "Char(1)")]
+        public char? tko_ImprimirTicket { get; set; }
+
         [Association(Name = "Ticket_TicketObservacao", Storage = "_Ticket", ThisKey = "tko_NumeroSerie,tko_NumeroTicket", OtherKey = "tck_Serie,tck_Numero", IsForeignKey = true)]
         public Ticket Ticket
         {

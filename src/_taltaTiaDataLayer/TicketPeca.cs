@@ -159,6 +159,18 @@ namespace _taltaTiaDataLayer
             set { this._tkp_TempoProducaoDisponibilizacaoMinutos = value; }
         }
 
+        [Column(DbType = "Char(1)")]
+        public char? tkp_NaoImprimiTicketPeca { get; set; }
+
+        [Column(DbType = "Char(1)")]
+        public char? tkp_PecaDesconsiderada { get; set; }
+
+        [Column(DbType = "Int")]
+        public int? tkp_PosicaoCabideiroExtrator { get; set; }
+
+        [Column(DbType = "Int")]
+        public int? tkp_PosicaoCabideiroOrganizaLote { get; set; }
+
         [Column(Storage = "_tkp_TipoMedida", DbType = "Char(1) NOT NULL")]
         public char tkp_TipoMedida
         {
