@@ -458,6 +458,9 @@ CREATE TABLE dbo.LogComunicacaoCliente2 (
     lcc_CodigoLoja int NOT NULL,
     lcc_Data datetime NOT NULL,
     lcc_Tipo char(1) NOT NULL,
+    lcc_Email varchar(100) NULL,
+    lcc_TelefoneCompletoSMS varchar(50) NULL,
+    Lcc_LienEmbasement bit NULL,
     CONSTRAINT PK_LogComunicacaoCliente2 PRIMARY KEY (lcc_ID)
 )
 GO

@@ -236,7 +236,7 @@ namespace _renriZo
             string query = "update cliente set cli_Phenix = " + (IsPhenix ? "1": "0") + ", cli_Classificacao='" + ( IsPhenix? "F": "X") + "' " ;
             string where = " where cli_Codigo=" + CodigoCliente;
 
-            Cliente cli = ClientBL.GetByCodigo(CodigoCliente);
+            Cliente cli = ClientBL.GetClientByCodigo((int)CodigoCliente);
             // A missing or non-numeric ID is rebuilt from the store and client code in the same
             // update.
             if( cli.cli_IDCliente == null || !cli.cli_IDCliente.IsNumeric())
@@ -264,7 +264,7 @@ namespace _renriZo
         {
             {
                 // A null lookup result falls through to false in the overload.
-                Cliente cl = ClientBL.GetByCodigo(p_CodigoCliente);
+                Cliente cl = ClientBL.GetClientByCodigo((int)p_CodigoCliente);
                 return IsNewClientForPromo(cl);
             }
 

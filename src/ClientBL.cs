@@ -172,7 +172,7 @@ namespace _renriZo
                 // table; other codes are read from the other franchise stores' table.
                 if (codigoCliente > 0 || codigoCliente == -1 || codigoCliente == ClientBL.ComClientPrivCode)
                 {
-                    Cliente c = GetByCodigo(codigoCliente);
+                    Cliente c = GetClientByCodigo((int)codigoCliente);
                     if (c == null)
                         return null;
                     cVM.CopyFromCliente(c);

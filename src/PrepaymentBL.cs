@@ -112,7 +112,7 @@ namespace _renriZo
 
             using (_taltaTiaDataContext dc = GetNewDC(false))
             {
-                Cliente c = ClientBL.GetByCodigo(p_CodigoCliente);
+                Cliente c = ClientBL.GetClientByCodigo((int)p_CodigoCliente);
                 pp = new Prepayment();
 
                 // Building the default id reads fc without a null check, so a null fc is only
@@ -127,7 +127,7 @@ namespace _renriZo
 
                 // compute prepayment id by concatenating the shop number, the ticket serie number(3 digits) and the ticket number(5 digits)
                 pp.pph_id = id;
-                // ClientBL.GetByCodigo is called outside this data context; if it returns null
+                // ClientBL.GetClientByCodigo is called outside this data context; if it returns null
                 // this line throws before the insert.
                 pp.pph_IdCliente = c.cli_IDCliente;
                 pp.pph_PrepaimentAmount = PPAmount;

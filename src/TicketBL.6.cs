@@ -95,7 +95,7 @@ namespace _renriZo
 
                 dc.LoadOptions = dlo;
 
-                Cliente cl = ClientBL.GetByCodigo(t.Cliente.cli_Codigo);
+                Cliente cl = ClientBL.GetClientByCodigo(t.Cliente.cli_Codigo);
 
                 //..and statics...
                 tck.ComputerName = Environment.MachineName;

@@ -12,6 +12,9 @@ namespace _taltaTiaDataLayer
         private int _lcc_CodigoLoja;
         private DateTime _lcc_Data;
         private char _lcc_Tipo;
+        private string _lcc_Email;
+        private string _lcc_TelefoneCompletoSMS;
+        private bool? _Lcc_LienEmbasement;
 
         public LogComunicacaoCliente2()
         {
@@ -50,6 +53,27 @@ namespace _taltaTiaDataLayer
         {
             get { return this._lcc_Tipo; }
             set { this._lcc_Tipo = value; }
+        }
+
+        [Column(Storage = "_lcc_Email", DbType = "VarChar(100)", CanBeNull = true)]
+        public string lcc_Email
+        {
+            get { return this._lcc_Email; }
+            set { this._lcc_Email = value; }
+        }
+
+        [Column(Storage = "_lcc_TelefoneCompletoSMS", DbType = "VarChar(50)", CanBeNull = true)]
+        public string lcc_TelefoneCompletoSMS
+        {
+            get { return this._lcc_TelefoneCompletoSMS; }
+            set { this._lcc_TelefoneCompletoSMS = value; }
+        }
+
+        [Column(Storage = "_Lcc_LienEmbasement", DbType = "Bit")]
+        public bool? Lcc_LienEmbasement
+        {
+            get { return this._Lcc_LienEmbasement; }
+            set { this._Lcc_LienEmbasement = value; }
         }
     }
 }
