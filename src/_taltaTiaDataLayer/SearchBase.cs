@@ -1,10 +1,10 @@
 namespace _taltaTiaDataLayer
 {
     /// <summary>
-    /// Builds the SQL of a client search. The text goes as it is to
-    /// DataContext.ExecuteQuery&lt;ClientSearch&gt;(sql) without parameters, so its columns are named
-    /// after the ClientSearch properties, and SearchString only enters it through SqlText (quotes
-    /// doubled for SQL, braces doubled for the format step of ExecuteQuery).
+    /// Builds the SQL of a client search. Search.GetClients runs the text as it is through
+    /// DataContext.ExecuteQuery&lt;ClientSearch&gt;(sql) with no arguments (so LINQ to SQL sends it
+    /// unformatted), hence its columns are named after the ClientSearch properties and SearchString
+    /// only enters it as a quoted literal (SqlText).
     /// </summary>
     public abstract class SearchBase
     {
@@ -39,11 +39,12 @@ namespace _taltaTiaDataLayer
         }
 
         /// <summary>
-        /// value as a T-SQL unicode literal, safe to splice into the text given to ExecuteQuery.
+        /// value as a T-SQL unicode literal (quotes doubled), safe to splice into the text given to
+        /// ExecuteQuery without arguments.
         /// </summary>
         protected static string SqlText(string value)
         {
-            return "N'" + (value ?? "").Replace("'", "''").Replace("{", "{{").Replace("}", "}}") + "'";
+            return "N'" + (value ?? "").Replace("'", "''") + "'";
         }
     }
 }
