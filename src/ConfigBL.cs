@@ -18,7 +18,7 @@ using _renriZo.ViewModels;
 
 namespace _renriZo
 {
-    public partial class ConfigBL : MyBL
+    public class ConfigBL : MyBL
     {
         public static bool IsReprinting { get; set; } = false;
         public static List<Promocao> oListActivePromotions { get; set; }
