@@ -50,6 +50,16 @@ namespace _renriZo.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        public static System.Drawing.Bitmap _5afil {
+            get {
+                object obj = ResourceManager.GetObject("_5afil", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         public static System.Drawing.Bitmap _belravo {
             get {
                 object obj = ResourceManager.GetObject("_belravo", resourceCulture);
@@ -113,6 +123,26 @@ namespace _renriZo.Properties {
         public static System.Drawing.Bitmap app_store_badge_FR {
             get {
                 object obj = ResourceManager.GetObject("app_store_badge_FR", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap baechler {
+            get {
+                object obj = ResourceManager.GetObject("baechler", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap beletblanc {
+            get {
+                object obj = ResourceManager.GetObject("beletblanc", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -546,6 +576,16 @@ namespace _renriZo.Properties {
         public static System.Drawing.Bitmap Smiley {
             get {
                 object obj = ResourceManager.GetObject("Smiley", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        public static System.Drawing.Bitmap TenturerieNouvelle {
+            get {
+                object obj = ResourceManager.GetObject("TenturerieNouvelle", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
