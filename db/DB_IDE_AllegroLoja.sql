@@ -386,6 +386,11 @@ CREATE TABLE dbo.GrandTotal (
     gtt_FirstSignature bit NOT NULL,
     gtt_Numero varchar(50) NULL,
     gtt_Signature varchar(1000) NULL,
+    gtt_CumulGrandTotal decimal(18,2) NOT NULL,
+    gtt_Date datetime NOT NULL,
+    gtt_TVATable varchar(max) NULL,
+    gtt_SignaturePrecedente varchar(1000) NULL,
+    gtt_PerpetuelReel decimal(18,2) NULL,
     CONSTRAINT PK_GrandTotal PRIMARY KEY (gtt_ID)
 )
 GO

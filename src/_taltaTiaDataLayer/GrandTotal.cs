@@ -11,6 +11,11 @@ namespace _taltaTiaDataLayer
         private bool _gtt_FirstSignature;
         private string _gtt_Numero;
         private string _gtt_Signature;
+        private decimal _gtt_CumulGrandTotal;
+        private DateTime _gtt_Date;
+        private string _gtt_TVATable;
+        private string _gtt_SignaturePrecedente;
+        private decimal? _gtt_PerpetuelReel;
 
         public GrandTotal()
         {
@@ -42,6 +47,41 @@ namespace _taltaTiaDataLayer
         {
             get { return this._gtt_Signature; }
             set { this._gtt_Signature = value; }
+        }
+
+        [Column(Storage = "_gtt_CumulGrandTotal", DbType = "Decimal(18,2) NOT NULL")]
+        public decimal gtt_CumulGrandTotal
+        {
+            get { return this._gtt_CumulGrandTotal; }
+            set { this._gtt_CumulGrandTotal = value; }
+        }
+
+        [Column(Storage = "_gtt_Date", DbType = "DateTime NOT NULL")]
+        public DateTime gtt_Date
+        {
+            get { return this._gtt_Date; }
+            set { this._gtt_Date = value; }
+        }
+
+        [Column(Storage = "_gtt_TVATable", DbType = "VarChar(MAX)", CanBeNull = true)]
+        public string gtt_TVATable
+        {
+            get { return this._gtt_TVATable; }
+            set { this._gtt_TVATable = value; }
+        }
+
+        [Column(Storage = "_gtt_SignaturePrecedente", DbType = "VarChar(1000)", CanBeNull = true)]
+        public string gtt_SignaturePrecedente
+        {
+            get { return this._gtt_SignaturePrecedente; }
+            set { this._gtt_SignaturePrecedente = value; }
+        }
+
+        [Column(Storage = "_gtt_PerpetuelReel", DbType = "Decimal(18,2)", CanBeNull = true)]
+        public decimal? gtt_PerpetuelReel
+        {
+            get { return this._gtt_PerpetuelReel; }
+            set { this._gtt_PerpetuelReel = value; }
         }
     }
 }
