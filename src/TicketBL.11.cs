@@ -105,7 +105,7 @@ namespace _renriZo
                         // The missing-procedure case is logged and then rethrown as the same
                         // exception type with a fixed message. Any other failure from the number
                         // lookup propagates unchanged.
-                        throw new _taltaTiaUtil.ProcGetTicketNumberInexistentException(msg);
+                        throw new ProcGetTicketNumberInexistentException(msg);
                     }
                 }
 
