@@ -1,6 +1,7 @@
 using System;
 using _taltaTiaDataLayer;
 using _taltaTiaUtil;
+using _taltaTiaTranslate;
 using System.Net.Mail;
 using System.Drawing;
 using System.Web;

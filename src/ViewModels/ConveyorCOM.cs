@@ -3,7 +3,6 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 using _taltaTiaUtil;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
 
 namespace _renriZo.ViewModels
 {
@@ -57,8 +56,8 @@ namespace _renriZo.ViewModels
 
             double TicketsWithFixPosition = 0, MaxFixPos = 22;
 
-            TicketsWithFixPosition = (int)_taltaTiaDataLayer.MyBL.GetDBValue("select count(*) from PosicaoFixa where pfx_NumeroTicket Is Not Null");
-            MaxFixPos = (int)_taltaTiaDataLayer.MyBL.GetDBValue("select max(pfx_Posicao) from PosicaoFixa");
+            TicketsWithFixPosition = (int)MyBL.GetDBValue("select count(*) from PosicaoFixa where pfx_NumeroTicket Is Not Null");
+            MaxFixPos = (int)MyBL.GetDBValue("select max(pfx_Posicao) from PosicaoFixa");
 
             // Percentage of fixed positions holding a ticket, e.g. 11 occupied out of max position
             // 22 gives 50; an empty PosicaoFixa table makes max null and the cast throw.

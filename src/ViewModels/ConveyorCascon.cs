@@ -3,7 +3,6 @@ using System;
 using System.IO.Ports;
 using System.Threading;
 using _taltaTiaUtil;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
 
 namespace _renriZo.ViewModels
 {

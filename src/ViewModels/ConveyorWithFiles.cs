@@ -1,5 +1,4 @@
 using _taltaTiaDataLayer;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
 
 namespace _renriZo.ViewModels
 {

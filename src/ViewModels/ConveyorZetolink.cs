@@ -1,6 +1,5 @@
 using System;
 using _taltaTiaUtil;
-using ConfigBL = _taltaTiaDataLayer.Configuracoes;
 
 namespace _renriZo.ViewModels
 {
