@@ -1,5 +1,4 @@
 using _taltaTiaDataLayer;
-using ConfigBL = _renriZo.ConfigBL;
 
 namespace _renriZo.ViewModels
 {

@@ -1,6 +1,5 @@
 using System;
 using _taltaTiaUtil;
-using ConfigBL = _renriZo.ConfigBL;
 
 namespace _renriZo.ViewModels
 {
