@@ -622,6 +622,17 @@ CREATE TABLE dbo.OperadorEntradaSaidaFechamento (
 )
 GO
 
+CREATE TABLE dbo.Orders (
+    ord_ID int IDENTITY(1,1) NOT NULL,
+    ord_IDExternal int NULL,
+    ord_NumSerieTicket int NULL,
+    ord_NumTicket int NULL,
+    ord_CustomerName nvarchar(100) NULL,
+    ord_DeliveryContact nvarchar(100) NULL,
+    CONSTRAINT PK_Orders PRIMARY KEY (ord_ID)
+)
+GO
+
 CREATE TABLE dbo.Pais (
     pai_Codigo int NOT NULL,
     pai_CodigoDDI int NOT NULL,

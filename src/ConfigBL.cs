@@ -30,7 +30,7 @@ namespace _renriZo
         public static List<ClosingDays> oListClosingDays { get; set; }
         public static LastTicketEnterDatas oLastTicketDatas { get; set; }
 
-        public static List<CedulaMoeda> ListcedulaMoedas { get; set; }
+        public static List<SRSynchro.CedulaMoeda> ListcedulaMoedas { get; set; }
         public static EquipmentsBL.clsBD_Equipements ListEquipments { get; set; }
 
         public static EquipmentsBL BLEquipments { get; set; }

@@ -5,7 +5,6 @@ using System.Data.Linq.SqlClient;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
-using WLModel = _renriZo.Clones.WebserviceLight.Model;
 using _renriZo.ViewModels;
 using _taltaTiaDataLayer;
 using _taltaTiaTranslate;

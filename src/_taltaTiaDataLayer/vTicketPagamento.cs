@@ -14,6 +14,8 @@ namespace _taltaTiaDataLayer
         private char _fcx_OrigemLancamento;
         private char _fcx_Status;
         private char _fcx_Tipo;
+        private decimal? _fcx_ValorPagamento;
+        private decimal _fcx_ValorOriginal;
 
         public vTicketPagamento()
         {
@@ -66,6 +68,20 @@ namespace _taltaTiaDataLayer
         {
             get { return this._fcx_Tipo; }
             set { this._fcx_Tipo = value; }
+        }
+
+        [Column(Storage = "_fcx_ValorPagamento", DbType = "Money", CanBeNull = true)]
+        public decimal? fcx_ValorPagamento
+        {
+            get { return this._fcx_ValorPagamento; }
+            set { this._fcx_ValorPagamento = value; }
+        }
+
+        [Column(Storage = "_fcx_ValorOriginal", DbType = "Money NOT NULL")]
+        public decimal fcx_ValorOriginal
+        {
+            get { return this._fcx_ValorOriginal; }
+            set { this._fcx_ValorOriginal = value; }
         }
     }
 }

@@ -1,4 +1,3 @@
-using _renriZo.Utils;
 using _taltaTiaDataLayer;
 using _taltaTiaTranslate;
 using _taltaTiaUtil;
