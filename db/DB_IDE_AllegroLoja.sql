@@ -386,6 +386,12 @@ CREATE TABLE dbo.GrandTotal (
     gtt_FirstSignature bit NOT NULL,
     gtt_Numero varchar(50) NULL,
     gtt_Signature varchar(1000) NULL,
+    gtt_Type int NOT NULL,
+    gtt_Date datetime NOT NULL,
+    gtt_CumulGrandTotal money NOT NULL,
+    gtt_PerpetuelReel money NULL,
+    gtt_TVATable text NULL,
+    gtt_SignaturePrecedente varchar(1000) NULL,
     CONSTRAINT PK_GrandTotal PRIMARY KEY (gtt_ID)
 )
 GO
@@ -518,6 +524,7 @@ CREATE TABLE dbo.Loja (
     loj_ManageMeilleurClient bit NOT NULL,
     loj_ManageNouveauClient bit NOT NULL,
     loj_ManageQuickDrop bit NOT NULL,
+    loj_Mensagem varchar(500) NULL,
     loj_MensagemCabecalho varchar(500) NULL,
     loj_Nome varchar(100) NULL,
     loj_NoTVA varchar(50) NULL,
@@ -542,6 +549,15 @@ CREATE TABLE dbo.ObservacaoCor (
     obc_CodigoCor int NOT NULL,
     obc_Nome varchar(100) NULL,
     CONSTRAINT PK_ObservacaoCor PRIMARY KEY (obc_CodigoEmpresaLoja, obc_Codigo)
+)
+GO
+
+CREATE TABLE dbo.ObservacaoDefeito (
+    obd_Codigo int NOT NULL,
+    obd_CodigoEmpresaLoja int NOT NULL,
+    obd_Nome varchar(100) NULL,
+    obd_ObservacaoPrecisaAssinatura char(1) NULL,
+    CONSTRAINT PK_ObservacaoDefeito PRIMARY KEY (obd_CodigoEmpresaLoja, obd_Codigo)
 )
 GO
 
@@ -611,6 +627,16 @@ CREATE TABLE dbo.OperadorEntradaSaidaFechamento (
     esf_Saldo smallint NOT NULL,
     esf_Status char(1) NOT NULL,
     CONSTRAINT PK_OperadorEntradaSaidaFechamento PRIMARY KEY (esf_Codigo)
+)
+GO
+
+CREATE TABLE dbo.Orders (
+    ord_ID int NOT NULL,
+    ord_NumSerieTicket int NULL,
+    ord_NumTicket int NULL,
+    ord_StateOrderID int NULL,
+    ord_DateUpdate datetime NULL,
+    CONSTRAINT PK_Orders PRIMARY KEY (ord_ID)
 )
 GO
 
@@ -708,6 +734,9 @@ GO
 CREATE TABLE dbo.Produto (
     pro_Codigo int NOT NULL,
     pro_ImpostoInclusoPreco char(1) NULL,
+    pro_IsMobileCover bit NULL,
+    pro_Nome varchar(100) NULL,
+    pro_ProdutoECartaoAssociadoCliente char(1) NULL,
     CONSTRAINT PK_Produto PRIMARY KEY (pro_Codigo)
 )
 GO
@@ -920,6 +949,7 @@ CREATE TABLE dbo.Ticket (
     tck_DescontoTotalProdutos money NOT NULL,
     tck_DescontoTotalServicos money NOT NULL,
     tck_doc_ID uniqueidentifier NULL,
+    tck_FiskalyInvoiceId varchar(50) NULL,
     tck_EquivalenciaPontos money NULL,
     tck_Faturado char(1) NULL,
     tck_ImpostoAdicionadoValorFinalTicket char(1) NULL,
@@ -1084,6 +1114,9 @@ CREATE TABLE dbo.TicketProduto (
     tpr_ValorOriginalTabela money NULL,
     tpr_ValorVATSobreValorOriginalDesconto money NULL,
     tpr_VATInclusoValorOriginal char(1) NULL,
+    tpr_CodigoDesconto int NULL,
+    tpr_CodigoTaxExemptionReason int NULL,
+    tpr_OrigemDesconto varchar(50) NULL,
     CONSTRAINT PK_TicketProduto PRIMARY KEY (tpr_NumeroSerie, tpr_NumeroTicket, tpr_NumeroItem)
 )
 GO

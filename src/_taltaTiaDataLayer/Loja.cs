@@ -44,6 +44,7 @@ namespace _taltaTiaDataLayer
         private bool _loj_ManageMeilleurClient;
         private bool _loj_ManageNouveauClient;
         private bool _loj_ManageQuickDrop;
+        private string _loj_Mensagem;
         private string _loj_MensagemCabecalho;
         private string _loj_Nome;
         private string _loj_NoTVA;
@@ -321,6 +322,13 @@ namespace _taltaTiaDataLayer
         {
             get { return this._loj_ManageQuickDrop; }
             set { this._loj_ManageQuickDrop = value; }
+        }
+
+        [Column(Storage = "_loj_Mensagem", DbType = "VarChar(500)", CanBeNull = true)]
+        public string loj_Mensagem
+        {
+            get { return this._loj_Mensagem; }
+            set { this._loj_Mensagem = value; }
         }
 
         [Column(Storage = "_loj_MensagemCabecalho", DbType = "VarChar(500)", CanBeNull = true)]

@@ -9,6 +9,9 @@ namespace _taltaTiaDataLayer
     {
         private int _pro_Codigo;
         private char? _pro_ImpostoInclusoPreco;
+        private bool? _pro_IsMobileCover;
+        private string _pro_Nome;
+        private char? _pro_ProdutoECartaoAssociadoCliente;
 
         public Produto()
         {
@@ -26,6 +29,27 @@ namespace _taltaTiaDataLayer
         {
             get { return this._pro_ImpostoInclusoPreco; }
             set { this._pro_ImpostoInclusoPreco = value; }
+        }
+
+        [Column(Storage = "_pro_IsMobileCover", DbType = "Bit")]
+        public bool? pro_IsMobileCover
+        {
+            get { return this._pro_IsMobileCover; }
+            set { this._pro_IsMobileCover = value; }
+        }
+
+        [Column(Storage = "_pro_Nome", DbType = "VarChar(100)", CanBeNull = true)]
+        public string pro_Nome
+        {
+            get { return this._pro_Nome; }
+            set { this._pro_Nome = value; }
+        }
+
+        [Column(Storage = "_pro_ProdutoECartaoAssociadoCliente", DbType = "Char(1)")]
+        public char? pro_ProdutoECartaoAssociadoCliente
+        {
+            get { return this._pro_ProdutoECartaoAssociadoCliente; }
+            set { this._pro_ProdutoECartaoAssociadoCliente = value; }
         }
     }
 }

@@ -28,6 +28,7 @@ namespace _taltaTiaDataLayer
         private decimal _tck_DescontoTotalProdutos;
         private decimal _tck_DescontoTotalServicos;
         private Guid? _tck_doc_ID;
+        private string _tck_FiskalyInvoiceId;
         private decimal? _tck_EquivalenciaPontos;
         private char? _tck_Faturado;
         private char? _tck_ImpostoAdicionadoValorFinalTicket;
@@ -209,6 +210,13 @@ namespace _taltaTiaDataLayer
         {
             get { return this._tck_doc_ID; }
             set { this._tck_doc_ID = value; }
+        }
+
+        [Column(Storage = "_tck_FiskalyInvoiceId", DbType = "VarChar(50)", CanBeNull = true)]
+        public string tck_FiskalyInvoiceId
+        {
+            get { return this._tck_FiskalyInvoiceId; }
+            set { this._tck_FiskalyInvoiceId = value; }
         }
 
         [Column(Storage = "_tck_EquivalenciaPontos", DbType = "Money")]

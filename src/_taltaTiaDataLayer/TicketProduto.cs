@@ -24,6 +24,9 @@ namespace _taltaTiaDataLayer
         private decimal? _tpr_ValorOriginalTabela;
         private decimal? _tpr_ValorVATSobreValorOriginalDesconto;
         private char? _tpr_VATInclusoValorOriginal;
+        private int? _tpr_CodigoDesconto;
+        private int? _tpr_CodigoTaxExemptionReason;
+        private string _tpr_OrigemDesconto;
 
         public TicketProduto()
         {
@@ -146,6 +149,27 @@ namespace _taltaTiaDataLayer
         {
             get { return this._tpr_VATInclusoValorOriginal; }
             set { this._tpr_VATInclusoValorOriginal = value; }
+        }
+
+        [Column(Storage = "_tpr_CodigoDesconto", DbType = "Int")]
+        public int? tpr_CodigoDesconto
+        {
+            get { return this._tpr_CodigoDesconto; }
+            set { this._tpr_CodigoDesconto = value; }
+        }
+
+        [Column(Storage = "_tpr_CodigoTaxExemptionReason", DbType = "Int")]
+        public int? tpr_CodigoTaxExemptionReason
+        {
+            get { return this._tpr_CodigoTaxExemptionReason; }
+            set { this._tpr_CodigoTaxExemptionReason = value; }
+        }
+
+        [Column(Storage = "_tpr_OrigemDesconto", DbType = "VarChar(50)", CanBeNull = true)]
+        public string tpr_OrigemDesconto
+        {
+            get { return this._tpr_OrigemDesconto; }
+            set { this._tpr_OrigemDesconto = value; }
         }
     }
 }
