@@ -11,11 +11,12 @@ namespace _taltaTiaDataLayer
         private bool _gtt_FirstSignature;
         private string _gtt_Numero;
         private string _gtt_Signature;
-        private decimal _gtt_CumulGrandTotal;
+        private int _gtt_Type;
         private DateTime _gtt_Date;
+        private decimal _gtt_CumulGrandTotal;
+        private decimal? _gtt_PerpetuelReel;
         private string _gtt_TVATable;
         private string _gtt_SignaturePrecedente;
-        private decimal? _gtt_PerpetuelReel;
 
         public GrandTotal()
         {
@@ -49,11 +50,11 @@ namespace _taltaTiaDataLayer
             set { this._gtt_Signature = value; }
         }
 
-        [Column(Storage = "_gtt_CumulGrandTotal", DbType = "Decimal(18,2) NOT NULL")]
-        public decimal gtt_CumulGrandTotal
+        [Column(Storage = "_gtt_Type", DbType = "Int NOT NULL")]
+        public int gtt_Type
         {
-            get { return this._gtt_CumulGrandTotal; }
-            set { this._gtt_CumulGrandTotal = value; }
+            get { return this._gtt_Type; }
+            set { this._gtt_Type = value; }
         }
 
         [Column(Storage = "_gtt_Date", DbType = "DateTime NOT NULL")]
@@ -63,7 +64,21 @@ namespace _taltaTiaDataLayer
             set { this._gtt_Date = value; }
         }
 
-        [Column(Storage = "_gtt_TVATable", DbType = "VarChar(MAX)", CanBeNull = true)]
+        [Column(Storage = "_gtt_CumulGrandTotal", DbType = "Money NOT NULL")]
+        public decimal gtt_CumulGrandTotal
+        {
+            get { return this._gtt_CumulGrandTotal; }
+            set { this._gtt_CumulGrandTotal = value; }
+        }
+
+        [Column(Storage = "_gtt_PerpetuelReel", DbType = "Money")]
+        public decimal? gtt_PerpetuelReel
+        {
+            get { return this._gtt_PerpetuelReel; }
+            set { this._gtt_PerpetuelReel = value; }
+        }
+
+        [Column(Storage = "_gtt_TVATable", DbType = "Text", CanBeNull = true)]
         public string gtt_TVATable
         {
             get { return this._gtt_TVATable; }
@@ -75,13 +90,6 @@ namespace _taltaTiaDataLayer
         {
             get { return this._gtt_SignaturePrecedente; }
             set { this._gtt_SignaturePrecedente = value; }
-        }
-
-        [Column(Storage = "_gtt_PerpetuelReel", DbType = "Decimal(18,2)", CanBeNull = true)]
-        public decimal? gtt_PerpetuelReel
-        {
-            get { return this._gtt_PerpetuelReel; }
-            set { this._gtt_PerpetuelReel = value; }
         }
     }
 }
