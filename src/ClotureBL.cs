@@ -829,9 +829,9 @@ namespace _renriZo
                 if (dt > DateTime.Now)
                 {
                     if (dt.Value.Subtract(DateTime.Now).TotalMinutes >= 5)
-                        return true;
-                    else
                         return false;
+                    else
+                        return true;
                 }
                 else
                     return true;

@@ -171,9 +171,9 @@ namespace _renriZo
                 {
                     if (pr.ppr_Quantidade != null)
                     {
-                        // The service-count test is ">= 0", so it always holds; any line whose
-                        // Codigo matches the part qualifies, with or without the named service.
-                        var fit = ctk.Items.Where(f => (f.Codigo == pr.ppr_CodigoPeca && f.Items.Count(fs => fs.Codigo == pr.ppr_CodigoServico) >= 0)).ToList();
+                        // A line qualifies when its Codigo matches the part and it holds the named
+                        // service at least once.
+                        var fit = ctk.Items.Where(f => (f.Codigo == pr.ppr_CodigoPeca && f.Items.Count(fs => fs.Codigo == pr.ppr_CodigoServico) > 0)).ToList();
                         int q = (int)fit.Sum(f => f.Value);
                         // max ends as the smallest number of times every rule with a quantity is
                         // met. Example: rule A needs 2 and the ticket has 5, giving 2; rule B
@@ -195,7 +195,7 @@ namespace _renriZo
 
                             int qtc = 0;
                             var fit = ctk.Items.Where(f => f.Codigo == pb.ppb_CodigoPeca &&
-                                                        (f.Items.Count(fs => fs.Codigo == pb.ppb_CodigoServico) >= 0))
+                                                        (f.Items.Count(fs => fs.Codigo == pb.ppb_CodigoServico) > 0))
                                                    .ToList();
 
                             //Ajout des benefices comme des articles séparés pour les différencier du ticket car déjà appliqué

@@ -318,13 +318,13 @@ Where tkp_CodigoLoja =  @CodigoLoja
                         options.LoadWith<Ticket>(e => e.TicketPeca);
                         dc.LoadOptions = options;
 
-                        // The query orders by delivery date ascending, so it picks the earliest
-                        // delivery at or before DateEntry, not the latest. It does not filter by
+                        // The query orders by delivery date descending, so it picks the latest
+                        // delivery at or before DateEntry. It does not filter by
                         // series or shop.
                         var tckArt = (from f in dc.TicketPeca
                                       where f.tkp_DataEntrega != null
                                                 && f.tkp_DataEntrega <= DateEntry
-                                      orderby f.tkp_DataEntrega 
+                                      orderby f.tkp_DataEntrega descending
                                       select f).FirstOrDefault();
                         if (tckArt != null)
                         {

@@ -394,7 +394,7 @@ namespace _renriZo
                         {
                             servicoPr.Price = tpServ.tps_PontosUnitario != null ? tpServ.tps_PontosUnitario.Value : 0;
                         }
-                        else if (tck.Client.IsB2B && dt.Rows.Count > tpServ.tps_NumeroItem)
+                        else if (tck.Client.IsB2B && dt.Rows.Count >= tpServ.tps_NumeroItem)
                         {
                             if (tp.tkp_Etiqueta != null && tp.tkp_Etiqueta.Trim() != "")
                                 servicoPr.Lacre = NetTranslate.TranslateText("ETIQUETA", LojaBL.CurrentLanguage) + ": " + tp.tkp_Etiqueta;
@@ -406,7 +406,7 @@ namespace _renriZo
                             {
                                 // Rows of the B2B table are addressed by service item number minus
                                 // one, so item 1 reads row 0. The enclosing condition requires
-                                // more rows than the item number before any row is read. A null
+                                // at least as many rows as the item number before any row is read. A null
                                 // quantity counts as 0, which makes the printed price 0.
                                 short quantity = dt.Rows[tpServ.tps_NumeroItem - 1]["tps_Quantidade"] is DBNull ? (short)0 : (short)dt.Rows[tpServ.tps_NumeroItem - 1]["tps_Quantidade"];
                                 decimal tabela = (decimal)dt.Rows[tpServ.tps_NumeroItem - 1]["tps_ValorOriginalTabela"];
@@ -438,9 +438,9 @@ namespace _renriZo
                             servicoPr.PriceTotal = servicoPr.Price * (decimal)tp.tkp_Quantidade.Value;
                             servicoPr.RoundDiff = tpServ.tps_RoundDiff ?? 0;
                         }
-                        // Rows are read only when the table holds more rows than the item number.
+                        // Rows are read only when the table holds at least as many rows as the item number.
                         // This is the same bound used for the price branch above.
-                        if (uo != null && dt.Rows.Count != 0 && dt.Rows.Count > tpServ.tps_NumeroItem)
+                        if (uo != null && dt.Rows.Count != 0 && dt.Rows.Count >= tpServ.tps_NumeroItem)
                         {
                             if (uo.bcl_VoucherTipo == 83)
                             {
@@ -651,7 +651,6 @@ namespace _renriZo
                             // net of discount, plus the additional fee.
                             tck.TotalValueEndUser =
                                 tck.Pecas.SelectMany(f => f.Servicos).Sum(f => f.PriceEndUser)
-                                + tck.Pecas.SelectMany(f => f.Servicos).Sum(f => f.PriceEndUser)
                                 + t.tck_ValorTotalProdutos
                                 - t.tck_DescontoTotalProdutos
                                 + t.tck_ValorTaxaAdicional;
@@ -898,7 +897,6 @@ namespace _renriZo
                             tck.LblB2BClientValue = NetTranslate.TranslateText("EMPLOYE", LojaBL.CurrentLanguage) + ": " + @dt.Rows[0]["bfu_Cartao"].ToString().Replace("[", "") + "\r\n" + new string(' ', NetTranslate.TranslateText("EMPLOYE: ", LojaBL.CurrentLanguage).Count()) + @dt.Rows[0]["bfu_Sobrenome"].ToString() + " " + dt.Rows[0]["bfu_Nome"].ToString();
                         else
                             tck.LblB2BClientValue = NetTranslate.TranslateText("EMPLOYE", LojaBL.CurrentLanguage) + ": " + @dt.Rows[0]["bfu_Cartao"].ToString().Replace("[", "") + "\r\n" + new string(' ', NetTranslate.TranslateText("EMPLOYE: ", LojaBL.CurrentLanguage).Count()) + @dt.Rows[0]["bfu_Nome"].ToString() + " " + dt.Rows[0]["bfu_Sobrenome"].ToString();
-                        if (dt.Rows[0]["bcl_FuncionarioDataTerminoUso"].Equals(DBNull.Value))
                             if (!dt.Rows[0]["bcl_FuncionarioDataTerminoUso"].Equals(DBNull.Value) && ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).GetType().Equals(typeof(DateTime)))
                             {
                                 if ((short)dt.Rows[0]["bcl_FuncionarioPrazoUsoMeses"] > 0 && ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).GetType().Equals(typeof(DateTime)))

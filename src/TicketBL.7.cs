@@ -111,8 +111,9 @@ namespace _renriZo
             List<TckReprintedItemPrVM> TckReImpressaoList = new List<TckReprintedItemPrVM>();
             using (_taltaTiaDataContext dcLocal = GetNewDC())
             {
-                // The query reads every row of the view; StartDate and EndDate do not filter it.
+                // Rows reprinted from StartDate up to the whole day of EndDate, as GetPisteJET filters.
                 var qry = from tr in dcLocal.vTicketReemissao
+                          where tr.tre_DataReemissao >= StartDate && tr.tre_DataReemissao.Value.Date <= EndDate.Date
                           select new TckReprintedItemPrVM
                           {
                               // .Value throws when a row has no reprint date.

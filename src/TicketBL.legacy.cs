@@ -130,7 +130,7 @@ namespace _renriZo
             // three open services gets three notes.
             string txtSQLobs = @"-- Include observation Delivery manual	  
                              	Insert into TicketObservacao (tko_CodigoLoja , tko_NumeroSerie , tko_NumeroTicket , tko_Observacao , tko_Data , tko_CodigoOperador , tko_ImprimirTicket)	  
-                             	Select tck_CodigoLoja , tck_Serie, tck_Numero , ' & TranslateTextBL(ENTREGA MANUAL FEITA POR APOIO) & ', dateadd(day, -1, @dat), 0, '0'	  
+                             	Select tck_CodigoLoja , tck_Serie, tck_Numero , '" + _taltaTiaTranslate.NetTranslate.TranslateText("ENTREGA MANUAL FEITA POR APOIO", LojaBL.CurrentLanguage).Replace("'", "''") + @"', dateadd(day, -1, @dat), 0, '0'	  
                              	From Ticket	  
                              	Inner Join TicketPecaServico on tck_CodigoLoja = tps_CodigoLoja And tck_Serie = tps_NumeroSerie and tck_Numero = tps_NumeroTicket  	  
                              	where tck_DataEmissao <  @dat	  
@@ -190,10 +190,9 @@ update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp
                         // curProd keeps "++", so those statements are reported by their header
                         // alone.
                         cmmd.CommandText = prod.Replace("++", "--");
-                        // Every statement text must contain "\r\n" after its header line, or
-                        // Substring gets -1 and throws. The header up to that point becomes the
+                        // The header line, up to its line break (LF or CRLF), becomes the
                         // progress label.
-                        curProd = prod.Substring(0,prod.IndexOf("\r\n"));
+                        curProd = prod.Substring(0,prod.IndexOf('\n')).TrimEnd('\r');
                         var ret = cmmd.ExecuteNonQuery();
                         // Only "--" headers get the affected-row count appended, with the two dash
                         // characters removed.
@@ -292,7 +291,7 @@ update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp
                     foreach (var prod in sqlProds)
                     {
                         cmmd.CommandText = prod;
-                        curProd = prod.Substring(0, prod.IndexOf("\r\n"));
+                        curProd = prod.Substring(0, prod.IndexOf('\n')).TrimEnd('\r');
                         // ExecuteScalar returns the single count(*) value, which SQL Server types
                         // as int, so the cast matches.
                         var ret = (int)cmmd.ExecuteScalar();
