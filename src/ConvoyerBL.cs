@@ -460,9 +460,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 cont++;
                 SerialPort spCascon = GetM_PortaSerialCascon();
                 // Right(4) keeps the last four digits of the position, so 12345 is sent as 2345.
-                // The format string applies to a string here and leaves it unchanged, so positions
-                // shorter than four digits go out as they are.
-                spCascon.Write("O" + Local + String.Format("{0:0000}", PosicaoFixa.ToString().Right(4)));  //Aqui pode ser, se trocar a parte do RIGHT é passar a usar $ ou £
+                // Positions shorter than four digits are padded with leading zeros.
+                spCascon.Write("O" + Local + PosicaoFixa.ToString().Right(4).PadLeft(4, '0'));  //Aqui pode ser, se trocar a parte do RIGHT é passar a usar $ ou £
 
                 //Pode ejetar ? para testar se está tudo certo
                 Thread.Sleep(oconf.CabideiroTempoMilisegundosEntreComandos);
@@ -846,14 +845,11 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                             if (q.tps_DataDisponibilizacao != null)
                             {
 
-                                // This compares only the day of the month, so two dates a month
-                                // apart with the same day number take this branch.
-                                // TimeSpan.Minutes is the minutes component, so the hours in the
-                                // difference are not counted.
-                                if (q.tck_DataEmissao.Date.Day == q.tps_DataDisponibilizacao.Value.Date.Day)
+                                // Same calendar day: the whole difference is counted in minutes.
+                                if (q.tck_DataEmissao.Date == q.tps_DataDisponibilizacao.Value.Date)
                                 {
                                     var ooo = q.tps_DataDisponibilizacao.Value - DateLimite;
-                                    Minuto = Minuto + ooo.Minutes;
+                                    Minuto = Minuto + (int)ooo.TotalMinutes;
                                 }
                                 else
                                 {
@@ -946,10 +942,10 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                             if (q.tps_DataDisponibilizacao != null)
                             {
 
-                                if (q.tck_DataEmissao.Date.Day == q.tps_DataDisponibilizacao.Value.Date.Day)
+                                if (q.tck_DataEmissao.Date == q.tps_DataDisponibilizacao.Value.Date)
                                 {
                                     var ooo = q.tps_DataDisponibilizacao.Value - DateLimite;
-                                    Minuto = Minuto + ooo.Minutes;
+                                    Minuto = Minuto + (int)ooo.TotalMinutes;
                                 }
                                 else
                                 {
@@ -1268,6 +1264,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         else
                         {
                             Msg = "DELIVERY IN PROGRESS";
+                            res.State = true;
                         }
 
                     }
@@ -1404,7 +1401,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                             //'Nro de ITEM CORRIGIDO, VERIFICANDO SE É PEÇA C/ MEDIDA 900
                             int COUNTTKPPeca = 0;
                             var ListTKPPeca = DataManager5netProduction.GetTicketPeca(CodeShop, l.tkp_NumeroSerie, l.tkp_NumeroTicket).ToList().Where(
-                                f => f.tkp_TipoMedida == 'S' & f.tkp_NumeroItem < l.tkp_NumeroTicket).ToList();
+                                f => f.tkp_TipoMedida == 'S' & f.tkp_NumeroItem < l.tkp_NumeroItem).ToList();
                             foreach (var tkp in ListTKPPeca)
                             {
                                 if (tkp.tkp_NaoImprimiTicketPeca != null && tkp.tkp_NaoImprimiTicketPeca.Value == '1')

@@ -157,9 +157,8 @@ namespace _renriZo.ViewModels
             }
             catch
             {
-                // Open failures are swallowed and still reported as Opened; callers must check
-                // SerialPort.IsOpen instead.
-                return EOpenResult.Opened;
+                // Open failures are swallowed and reported as ComPortNotAvailable.
+                return EOpenResult.ComPortNotAvailable;
             }
 			return EOpenResult.Opened;
 		}

@@ -22,10 +22,10 @@ namespace _renriZo.ViewModels
         public string CmdLoad = "O0";
         public string CmdUnload = "O1";
         /// <summary>
-        /// Passed to string.Format, but the placeholder is "{%0}" rather than "{0}", so the slot
-        /// count is formatted against this text as it stands.
+        /// Passed to string.Format: the slot count goes out as four digits with leading zeros,
+        /// as the Load/Unload commands write their slot.
         /// </summary>
-        public string CmdEnterParameter = "T{%0}0000";
+        public string CmdEnterParameter = "T{0:0000}";
         public string CmdForward = "F";
         public string CmdBackwards = "B";
         public string CmdGetPosition = "P";
@@ -286,9 +286,8 @@ namespace _renriZo.ViewModels
         {
             try
             {
-                // This is the only method that checks the open result, but OpenConveyor in
-                // ConveyorCOM always returns Opened, so this branch is not taken through that
-                // implementation.
+                // This is the only method that checks the open result; a failed open in
+                // ConveyorCOM returns ComPortNotAvailable.
                 if (OpenConveyor() ==  EOpenResult.ComPortNotAvailable)
                     return EConveyorStatus.NotAvailable;
 

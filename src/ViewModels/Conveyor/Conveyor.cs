@@ -154,10 +154,10 @@ namespace _renriZo.ViewModels.Conveyor
             CalculatedPosProd = ActualPosProd + DeltaLoadPos;
 
             // The wrap is applied only once, so it works only when the delta is smaller in size
-            // than TotalSlots. A sum of exactly 0 is returned as 0.
+            // than TotalSlots. A sum of exactly 0 wraps to TotalSlots.
             if (CalculatedPosProd > TotalSlots)
                 CalculatedPosProd = CalculatedPosProd - TotalSlots;
-            else if (CalculatedPosProd < 0)
+            else if (CalculatedPosProd <= 0)
                 CalculatedPosProd = TotalSlots + CalculatedPosProd;
 
             log.Debug("Position :" + ActualPosProd);
@@ -189,7 +189,7 @@ namespace _renriZo.ViewModels.Conveyor
 
                     if (CalculatedPosProd > TotalSlots)
                         CalculatedPosProd = CalculatedPosProd - TotalSlots;
-                    else if (CalculatedPosProd < 0)
+                    else if (CalculatedPosProd <= 0)
                         CalculatedPosProd = TotalSlots + CalculatedPosProd;
                     log.Debug("Position :" + ActualPosProd);
                     log.Debug("Delta load :" + DeltaLoadPos);
@@ -211,7 +211,7 @@ namespace _renriZo.ViewModels.Conveyor
 
             if (CalculatedPosProd > TotalSlots)
                 CalculatedPosProd = CalculatedPosProd - TotalSlots;
-            else if (CalculatedPosProd < 0)
+            else if (CalculatedPosProd <= 0)
                 CalculatedPosProd = TotalSlots + CalculatedPosProd;
             return CalculatedPosProd;
         }
