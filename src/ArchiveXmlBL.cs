@@ -379,9 +379,8 @@ namespace _renriZo
             t.CliLastName = tck.Cliente.cli_Sobrenome;
             t.Date = tck.tck_DataEmissao.ToString("yyyyMMddHHmmss");
             t.TotalTTC = tck.tck_ValorTotalServicos - tck.tck_DescontoTotalServicos + tck.tck_ValorTotalProdutos - tck.tck_DescontoTotalProdutos + tck.tck_ValorTaxaAdicional;
-            // Precedence is (TotalTTC - VAT) ?? 0, so a missing VAT gives an HT of 0 rather than
-            // the TTC.
-            t.TotalHT = t.TotalTTC - tck.tck_ValorTotalImpostoVAT ?? 0;
+            // A missing VAT counts as 0, so the HT is then the TTC.
+            t.TotalHT = t.TotalTTC - (tck.tck_ValorTotalImpostoVAT ?? 0);
             t.Numero = d.GetNumero(ConfigBL.Customizacao.UseSAFT);
             t.Origine = tck.tck_NumeroOS;
             // Any other doc_Type leaves DocType and Operation unset.

@@ -48,13 +48,13 @@ namespace _renriZo
             }
             else
             {
-                // A renewal to a different barcode sets status 'C' on the row found by the new
-                // barcode, then sends a 'C' sync for the old code.
+                // A renewal to a different barcode sets status 'C' on the old card's row, then
+                // sends a 'C' sync for the old code.
                 if (statut == 'R' && CodigoCartaoAntigo_Renovacao.ToUpper() != CodigoBarras.ToUpper() && !string.IsNullOrEmpty(CodigoCartaoAntigo_Renovacao))
                 {
                     using (_taltaTiaDataContext DC = new _taltaTiaDataContext(ConnectionString))
                     {
-                        CarteCli = DC.CartaoCliente.Where(a => a.ccl_CodigoBarras == CodigoBarras).FirstOrDefault();
+                        CarteCli = DC.CartaoCliente.Where(a => a.ccl_CodigoBarras == CodigoCartaoAntigo_Renovacao).FirstOrDefault();
                         if (CarteCli != null)
                         {
                             CarteCli.ccl_Status = 'C';

@@ -473,14 +473,14 @@ namespace _renriZo
           g_ImprimanteTicket.DistanciaGuilhotina = Printer.imp_DistanciaGuilhotina;
           g_ImprimanteTicket.AtivaCorteParcial = Printer.imp_AtivaCorteParcial;
           g_ImprimanteTicket.AtivaCorteTotal = Printer.imp_AtivaCorteTotal;
-          g_ImprimanteTicket.Porta = oConfig.Equipment("PortaImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
-          g_ImprimanteTicket.Velocidade = long.Parse(oConfig.Equipment("VelocidadeImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
-          g_ImprimanteTicket.Protocolo = oConfig.Equipment("ProtocoloImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
-          g_ImprimanteTicket.TempoFechamentoPorta = long.Parse(oConfig.Equipment("TempoFechamentoPortaImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
-          g_ImprimanteTicket.TamanhoBuffer = long.Parse(oConfig.Equipment("TamanhoBufferImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
-          g_ImprimanteTicket.ImpressoraCompartilhadaOutroMicroWindowsVista = bool.Parse(oConfig.Equipment("ImpressoraClienteCompartilhadaOutroMicroWidnowsVista", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
-          g_ImprimanteTicket.NomeImpressoraUSB = oConfig.Equipment("NomeImpressoraClienteUSB", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
-          g_ImprimanteTicket.Paridade = oConfig.Equipment("ParidadeImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
+          g_ImprimanteTicket.Porta = oConfig.Equipment("PortaImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
+          g_ImprimanteTicket.Velocidade = long.Parse(oConfig.Equipment("VelocidadeImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
+          g_ImprimanteTicket.Protocolo = oConfig.Equipment("ProtocoloImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
+          g_ImprimanteTicket.TempoFechamentoPorta = long.Parse(oConfig.Equipment("TempoFechamentoPortaImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
+          g_ImprimanteTicket.TamanhoBuffer = long.Parse(oConfig.Equipment("TamanhoBufferImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
+          g_ImprimanteTicket.ImpressoraCompartilhadaOutroMicroWindowsVista = bool.Parse(oConfig.Equipment("ImpressoraTicketCompartilhadaOutroMicroWidnowsVista", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
+          g_ImprimanteTicket.NomeImpressoraUSB = oConfig.Equipment("NomeImpressoraTicketUSB", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
+          g_ImprimanteTicket.Paridade = oConfig.Equipment("ParidadeImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteTicket.AtivaCodigoBarrasTicketPeca = Printer.imp_AtivaCodigoBarrasTicketPeca;
           g_ImprimanteTicket.DesativaCodigoBarrasTicketPeca = Printer.imp_DesativaCodigoBarrasTicketPeca;
           g_ImprimanteTicket.AtivaLogotipo = Printer.imp_AtivaLogotipo;
@@ -488,7 +488,7 @@ namespace _renriZo
           g_ImprimanteTicket.DesativaAlturaExpandida = Printer.imp_DesativaAlturaExpandida;
           g_ImprimanteTicket.AtivaLarguraExpandida = Printer.imp_AtivaLarguraExpandida;
           g_ImprimanteTicket.DesativaLarguraExpandida = Printer.imp_DesativaLarguraExpandida;
-          g_ImprimanteTicket.EnviaImpressoraArrayByte = bool.Parse(oConfig.Equipment("ImpressoraClienteUtilizaArrayByte", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
+          g_ImprimanteTicket.EnviaImpressoraArrayByte = bool.Parse(oConfig.Equipment("ImpressoraTicketUtilizaArrayByte", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
           g_ImprimanteTicket.Existe = true;
         }
       }

@@ -19,7 +19,6 @@ internal class MessageHelper {
     public static string FormatSQL(EFormat Formato, string Texto, int CasasDecimais = 2, bool TextoUsadoEmRowFilterDoDataView = false) {
 
         string ret = "";
-        TextoUsadoEmRowFilterDoDataView = true;
         // A null input is treated as empty text, so every branch below can call string methods
         // without a null check.
         if ((Texto == null)) Texto = "";
@@ -36,7 +35,7 @@ internal class MessageHelper {
                         ret = "NULL ";
                         return ret;
                     }
-                    Texto = string.Format("{0:N}", CasasDecimais);
+                    Texto = double.Parse(Texto).ToString("N" + CasasDecimais);
                     // Group separators are stripped and the decimal separator becomes a dot, so
                     // the literal parses in SQL whatever the current culture. With pt-BR settings,
                     // for example, "1.234,50" becomes "1234.50".
@@ -49,7 +48,7 @@ internal class MessageHelper {
                 if ((!Texto.IsNumeric())) {
                     ret = "0";
                 } else {
-                    Texto = string.Format("{0:N}", CasasDecimais);
+                    Texto = double.Parse(Texto).ToString("N" + CasasDecimais);
                     ret = Texto.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
                 }
                 break;
@@ -74,7 +73,7 @@ internal class MessageHelper {
                 if ((!Texto.IsNumeric())) {
                     ret = "NULL";
                 } else {
-                    Texto = string.Format("{0:N}", CasasDecimais);
+                    Texto = double.Parse(Texto).ToString("N" + CasasDecimais);
                     ret = Texto.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
                 }
                 break;
@@ -82,7 +81,7 @@ internal class MessageHelper {
                 if ((!Texto.IsNumeric())) {
                     ret = "NULL";
                 } else {
-                    Texto = string.Format("{0:N}", CasasDecimais);
+                    Texto = double.Parse(Texto).ToString("N" + CasasDecimais);
                     ret = Texto.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
                 }
                 break;
@@ -116,7 +115,7 @@ internal class MessageHelper {
                 } else if ((double.Parse(Texto) < 0)) {
                     ret = "0";
                 } else {
-                    Texto = string.Format("{0:N}", CasasDecimais);
+                    Texto = double.Parse(Texto).ToString("N" + CasasDecimais);
                     ret = Texto.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");
                 }
                 break;
