@@ -31,12 +31,12 @@ namespace _renriZo
 
         /// <summary>
         /// This clears everything first, so offers from a previous customer never mix with the new
-        /// list. The codigoCli parameter is not stored, which leaves CodigoClienteDesconto at -1
-        /// after ClearAll.
+        /// list. The codigoCli parameter is then stored in CodigoClienteDesconto.
         /// </summary>
         public static void SetupCrmDescontos(int codigoCli, List<Desconto> lstDesc, List<Column> cols)
         {
             ClearAll();
+            CodigoClienteDesconto = codigoCli;
             LstDescCRM.AddRange(lstDesc);
             Offres.AddRange(cols);
         }
@@ -56,6 +56,7 @@ namespace _renriZo
         public static void SetupCrmDescontosTEST(int codigoCli, List<Desconto> lstDesc)
         {
             ClearAll();
+            CodigoClienteDesconto = codigoCli;
             LstDescCRM.AddRange(lstDesc);
             foreach (Desconto d in lstDesc)
                 Offres.Add(

@@ -237,7 +237,7 @@ namespace _renriZo
         /// </summary>
         public static string GetBrandName()
         {
-            switch (_CurrentLoja.loj_CodigoTipoMarcaEmpresa ?? 2)
+            switch (CurrentLoja.loj_CodigoTipoMarcaEmpresa ?? 2)
             {
                 case 1: return "Autres";
                 case 2: return "5àsec";
@@ -787,7 +787,7 @@ namespace _renriZo
         {
             try
             {
-                switch (_CurrentLoja.loj_CodigoTipoMarcaEmpresa ?? 2)
+                switch (CurrentLoja.loj_CodigoTipoMarcaEmpresa ?? 2)
                 {
                     case 2:
                         return _renriZo.Properties.Resources._belravo;

@@ -171,6 +171,7 @@ namespace _renriZo
                 if (idbConnection.State == ConnectionState.Open) idbConnection.Close();
                 idbConnection.Dispose();
             }
+            DefaultDC = null; idbConnection = null; idbTran = null;
         }
 
         internal static void CreateDefault_DC_Tran()
@@ -295,7 +296,7 @@ namespace _renriZo
             if (String.IsNullOrEmpty(ConnectionStringOther.Trim()))
                 return new _taltaTiaDataOtherDataContext();
             else
-                return new _taltaTiaDataOtherDataContext(ConnectionString);
+                return new _taltaTiaDataOtherDataContext(ConnectionStringOther);
         }
         protected static _taltaTiaDataOtherDataContext GetNewDCOther()
         {
@@ -307,7 +308,7 @@ namespace _renriZo
 
         protected static _taltaTiaJETDataContext GetNewDCPiste()
         {
-            if (String.IsNullOrEmpty(ConnectionStringOther.Trim()))
+            if (String.IsNullOrEmpty(ConnectionStringJET.Trim()))
                 return new _taltaTiaJETDataContext();
             else
                 return new _taltaTiaJETDataContext(ConnectionStringJET);
@@ -417,6 +418,7 @@ namespace _renriZo
 
                 using (SqlCommand sqlCommand = new SqlCommand(sqlText, (SqlConnection)conn))
                 {
+                    if (conn == idbConnection) sqlCommand.Transaction = (SqlTransaction)idbTran;
                     sqlCommand.Parameters.AddRange(paramList);
                     sqlCommand.ExecuteNonQuery();
 

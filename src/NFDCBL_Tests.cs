@@ -130,8 +130,8 @@ namespace _renriZo
                 //Pour l'annee precedent
                 if (GrandTotalBL.GrandTotalExists(date.Year - 1) == false)
                 {
-                    PisteJetBL.LogPisteJET(JETEventType.Types.ArchFiscalDExercise.Codigo, JETEventType.Types.ArchFiscalDExercise.Description + " anuelle: " + datePreviousMonth.ToString("yyyy"));
-                    PisteJetBL.LogPisteJET(JETEventType.Types.ArchFiscalDePeriode.Codigo, JETEventType.Types.ArchFiscalDePeriode.Description + " anuelle: " + datePreviousMonth.ToString("yyyy"));
+                    PisteJetBL.LogPisteJET(JETEventType.Types.ArchFiscalDExercise.Codigo, JETEventType.Types.ArchFiscalDExercise.Description + " anuelle: " + (date.Year - 1).ToString());
+                    PisteJetBL.LogPisteJET(JETEventType.Types.ArchFiscalDePeriode.Codigo, JETEventType.Types.ArchFiscalDePeriode.Description + " anuelle: " + (date.Year - 1).ToString());
                     GrandTotalBL.CreateGrandTotal(date.Year - 1);
                     ArchiveXmlBL.ExportPeriod((date.Year - 1).ToString(), FilePath, ProductVersion);
                 }
