@@ -207,7 +207,7 @@ public class Translator
                 }
                 if (u == "COLLATE" && i + 1 < e) { i++; continue; }
                 if (u is "CURRENT_TIMESTAMP") { Add("tgetdate()", true); continue; }
-                if (Keywords.Contains(u) && !(i + 1 < e && t[i + 1].K == TK.Dot)) { Add(u == "IS" ? "IS" : k.T, false); continue; }
+                if (Keywords.Contains(u) && !(i + 1 < e && (t[i + 1].K == TK.Dot || (t[i + 1].K == TK.LP && u is "LEFT" or "RIGHT")))) { Add(u == "IS" ? "IS" : k.T, false); continue; }
             }
             // multipart name
             var parts = new List<Tok> { k };
@@ -225,7 +225,7 @@ public class Translator
                 Add(Name(parts, t, p, e) + " (" + Emit(t, p + 1, m) + ")", true);
                 i = m; continue;
             }
-            if (p < e && t[p].K == TK.LP && parts[^1] != null && parts[^1].IsName && !Keywords.Contains(parts[^1].T))
+            if (p < e && t[p].K == TK.LP && parts[^1] != null && parts[^1].IsName && (!Keywords.Contains(parts[^1].T) || parts[^1].Is("LEFT") || parts[^1].Is("RIGHT")))
             {
                 int m = MatchParen(t, p);
                 Add(Function(parts[^1].T, t, p + 1, m, parts.Count > 2 ? parts[0]?.T : null), true);
