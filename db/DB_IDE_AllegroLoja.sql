@@ -809,6 +809,7 @@ CREATE TABLE dbo.Servico (
     svr_Codigo int NOT NULL,
     svr_CodigoGrupo int NOT NULL,
     svr_Nome varchar(100) NULL,
+    svr_ProdExtern char(1) NULL,
     CONSTRAINT PK_Servico PRIMARY KEY (svr_Codigo)
 )
 GO
@@ -852,6 +853,7 @@ GO
 
 CREATE TABLE dbo.SubLotItem (
     sli_ID uniqueidentifier NOT NULL,
+    sli_CodigoLoja int NOT NULL,
     sli_IDSubLot uniqueidentifier NOT NULL,
     sli_ItemNr int NOT NULL,
     sli_NumeroItemTicket int NOT NULL,
@@ -1073,6 +1075,7 @@ CREATE TABLE dbo.TicketPecaServico (
     tps_PontosUnidadeLavagem int NULL,
     tps_PontosUnitario int NULL,
     tps_PrecoUnitario money NOT NULL,
+    tps_ProductionPlace smallint NULL,
     tps_Quantidade smallint NOT NULL,
     tps_RoundDiff money NULL,
     tps_Status char(1) NOT NULL,

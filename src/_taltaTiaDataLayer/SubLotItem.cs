@@ -8,6 +8,7 @@ namespace _taltaTiaDataLayer
     public partial class SubLotItem
     {
         private Guid _sli_ID;
+        private int _sli_CodigoLoja;
         private Guid _sli_IDSubLot;
         private int _sli_ItemNr;
         private int _sli_NumeroItemTicket;
@@ -28,6 +29,13 @@ namespace _taltaTiaDataLayer
         {
             get { return this._sli_ID; }
             set { this._sli_ID = value; }
+        }
+
+        [Column(Storage = "_sli_CodigoLoja", DbType = "Int NOT NULL")]
+        public int sli_CodigoLoja
+        {
+            get { return this._sli_CodigoLoja; }
+            set { this._sli_CodigoLoja = value; }
         }
 
         [Column(Storage = "_sli_IDSubLot", DbType = "UniqueIdentifier NOT NULL")]
