@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using _renriZo.ViewModels;
+using _renriZo.ViewModels.Conveyor;
+using _taltaTiaDataLayer;
+using _taltaTiaUtil;
+using Xunit;
+
+namespace _renriZo.Tests
+{
+    /// <summary>
+    /// The conveyor stand-in (stubs/Conveyor) on one end of a pseudo-terminal pair made by socat;
+    /// the other end is linked as "COMn" in the current folder, which is where Mono's SerialPort
+    /// opens a port of that name. Each command the device received is in its log.
+    /// </summary>
+    sealed class ConveyorDevice : IDisposable
+    {
+        readonly Process socat;
+        readonly string link, log = Path.GetTempFileName();
+
+        public ConveyorDevice(string port, string kind, int slots)
+        {
+            link = Path.Combine(Environment.CurrentDirectory, port);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
+            string exe = Directory.GetFiles(Path.Combine(dir, "stubs", "Conveyor", "bin"), "ConveyorStandIn.exe", SearchOption.AllDirectories).First();
+            socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 \"EXEC:mono {exe} {kind} {slots} {log}\"") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
+        }
+
+        public string[] Received => File.ReadAllLines(log);
+
+        public void Dispose()
+        {
+            ConveyorCOM.SerialPort.Close();
+            socat.Kill();
+            socat.WaitForExit();
+            File.Delete(log);
+        }
+    }
+
+    public class ConveyorTests
+    {
+        const int Slot1 = 7001, Slots = 10;
+
+        public ConveyorTests() { TestDb.Init(); }
+
+        static void FreeSlots()
+        {
+            MyBL.ExecSQL("delete from PosicaoFixa where pfx_Posicao between @a and @b", new SqlParameter("a", Slot1), new SqlParameter("b", Slot1 + Slots - 1));
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                for (int p = 0; p < Slots; p++)
+                    dc.PosicaoFixa.InsertOnSubmit(new PosicaoFixa { pfx_Posicao = Slot1 + p, pfx_Livres = Slots - p });
+                dc.SubmitChanges();
+            }
+        }
+
+        static List<PosicaoFixa> SlotRows()
+        {
+            using (var dc = MyBL.GetNewDC(true))
+                return dc.PosicaoFixa.Where(f => f.pfx_Posicao >= Slot1 && f.pfx_Posicao < Slot1 + Slots).OrderBy(f => f.pfx_Posicao).ToList();
+        }
+
+        /// <summary>Runs body with the settings the conveyor jobs read, then puts them back.</summary>
+        static void WithConveyorSettings(Action body)
+        {
+            var c = ConfigBL.Configuracao;
+            var saved = (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone);
+            c.TotalPosicoesFixas = Slots;
+            c.NumeroCiclosMaximoTentativaExecucaoComandoCascon = 2000;
+            c.CabideiroTempoMilisegundosEntreComandos = 50;
+            c.DistanciaSensorEmbaladoraPosicoes = -8;
+            c.DistanceSensorDeliveryZone = 0;
+            try { body(); }
+            finally { (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone) = saved; }
+        }
+
+        // Job 43
+        [Fact]
+        public void SlotsAreReservedRoundTheRingFoundFreeAndReleased()
+        {
+            FreeSlots();
+            WithConveyorSettings(() =>
+            {
+                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7020, Slot1, 3);
+                var rows = SlotRows();
+                Assert.Equal(new int?[] { 7020, 7020, 7020, null }, rows.Take(4).Select(f => f.pfx_NumeroTicket).ToArray());
+                Assert.Equal(7, rows[3].pfx_Livres);
+                Assert.Equal(7004, ConvoyerBL.GetBestPositionOnConveyor(1, 4));
+                Assert.Equal(-1, ConvoyerBL.GetBestPositionOnConveyor(1, 8));
+
+                ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);
+                Assert.DoesNotContain(SlotRows(), f => f.pfx_NumeroTicket != null);
+
+                // Past the last slot the reservation goes on from the first.
+                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7022, 7009, 3);
+                Assert.Equal(new[] { 7001, 7009, 7010 }, SlotRows().Where(f => f.pfx_NumeroTicket == 7022).Select(f => f.pfx_Posicao).ToArray());
+                ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7022);
+            });
+        }
+
+        [Fact]
+        public void RecordingATicketAvailableHoldsItsSlotsAndCountsItsWholeMinutes()
+        {
+            FreeSlots();
+            // Issued two and a half hours ago, the same day (SLIPS 12: the hours count too).
+            DateTime now = DateTime.Now, issued = now.Hour >= 3 ? now.AddMinutes(-150) : now.Date;
+            ProdSeed.Ticket(7021, issued, 50, 50);
+            bool ok = false;
+            WithConveyorSettings(() => ok = ConvoyerBL.RecordDispoTotalTicketNoEmail(LojaBL.CurrentLoja, 17, 7021, 7004, 2));
+            Assert.True(ok);
+            Assert.Equal(new[] { 7004, 7005 }, SlotRows().Where(f => f.pfx_NumeroTicket == 7021).Select(f => f.pfx_Posicao).ToArray());
+            var a = ProdSeed.Articles(7021);
+            Assert.All(a, f => Assert.Equal('D', f.tkp_Status));
+            Assert.All(a, f => Assert.Equal("7004", f.tkp_Posicao));
+            int expected = (int)(DateTime.Now - issued).TotalMinutes;
+            Assert.InRange(ProdSeed.Services(7021).Last().tps_TempoProducaoDisponibilizacaoMinutos.Value, expected - 2, expected);
+        }
+    }
+}
