@@ -23,13 +23,14 @@ namespace _renriZo.Tests
         readonly Process socat;
         readonly string link, log = Path.GetTempFileName();
 
-        public ConveyorDevice(string port, string kind, int slots)
+        public ConveyorDevice(string port, string kind, int slots, bool synchronised = false)
         {
             link = Path.Combine(Environment.CurrentDirectory, port);
+            File.Delete(link);
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
             string exe = Directory.GetFiles(Path.Combine(dir, "stubs", "Conveyor", "bin"), "ConveyorStandIn.exe", SearchOption.AllDirectories).First();
-            socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 \"EXEC:mono {exe} {kind} {slots} {log}\"") { UseShellExecute = false });
+            socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 \"EXEC:mono {exe} {kind} {slots} {log}{(synchronised ? " synchronised" : "")}\"") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
         }
 
@@ -41,6 +42,7 @@ namespace _renriZo.Tests
             socat.Kill();
             socat.WaitForExit();
             File.Delete(log);
+            File.Delete(link);
         }
     }
 
@@ -79,6 +81,101 @@ namespace _renriZo.Tests
             c.DistanceSensorDeliveryZone = 0;
             try { body(); }
             finally { (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone) = saved; }
+        }
+
+        /// <summary>
+        /// Conveyor equipment 7001 (name given) for this machine on the given port, loaded by
+        /// LoadConveyor; the machine's conveyor rows are removed afterwards.
+        /// </summary>
+        static void WithConveyor(string name, string port, Action body)
+        {
+            var ini = new Dictionary<string, string> { { "CABIDEIROELETRONICO", "7001" }, { "PORTACABIDEIROELETRONICO", port }, { "VELOCIDADECABIDEIRO", "9600" },
+                { "DATABITSCABIDEIRO", "8" }, { "PARIDADECABIDEIRO", "NONE" }, { "PROTOCOLOCABIDEIRO", "NONE" } };
+            string pc = Environment.MachineName;
+            var type = Conveyor.ConveyorType;
+            MyBL.ExecSQL("delete from Equipamento where eqp_Codigo = 7001");
+            MyBL.ExecSQL("insert into Equipamento (eqp_Codigo, eqp_CodigoEmpresaLoja, eqp_Tipo, eqp_Nome) values (7001, @s, 'CB', @n)", new SqlParameter("s", TestDb.Shop), new SqlParameter("n", name));
+            foreach (var kv in ini)
+            {
+                MyBL.ExecSQL("delete from INI where ini_Computador = @c and ini_Campo = @k", new SqlParameter("c", pc), new SqlParameter("k", kv.Key));
+                MyBL.ExecSQL("insert into INI (ini_Computador, ini_Campo, ini_Conteudo) values (@c, @k, @v)", new SqlParameter("c", pc), new SqlParameter("k", kv.Key), new SqlParameter("v", kv.Value));
+            }
+            try { WithConveyorSettings(() => { Conveyor.LoadConveyor(Log5NetLocal.log); body(); }); }
+            finally
+            {
+                foreach (var kv in ini)
+                    MyBL.ExecSQL("delete from INI where ini_Computador = @c and ini_Campo = @k", new SqlParameter("c", pc), new SqlParameter("k", kv.Key));
+                Conveyor.conveyor = null;
+                Conveyor.ConveyorType = type;
+            }
+        }
+
+        // Job 44
+        [Fact]
+        public void LoadConveyorDrivesACasconOverItsSerialPort()
+        {
+            using (var dev = new ConveyorDevice("COM7", "cascon", 10))
+                WithConveyor("Cascon", "COM7", () =>
+                {
+                    Assert.Equal(Conveyor.EConveyorType.Cascon, Conveyor.ConveyorType);
+                    var c = Assert.IsType<ConveyorCascon>(Conveyor.conveyor);
+                    Assert.Equal(Conveyor.EConveyorStatus.NotSynchronized, c.GetStatus());
+                    Assert.Equal(Conveyor.EConveyorResult.Synchronizing, c.SynchronizeConveyor());
+                    Assert.Equal(Conveyor.EConveyorStatus.Available, c.GetStatus());
+                    // SLIPS 14: the slot count goes out as T and four digits.
+                    Assert.Equal(Conveyor.EConveyorResult.OK, c.SetTotalNumberOf(12));
+                    Assert.Equal(12, c.GetTotalSlots());
+                    Assert.Equal(Conveyor.EConveyorResult.OK, c.Load(7));
+                    Assert.Equal(Conveyor.EConveyorResult.OK, c.RunForward());
+                    Assert.Equal(8, c.GetPosition());
+                    // SLIPS 15: 8 and a sensor distance of -8 is the last slot, not slot 0.
+                    Assert.Equal(10, c.GetPositionLoad());
+                    Assert.Contains("O00007", dev.Received);
+                    Assert.Contains("T0012", dev.Received);
+                });
+        }
+
+        [Fact]
+        public void AZetolinkMovesOnlyOnceSynchronisedAndWithinItsSlots()
+        {
+            using (var dev = new ConveyorDevice("COM7", "zetolink", 10))
+                WithConveyor("ZETOLINK", "COM7", () =>
+                {
+                    var z = Assert.IsType<ConveyorZetolink>(Conveyor.conveyor);
+                    Assert.Equal(Conveyor.EConveyorResult.BadReturn, z.GoPosition(3));
+                    Assert.Equal(Conveyor.EConveyorResult.OK, z.SynchronizeConveyor());
+                    // Slot 5 is 8 slots past the loading sensor (distance -8): 13 wraps to 3.
+                    Assert.Equal(Conveyor.EConveyorResult.OK, z.Load(5));
+                    Assert.Equal(Conveyor.EConveyorResult.BadReturn, z.GoPosition(11));
+                    Assert.Equal(Conveyor.EConveyorResult.OK, z.Unload(9));
+                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Posx0011", "/Posx0009" }, dev.Received);
+                });
+        }
+
+        [Fact]
+        public void ACasconWithoutItsPortIsReportedNotAvailable()
+        {
+            // SLIPS 16: a port that cannot be opened is not reported as opened.
+            WithConveyor("CASCON", "COM8", () =>
+            {
+                Assert.Equal(Conveyor.EOpenResult.ComPortNotAvailable, Conveyor.conveyor.OpenConveyor());
+                Assert.Equal(Conveyor.EConveyorStatus.NotAvailable, Conveyor.conveyor.GetStatus());
+            });
+        }
+
+        [Fact]
+        public void WriteCasconSendsTheMoveOrderWithTheSlotOnFourDigits()
+        {
+            using (var dev = new ConveyorDevice("COM7", "cascon", 10, true))
+                WithConveyorSettings(() =>
+                {
+                    var bl = new ConvoyerBL();
+                    var oconf = ConfigBL.Configuracao;
+                    Assert.True(bl.ConnectionConvoyerCascon(oconf, "COM7", 9600, "NONE", "NONE").State);
+                    // SLIPS 13: slot 7 goes out as 0007.
+                    Assert.True(bl.WriteCascon(oconf, 7, 1, 0, true));
+                    Assert.Contains("O10007", dev.Received);
+                });
         }
 
         // Job 43
