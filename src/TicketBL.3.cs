@@ -36,7 +36,7 @@ namespace _renriZo
                 // Stripping the prefix and the folder leaves only the numeric suffix; int.Parse
                 // throws here if a file such as AUTOMAT.IDE_x or AUTOMAT.IDE_001.temp is in the
                 // folder.
-                outputFilename = AllIDEFiles[AllIDEFiles.Count - 1].Replace("AUTOMAT.IDE_", "").Replace(path + "\\", "");
+                outputFilename = System.IO.Path.GetFileName(AllIDEFiles[AllIDEFiles.Count - 1]).Replace("AUTOMAT.IDE_", "");
                 int lastnum = int.Parse(outputFilename) + 1;
                 //Pour éviter les conflits avec d'autre produit qui pourrait y avoir
                 while (System.IO.File.Exists(path + "\\" + "AUTOMAT.IDE_" + lastnum.ToString().PadLeft(3, '0')))

@@ -178,6 +178,59 @@ namespace _renriZo.Tests
                 });
         }
 
+        static SubLot LoadedSubLot(int numero)
+        {
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                var lo = new System.Data.Linq.DataLoadOptions();
+                lo.LoadWith<SubLot>(f => f.SubLotItem);
+                lo.LoadWith<SubLotItem>(f => f.TicketPeca);
+                lo.LoadWith<TicketPeca>(f => f.Peca);
+                dc.LoadOptions = lo;
+                return dc.SubLot.Single(f => f.sbl_NumeroSerieTicket == 17 && f.sbl_NumeroTicket == numero);
+            }
+        }
+
+        // Job 45
+        [Fact]
+        public void BattistaBatchesGoToAutomatApThenToNumberedFiles()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "battista-7030");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+            ProdSeed.Ticket(7030, DateTime.Now, 60, 40);
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7030, 1, 1, 2) });
+            SubLot sl = LoadedSubLot(7030);
+            for (int i = 0; i < 3; i++)
+                TicketBL.CreateBattistaFileForSubLot1Line(sl, "1", dir);
+            Assert.Equal(new[] { "AUTOMAT.AP", "AUTOMAT.IDE_001", "AUTOMAT.IDE_002" }, Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(f => f).ToArray());
+            string head = sl.sbl_Serie.ToString().PadLeft(3, '0') + sl.sbl_Numero.ToString().PadLeft(4, '0') + "02";
+            Assert.Equal(new[] { head + "0170301" + "Chemise".PadRight(30) + "060S1", head + "0270302" + "Chemise".PadRight(30) + "040S1" },
+                File.ReadAllLines(Path.Combine(dir, "AUTOMAT.IDE_002")));
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void ACardReadAtTheDoorStartsTheDeliveryOfAReadyTicket()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "battista-7031");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(Path.Combine(dir, "METAL"));
+            ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50);
+            MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7031");
+            File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=7031\r\n");
+            DeliveryDoor res = null;
+            WithConveyorSettings(() => res = new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""));
+            // SLIPS 10: a ticket all ready is delivered, and the door shows it in green.
+            Assert.True(res.State);
+            Assert.Equal(7031, res.Numero);
+            string screen = File.ReadAllText(Path.Combine(dir, "METAL", "SCREEN.AP"));
+            Assert.Contains("7031DELIVERY IN PROGRESS", screen);
+            Assert.Contains("CARDIN", screen);
+            Assert.False(File.Exists(Path.Combine(dir, "METAL", "CARDREAD.AM")));
+            Directory.Delete(dir, true);
+        }
+
         // Job 43
         [Fact]
         public void SlotsAreReservedRoundTheRingFoundFreeAndReleased()
