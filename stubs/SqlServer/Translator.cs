@@ -130,10 +130,27 @@ public class Translator
                 else expr = null;
                 if (expr == null) { r.Add(t[j]); continue; }
                 r.Add(new Tok(TK.LP, "(")); r.AddRange(head); r.AddRange(expr); r.AddRange(rest); r.Add(new Tok(TK.RP, ")"));
+                // a select-list item that is only a.c keeps the column's name
+                int n = j + skip + 1;
+                if (j > 0 && (t[j - 1].K == TK.Comma || t[j - 1].Is("SELECT")) && (n >= t.Count || t[n].K == TK.Comma || t[n].Is("FROM")) && InSelectList(t, j))
+                { r.Add(new Tok(TK.Word, "AS")); r.Add(new Tok(TK.Word, t[j + skip].T)); }
                 j += skip;
             }
             t = r;
         }
+    }
+
+    static bool InSelectList(List<Tok> t, int j)
+    {
+        int d = 0;
+        for (int q = j - 1; q >= 0; q--)
+        {
+            if (t[q].K == TK.RP) d++;
+            else if (t[q].K == TK.LP) { if (d == 0) return false; d--; }
+            else if (d == 0 && t[q].Is("SELECT")) return true;
+            else if (d == 0 && (t[q].Is("FROM") || t[q].Is("WHERE") || t[q].Is("ON") || t[q].Is("BY") || t[q].Is("HAVING") || t[q].Is("SET"))) return false;
+        }
+        return false;
     }
 
     public string Translate(List<Tok> toks)
