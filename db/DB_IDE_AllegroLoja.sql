@@ -642,6 +642,9 @@ CREATE TABLE dbo.Orders (
     ord_DateUpdate datetime NULL,
     ord_CustomerName nvarchar(100) NULL,
     ord_DeliveryContact nvarchar(100) NULL,
+    ord_DeliveryAddress nvarchar(200) NULL,
+    ord_Comment nvarchar(500) NULL,
+    ord_IDPriceListService int NULL,
     CONSTRAINT PK_Orders PRIMARY KEY (ord_ID)
 )
 GO
@@ -884,6 +887,13 @@ CREATE TABLE dbo.TabelaPrecoServico (
 )
 GO
 
+CREATE TABLE dbo.TagsArticles (
+    tag_ID int NOT NULL,
+    tag_BarreCode varchar(50) NULL,
+    CONSTRAINT PK_TagsArticles PRIMARY KEY (tag_ID)
+)
+GO
+
 CREATE TABLE dbo.TabelaPrecoServicoItem (
     tsi_CodigoTabelaPrecoServico int NOT NULL,
     tsi_CodigoPeca int NOT NULL,
@@ -1021,6 +1031,9 @@ CREATE TABLE dbo.TicketPeca (
     tkp_NaoVaiParaProducao char(1) NULL,
     tkp_PctOcupacaoCabideiro int NULL,
     tkp_Posicao varchar(50) NULL,
+    tkp_AreaAtualCabideiro char(1) NULL,
+    tkp_IDUniformeB2B int NULL,
+    tkp_tag_ID int NULL,
     tkp_Quantidade smallint NULL,
     tkp_Status char(1) NOT NULL,
     tkp_TempoProducaoDisponibilizacaoMinutos int NULL,

@@ -231,6 +231,27 @@ namespace _renriZo.Tests
             Directory.Delete(dir, true);
         }
 
+        // Job 46
+        [Fact]
+        public void ResetRecordsListArticlesOfTicketsStillInProduction()
+        {
+            ProdSeed.Ticket(7040, DateTime.Now, 60, 0);
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7040, 1, 1, 2) });
+            var sbl = ProdSeed.SubLots(7040)[0];
+            var rows = ConveyorDbBL.GetArtForReset().Where(f => f.TckSerie == 17 && f.TckNumero == 7040).ToList();
+            // The article that takes no room on the conveyor is left out.
+            var art = Assert.Single(rows);
+            Assert.Equal(1, art.NumeroItem);
+            Assert.Equal(2, art.TotalArt);
+            Assert.Equal(2, art.EnProd);
+            Assert.Equal("Chemise", art.Article);
+            var vm = new ExportMapVM();
+            vm.LoadArtFromArtResetBam(art);
+            string line = vm.ToString();
+            Assert.Equal($"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20) + "0201", line.Substring(0, 24));
+            Assert.Equal("Chemise".PadRight(30) + "060SR", line.Substring(44, 35));
+        }
+
         // Job 43
         [Fact]
         public void SlotsAreReservedRoundTheRingFoundFreeAndReleased()
