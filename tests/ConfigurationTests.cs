@@ -115,7 +115,7 @@ namespace _renriZo.Tests
                 Assert.Equal(Friday.AddDays(-4), days[0].Jour);
                 Assert.False(days.Single(d => d.Jour == Friday.AddDays(2)).JourOuvert);
                 Assert.Equal(4, days.Count(d => !d.JourOuvert));
-                // The 2-hour shift is what GetDateHeureDeLivraison returns.
+                // GetDateHeureDeLivraison adds the hour of day once more (as its comment says).
                 Assert.Equal(Friday.AddHours(4), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
             });
         }
@@ -240,7 +240,6 @@ namespace _renriZo.Tests
         public void CheckSerieSAFTResetsToAOnANewYearUnlessMigratedThisYear()
         {
             string year = DateTime.Now.Year.ToString();
-            object docs = MyBL.GetDBValue("SELECT COUNT(*) FROM Document WHERE doc_Year=@y", new SqlParameter("y", year));
             Guid mine = Guid.NewGuid();
             WithConfig(() =>
             {
@@ -260,16 +259,20 @@ namespace _renriZo.Tests
                     Assert.Equal('C', ConfigBL.Configuracao.SerieSAFT);
                 }
                 finally { MyBL.ExecSQL("DELETE FROM Document WHERE doc_ID=@id", new SqlParameter("id", mine)); }
-                if (Convert.ToInt32(docs) == 0)
+                // No document this year (other tests' ones are set aside meanwhile) and no
+                // migration: back to 'A', in memory and saved.
+                MyBL.ExecSQL("UPDATE Document SET doc_Year=@aside WHERE doc_Year=@y", new SqlParameter("aside", "1001-" + year), new SqlParameter("y", year));
+                try
                 {
-                    // No document this year and no migration: back to 'A', in memory and saved.
                     ConfigBL.CheckSerieSAFT();
                     Assert.Equal('A', ConfigBL.Configuracao.SerieSAFT);
                     Assert.Equal("A", DbCfg("SerieSAFT"));
                 }
+                finally { MyBL.ExecSQL("UPDATE Document SET doc_Year=@y WHERE doc_Year=@aside", new SqlParameter("aside", "1001-" + year), new SqlParameter("y", year)); }
             }, "SerieSAFT", "C", "DataMigracaoLoja", "01-01-2000");
         }
-            [Fact]
+
+        [Fact]
         public void ConfiguracaoXmlIsReadFromItsFileOrDefaultsToTheLocalServer()
         {
             InTempDirectory(() =>
@@ -398,6 +401,15 @@ namespace _renriZo.Tests
         [Fact]
         public void EquipmentsLoadTheConveyorFromTheCatalogueAndDefaultTheRest()
         {
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                if (!dc.GetTable<Equipamento>().Any(f => f.eqp_Codigo == 1001))
+                {
+                    dc.GetTable<Equipamento>().InsertOnSubmit(new Equipamento { eqp_Codigo = 1001, eqp_Tipo = "BL", eqp_Nome = "Scale1001", eqp_CodigoEmpresaLoja = TestDb.Shop });
+                    dc.GetTable<Equipamento>().InsertOnSubmit(new Equipamento { eqp_Codigo = 1002, eqp_Tipo = "DP", eqp_Nome = "Display1002", eqp_CodigoEmpresaLoja = TestDb.Shop });
+                    dc.SubmitChanges();
+                }
+            }
             WithIni(() =>
             {
                 DataManager5netProduction.InsertEquipments(TestDb.Shop);
@@ -411,6 +423,13 @@ namespace _renriZo.Tests
                 Assert.Equal(9600, conv.Velocidade);
                 Assert.True(conv.CabideiroGeraLog);
                 Assert.False(EquipmentsBL.g_SerialDrawer.Possui);
+                // The scale is found by its model, the display by its code.
+                Assert.Equal("Scale1001", EquipmentsBL.g_balance.Descricao);
+                Assert.True(EquipmentsBL.g_balance.Possui);
+                Assert.Equal("COM4", EquipmentsBL.g_balance.Porta);
+                Assert.Equal("Display1002", EquipmentsBL.g_DisplayCliente.Descricao);
+                Assert.Equal(9600, EquipmentsBL.g_DisplayCliente.Velocidade);
+                Assert.True(EquipmentsBL.g_DisplayCliente.EnviaDisplayClienteArrayByte);
                 Assert.True(EquipmentsBL.g_ImpressoraEtiqueta.Possui);
                 Assert.False(EquipmentsBL.g_ImpressionGeneratorNF.Possui);
                 Assert.Equal("02", EquipmentsBL.g_ARGOX_ZEBRA_VelocidadeImpressao);
@@ -426,7 +445,9 @@ namespace _renriZo.Tests
                 Assert.Equal("", EquipmentsBL.g_convoyer.Porta);
             }, "PortaCabideiroEletronico", "/tmp/tty1001", "VelocidadeCabideiro", "9600", "GeraLogCabideiro", "True",
                "GavetaSerial", "0", "PortaImpressoraEtiqueta", "LPT2", "ImpressoraCupomFiscal", "", "DisplayDigital", "0",
-               "DisplayCabideiro", "0", "DisplayCliente", "0");
+               "DisplayCabideiro", "0", "DisplayCliente", "1002", "PortaDisplayCliente", "COM5",
+               "VelocidadeDisplayCliente", "9600", "EnviaDisplayClienteArrayByte", "True",
+               "PossuiBalanca", "True", "PortaBalanca", "COM4", "ModeloBalanca", "Scale1001");
         }
 
         [Fact]
