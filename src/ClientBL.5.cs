@@ -54,6 +54,8 @@ namespace _renriZo
 								updFromAPI = false;
 							if (updFromAPI)
 							{
+								// The caller's customer comes from another context: attach it so the save below writes it.
+								dc.Cliente.Attach(cliente);
 								UpdateClientFromApiClientResp(aclResp, cliente, true);
 								Log5NetLocal.log.Debug("update datas customer OK ");
 								// A failed save is only logged, so the card and packages below are
