@@ -85,6 +85,14 @@ namespace _renriZo.Tests
                     Assert.Equal(c.cli_Codigo, card.ccl_CodigoClienteLojaAtual);
                     Assert.Equal(25m, card.ccl_SaldoAtualCartao);
                 }
+
+                // Fetched again once central has newer data: the same local customer is updated.
+                p.lastname = "Martin-Roux";
+                p.updatelocal_date = new DateTime(2024, 7, 1);
+                PutInCentral(p);
+                Assert.Equal(EApiError.NoError, ClientBL.GetClientFromCentralByCardOrAppB2C("8000000001", false).errorCode);
+                using (var dc = MyBL.GetNewDC(true))
+                    Assert.Equal("Martin-Roux", dc.Cliente.Single(x => x.cli_IDCliente == p.idprivilege).cli_Sobrenome);
             }
             finally { DeleteLocal(p.idprivilege, "8000000001"); }
         }
@@ -219,15 +227,19 @@ namespace _renriZo.Tests
 
         // ---- job 49: payment error mailed to customer care ----
 
-        [Fact]
-        public void PaymentErrorMailReachesCustomerCareWithTheOrderFilledIn()
+        /// <summary>
+        /// Sends the payment mail for order 8001 (ticket 18/8001) through the SMTP stand-in and
+        /// returns the message it wrote.
+        /// </summary>
+        static string SendPaymentMail(PaymentIntentResponse pir)
         {
             using (var dc = MyBL.GetNewDC(true))
             {
                 if (!dc.Ticket.Any(t => t.tck_Serie == 18 && t.tck_Numero == 8001))
                 {
-                    dc.Ticket.InsertOnSubmit(new Ticket { tck_Serie = 18, tck_Numero = 8001, tck_CodigoCliente = 8001, tck_CodigoLoja = TestDb.Shop, tck_DataEmissao = DateTime.Today,
-                        tck_InvoiceDate = DateTime.Today, tck_PagamentoAntecipado = 'N', tck_TipoTicket = 'N',
+                    DateTime day = new DateTime(2008, 8, 8);
+                    dc.Ticket.InsertOnSubmit(new Ticket { tck_Serie = 18, tck_Numero = 8001, tck_CodigoCliente = 8001, tck_CodigoLoja = TestDb.Shop, tck_DataEmissao = day,
+                        tck_InvoiceDate = day, tck_PagamentoAntecipado = 'N', tck_TipoTicket = 'N',
                         tck_ValorTotalServicos = 30m, tck_DescontoTotalServicos = 5m, tck_ValorTotalProdutos = 10m, tck_ValorTaxaAdicional = 2m });
                     dc.SubmitChanges();
                 }
@@ -254,20 +266,8 @@ namespace _renriZo.Tests
                     ord = dc.GetTable<Orders>().First(o => o.ord_IDExternal == 8001);
                     Assert.NotNull(ord.Ticket);
                 }
-                var pir = new PaymentIntentResponse { error = new PaymentIntentError { message = "card_declined", payment_intent = new PaymentIntent { id = "pi_8001" } } };
-
                 FactoryStripeEmailService.SendPiErrorEmailToHello(pir, ord);
-
-                string eml = Directory.GetFiles(maildir).Except(seen).Select(File.ReadAllText).Single();
-                Assert.Contains("hello@customer-care.example", eml);
-                string body = Decode(eml);
-                Assert.Contains("<li>Claire Martin</li>", body);
-                Assert.Contains("Montant 37.00", body);
-                Assert.Contains("payment_intent_id pi_8001", body);
-                Assert.Contains("Réponse card_declined", body);
-                Assert.Contains("commande 8001, ticket 8001, Claire Martin", body);
-                foreach (string name in new[] { "NrCommande", "NrTicket", "Nom", "Contact", "Montant_Total", "payment_intent_id", "Reponse" })
-                    Assert.DoesNotContain(name + "}", body);
+                return Directory.GetFiles(maildir).Except(seen).Select(File.ReadAllText).Single();
             }
             finally
             {
@@ -275,6 +275,35 @@ namespace _renriZo.Tests
                 ServicePointManager.ServerCertificateValidationCallback = previousCallback;
                 File.Delete(settings);
             }
+        }
+
+        [Fact]
+        public void PaymentErrorMailReachesCustomerCareWithTheOrderFilledIn()
+        {
+            string eml = SendPaymentMail(new PaymentIntentResponse { error = new PaymentIntentError { message = "card_declined", payment_intent = new PaymentIntent { id = "pi_8001" } } });
+
+            Assert.Contains("X-Envelope-To: hello@customer-care.example", eml);
+            Assert.Contains("X-Envelope-To: supervisor@customer-care.example", eml);
+            string body = Decode(eml);
+            Assert.Contains("<li>Claire Martin</li>", body);
+            Assert.Contains("<li>06 00 00 80 01</li>", body);
+            Assert.Contains("Montant 37.00", body);
+            Assert.Contains("payment_intent_id pi_8001", body);
+            Assert.Contains("Réponse card_declined", body);
+            Assert.Contains("commande 8001, ticket 8001, Claire Martin", body);
+            foreach (string name in new[] { "NrCommande", "NrTicket", "Nom", "Contact", "Montant_Total", "payment_intent_id", "Reponse" })
+                Assert.DoesNotContain(name + "}", body);
+        }
+
+        [Fact]
+        public void PaymentWithoutErrorIsOnlyCopiedToTheDeveloper()
+        {
+            string eml = SendPaymentMail(new PaymentIntentResponse { payment_intent = new PaymentIntent { id = "pi_8002" } });
+
+            Assert.Contains("X-Envelope-To: developer@customer-care.example", eml);
+            Assert.DoesNotContain("hello@customer-care.example", eml);
+            Assert.DoesNotContain("supervisor@customer-care.example", eml);
+            Assert.Contains("payment_intent_id pi_8002", Decode(eml));
         }
 
         /// <summary>The body of a single-part message, decoded from its transfer encoding.</summary>
