@@ -688,6 +688,10 @@ GO
 
 CREATE TABLE dbo.PecaFamilia (
     pfa_Codigo int NOT NULL,
+    pfa_Ativo char(1) NULL,
+    pfa_CodigoEmpresaLoja int NULL,
+    pfa_CorBotao varchar(50) NULL,
+    pfa_Imagem varchar(50) NULL,
     pfa_Nome varchar(100) NULL,
     CONSTRAINT PK_PecaFamilia PRIMARY KEY (pfa_Codigo)
 )
@@ -889,6 +893,15 @@ CREATE TABLE dbo.TabelaPrecoServicoItem (
     tsi_CodigoEmpresaLoja int NOT NULL,
     tsi_ServicoPadrao char(1) NULL,
     CONSTRAINT PK_TabelaPrecoServicoItem PRIMARY KEY (tsi_CodigoTabelaPrecoServico, tsi_CodigoPeca, tsi_CodigoServico)
+)
+GO
+
+CREATE TABLE dbo.TabelaPrecoServicoOrdenacaoPeca (
+    tpo_CodigoEmpresaLoja int NOT NULL,
+    tpo_CodigoTabelaPrecoServico int NOT NULL,
+    tpo_CodigoPeca int NOT NULL,
+    tpo_Ordenacao int NULL,
+    CONSTRAINT PK_TabelaPrecoServicoOrdenacaoPeca PRIMARY KEY (tpo_CodigoEmpresaLoja, tpo_CodigoTabelaPrecoServico, tpo_CodigoPeca)
 )
 GO
 
