@@ -183,6 +183,10 @@ class Connection
         public TdsSink(TdsWriter w, bool inProc) { this.w = w; this.inProc = inProc; }
         public void Result(ResultSet rs)
         {
+            // a NOT NULL column can still come back null (outer join side): send it as nullable
+            for (int i = 0; i < rs.Columns.Count; i++)
+                if (!rs.Columns[i].Type.Nullable && rs.Rows.Any(r => r[i] == null || r[i] is DBNull))
+                { rs.Columns[i].Type = rs.Columns[i].Type.Clone(); rs.Columns[i].Type.Nullable = true; }
             w.ColMetadata(rs.Columns);
             foreach (var row in rs.Rows) w.Row(rs.Columns, row);
             w.Done(inProc ? (byte)0xFF : (byte)0xFD, 0x11, rs.Rows.Count, 0xC1);
