@@ -974,7 +974,7 @@ CREATE TABLE dbo.Ticket (
     tck_ImpostoAdicionadoValorFinalTicket char(1) NULL,
     tck_ImprimeDataPrevistaEntregaManualmente char(1) NULL,
     tck_ImprimeHoraPrevistaEntrega char(1) NULL,
-    tck_InvoiceDate datetime NOT NULL,
+    tck_InvoiceDate datetime NULL,
     tck_LancamentoFiscalImpresso char(1) NULL,
     tck_NumeroOS varchar(50) NULL,
     tck_OnlyOneNotifForSubBatch bit NOT NULL,

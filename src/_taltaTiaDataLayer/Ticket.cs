@@ -34,7 +34,7 @@ namespace _taltaTiaDataLayer
         private char? _tck_ImpostoAdicionadoValorFinalTicket;
         private char? _tck_ImprimeDataPrevistaEntregaManualmente;
         private char? _tck_ImprimeHoraPrevistaEntrega;
-        private DateTime _tck_InvoiceDate;
+        private DateTime? _tck_InvoiceDate;
         private char? _tck_LancamentoFiscalImpresso;
         private string _tck_NumeroOS;
         private bool _tck_OnlyOneNotifForSubBatch;
@@ -254,8 +254,8 @@ namespace _taltaTiaDataLayer
             set { this._tck_ImprimeHoraPrevistaEntrega = value; }
         }
 
-        [Column(Storage = "_tck_InvoiceDate", DbType = "DateTime NOT NULL")]
-        public DateTime tck_InvoiceDate
+        [Column(Storage = "_tck_InvoiceDate", DbType = "DateTime")]
+        public DateTime? tck_InvoiceDate
         {
             get { return this._tck_InvoiceDate; }
             set { this._tck_InvoiceDate = value; }
