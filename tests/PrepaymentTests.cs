@@ -36,6 +36,11 @@ namespace _renriZo.Tests
             Package(10, 3, 30, false, 3001);
             Package(5, 5, 30, true, 3002);
             Package(4, 0, -1, false, 3003);
+            MyBL.ExecSQL(@"INSERT INTO DB_IDE_ClienteOutrasLojasFranquia..TabelaPrecoServicoPacoteItemCartaoOutrasLojasFranquia (tci_AutoRenew, tci_ClienteID, tci_CodigoBarrasCartao,
+                             tci_CodigoClienteLojaAtual, tci_CodigoEmpresaLoja, tci_CodigoLojaAdquiriuPacote, tci_CodigoPeca, tci_CodigoServico, tci_CodigoTabelaPrecoServicoPacote,
+                             tci_DataAdquiriuPacote, tci_DataVencimento, tci_NumeroSerieTicketAdquiriuPacote, tci_NumeroTicketAdquiriuPacote, tci_QuantidadePecas, tci_QuantidadeUtilizada, tci_ValorOriginal)
+                           VALUES (0, @id, '3000000000031', 3003, 102, 102, 3001, 3001, 3001, @a, @v, 13, 3003, 6, 2, 30)",
+                new SqlParameter("id", Id(3003)), new SqlParameter("a", DateTime.Today.AddDays(-5)), new SqlParameter("v", DateTime.Today.AddDays(20)));
             MyBL.ExecSQL("INSERT INTO FormaPagamento (fpg_Codigo, fpg_Ativo, fpg_AtivoMatriz, fpg_CodigoUniversal, fpg_Nome, fpg_TEF) VALUES (3001, '1', 1, 'PHX3001', 'Remb. Privilege', '0')");
         }
 
@@ -95,6 +100,17 @@ namespace _renriZo.Tests
             Assert.Equal(12.5m, PrepaymentBL.GetCartaoBalance(3005L));
             Assert.Equal(0m, PrepaymentBL.GetCartaoBalance(Id(3001)));
 
+            MyBL.ExecSQL("DELETE FROM CartaoClienteExtrato WHERE cce_CodigoBarras = '3000000000051'");
+            PrepaymentBL.InsertCartaoExtrato("3000000000051", new Cliente { cli_Codigo = 3005, cli_IDCliente = Id(3005) }, 3001, 13, 3005, 12.5m, 'D', -2.5m);
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                var line = dc.CartaoClienteExtrato.Single(f => f.cce_CodigoBarras == "3000000000051");
+                Assert.Equal(-2.5m, line.cce_ValorOperacao);
+                Assert.Equal(12.5m, line.cce_SaldoAnterior);
+                Assert.Equal(dc.CartaoClienteExtrato.Max(f => f.cce_ID), line.cce_ID);
+                Assert.StartsWith(TestDb.Shop.ToString(), line.cce_ID_CodigoLojaOperacao.ToString());
+            }
+
             DeletePrepayments(3005);
             PrepaymentBL.InsertPrepayment(3005, 4m, (FluxoCaixa)null, EPrepaymentType.BuyPrepayment, "", "1010133005");
             DateTime? start = LojaBL.CurrentLoja.loj_DateStartPhenix;
@@ -124,6 +140,9 @@ namespace _renriZo.Tests
             Assert.True(PacoteBL.ClientHasAutoRenewAbbos(3003));
             Assert.False(PacoteBL.ClientHasAutoRenewAbbos(3001));
             Assert.Equal("Forfait 3001 chemises", PacoteBL.GetTabelaPrecoServicoPacoteByCodigo(3001).tpc_Nome);
+            // Packages bought in the franchise's other shops, from the second database.
+            Assert.Equal("Forfait 3001 chemises (4)", PacoteBL.GetAbboResume2emeBDD(Id(3003)).Trim());
+            Assert.Equal("Forfait 3001 chemises (4)", PacoteBL.GetAbboResume2emeBDDByCard("3000000000031").Trim());
         }
 
         [Fact]
