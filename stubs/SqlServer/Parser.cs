@@ -29,6 +29,13 @@ public class Parser
     public List<Stmt> ParseAll()
     {
         var r = new List<Stmt>();
+        Skip();
+        // A batch may start with a procedure's name alone: EXEC is implied.
+        if (i < t.Count && t[i].IsName && !Starts.Contains(t[i].T))
+        {
+            var st = new Stmt { Kind = "EXEC" };
+            st.Toks.Add(new Tok(TK.Word, "EXEC")); st.Toks.AddRange(Until(false, "EXEC")); r.Add(st);
+        }
         while (true) { Skip(); if (i >= t.Count) break; r.Add(Statement()); }
         return r;
     }

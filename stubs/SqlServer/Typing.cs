@@ -130,6 +130,8 @@ public static class Typing
             }
             return null;
         }
+        // schema.function(...): typed as the function
+        if (f.IsName && e.Count >= 5 && e[1].K == TK.Dot && e[2].IsName && e[3].K == TK.LP && Translator.MatchParen(e, 3) == e.Count - 1) return ExprType(s, e.GetRange(2, e.Count - 2));
         if (f.IsName && e.Count >= 3 && e[1].K == TK.LP && Translator.MatchParen(e, 1) == e.Count - 1)
         {
             var args = Translator.SplitCommas(e, 2, e.Count - 1);
