@@ -169,7 +169,7 @@ CREATE TABLE dbo.Cliente (
     cli_DateOptin datetime NULL,
     Cli_DateOptinEndProd datetime NULL,
     Cli_DateOptinTicket datetime NULL,
-    cli_DateProposePrivMax datetime NOT NULL,
+    cli_DateProposePrivMax datetime NULL,
     cli_DateUpdatedLocal datetime NULL,
     cli_DDD varchar(50) NULL,
     cli_DDD2 varchar(50) NULL,

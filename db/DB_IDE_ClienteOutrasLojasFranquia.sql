@@ -4,6 +4,16 @@ CREATE TABLE dbo.CartaoClienteOutrasLojasFranquia (
     cco_DataAtivacao datetime NOT NULL,
     cco_DataVencimento datetime NOT NULL,
     cco_IDCliente varchar(50) NULL,
+    cco_CartaoFidelidadeAtivo char(1) NULL,
+    cco_CodigoCartaoAntigo varchar(50) NULL,
+    cco_CodigoClienteLojaAquisicao int NULL,
+    cco_CodigoLojaAquisicao int NULL,
+    cco_DataUltimaRenovacao datetime NULL,
+    cco_PctDescontoProduto float NULL,
+    cco_PctDescontoServico float NULL,
+    cco_SaldoAtualCartao money NULL,
+    cco_Status char(1) NULL,
+    cco_TipoCartao char(1) NULL,
     CONSTRAINT PK_CartaoClienteOutrasLojasFranquia PRIMARY KEY (cco_CodigoBarras)
 )
 GO
@@ -27,6 +37,21 @@ CREATE TABLE dbo.ClienteOutrasLojasFranquia (
     col_Sobrenome varchar(100) NULL,
     col_Telefone varchar(50) NULL,
     col_Telefone2 varchar(50) NULL,
+    col_Bairro varchar(50) NULL,
+    col_Classificacao char(1) NULL,
+    col_Complemento varchar(50) NULL,
+    col_CustomerStoreId_DCI varchar(50) NULL,
+    col_CustomerUniqueId_DCI bigint NULL,
+    col_DataCadastramento datetime NULL,
+    col_DataUltimaVisita datetime NULL,
+    col_DDD2 varchar(50) NULL,
+    col_EnviarSMS char(1) NULL,
+    col_NaoEnviarEMail char(1) NULL,
+    col_Numero varchar(50) NULL,
+    col_NumeroDependentes char(1) NULL,
+    col_RankingAnterior char(1) NULL,
+    col_Sexo char(1) NULL,
+    col_UniqueID_DCI bigint NULL,
     CONSTRAINT PK_ClienteOutrasLojasFranquia PRIMARY KEY (col_Codigo)
 )
 GO

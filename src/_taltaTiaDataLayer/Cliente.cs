@@ -38,7 +38,7 @@ namespace _taltaTiaDataLayer
         private DateTime? _cli_DateOptin;
         private DateTime? _Cli_DateOptinEndProd;
         private DateTime? _Cli_DateOptinTicket;
-        private DateTime _cli_DateProposePrivMax;
+        private DateTime? _cli_DateProposePrivMax;
         private DateTime? _cli_DateUpdatedLocal;
         private string _cli_DDD;
         private string _cli_DDD2;
@@ -296,8 +296,8 @@ namespace _taltaTiaDataLayer
             set { this._Cli_DateOptinTicket = value; }
         }
 
-        [Column(Storage = "_cli_DateProposePrivMax", DbType = "DateTime NOT NULL")]
-        public DateTime cli_DateProposePrivMax
+        [Column(Storage = "_cli_DateProposePrivMax", DbType = "DateTime")]
+        public DateTime? cli_DateProposePrivMax
         {
             get { return this._cli_DateProposePrivMax; }
             set { this._cli_DateProposePrivMax = value; }
