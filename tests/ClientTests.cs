@@ -13,7 +13,7 @@ namespace _renriZo.Tests
     /// </summary>
     public class ClientTests : IDisposable
     {
-        const int Jeanne = 2001, Inactive = 2002, Bruno = 2003, Carded = 2005, Title = 2001;
+        const int Jeanne = 2001, Inactive = 2002, Bruno = 2003, Carded = 2005, Company = 2004, Title = 2001;
         const string JeanneCard = "/FR2000002001";
 
         public ClientTests()
@@ -32,6 +32,12 @@ namespace _renriZo.Tests
                     dc.Cliente.InsertOnSubmit(NewClient(Bruno, "Bruno", "Quillet", "abc", "not-an-email"));
                     dc.Cliente.InsertOnSubmit(NewClient(Carded, "Marc", "Perrin", "0611222005", null));
                     dc.CartaoCliente.InsertOnSubmit(new CartaoCliente { ccl_CodigoBarras = JeanneCard, ccl_CodigoClienteLojaAtual = Jeanne, ccl_CodigoEmpresaLoja = TestDb.Shop, ccl_TipoCartao = 'P', ccl_DataAtivacao = DateTime.Today.AddMonths(-1), ccl_DataVencimento = DateTime.Today.AddYears(1), ccl_Status = 'N', ccl_IDCliente = "1010002001" });
+                }
+                if (!dc.Cliente.Any(c => c.cli_Codigo == Company))
+                {
+                    var b2b = NewClient(Company, "", "Atelier 2004", "", null);
+                    b2b.cli_CodigoB2BCliente = 2004;
+                    dc.Cliente.InsertOnSubmit(b2b);
                 }
                 // Reference rows the opt-in log points at (codes of EActionTypeOptIn, EClienteValidationState, origin 4 of OptinBL).
                 foreach (int a in Enum.GetValues(typeof(EActionTypeOptIn)))
@@ -152,6 +158,7 @@ namespace _renriZo.Tests
         public void NewClientIsInsertedThenEditedAndSaved()
         {
             Settings();
+            Operador current = OperatorBL.CurrentOperator;
             OperatorBL.CurrentOperator = new Operador { ope_Codigo = 2001, ope_Nome = "Test 2001" };
             try
             {
@@ -172,7 +179,7 @@ namespace _renriZo.Tests
                 Assert.Equal("0711222005", saved.cli_Telefone);
                 Assert.Equal("Chloe", saved.cli_Nome);
             }
-            finally { OperatorBL.CurrentOperator = null; }
+            finally { OperatorBL.CurrentOperator = current; }
         }
 
         [Fact]
@@ -202,6 +209,8 @@ namespace _renriZo.Tests
                 Assert.False(ClientBL.IsFicheClientValideSQL(Bruno));
                 Assert.Equal(ClientBL.E_statusMarketing.vert, ClientBL.GetMarketingStatus(Jeanne));
                 Assert.Equal(ClientBL.E_statusMarketing.rouge, ClientBL.GetMarketingStatus(Bruno));
+                Assert.True(ClientBL.IsFicheClientValideSQL(Company));
+                Assert.Equal(ClientBL.E_statusMarketing.orange, ClientBL.GetMarketingStatus(Company));
             }
             finally { SetEmbasement(null); }
         }
