@@ -916,7 +916,7 @@ GO
 CREATE TABLE dbo.TabelaPrecoServicoPacoteItemCartao (
     tci_ID int IDENTITY(1,1) NOT NULL,
     tci_ApplicationDateChangeAPPB2C datetime NULL,
-    tci_AutoRenew bit NOT NULL,
+    tci_AutoRenew bit NOT NULL DEFAULT 0,
     tci_ClienteID varchar(50) NULL,
     tci_CodigoBarrasCartao varchar(50) NULL,
     tci_CodigoClienteLojaAtual int NOT NULL,
@@ -925,7 +925,7 @@ CREATE TABLE dbo.TabelaPrecoServicoPacoteItemCartao (
     tci_CodigoPeca int NOT NULL,
     tci_CodigoServico int NOT NULL,
     tci_CodigoTabelaPrecoServicoPacote int NOT NULL,
-    tci_DataAdquiriuPacote datetime NOT NULL,
+    tci_DataAdquiriuPacote datetime NOT NULL DEFAULT GETDATE(),
     tci_DataUltimaAlteracaoCentral datetime NULL,
     tci_DataVencimento datetime NULL,
     tci_ID_CodigoLojaPacoteOperacao bigint NULL,

@@ -7,6 +7,13 @@ public static class Ddl
 {
     static string Q(string s) => Translator.Q(s);
 
+    /// <summary>A column default as SQLite takes it: GETDATE() becomes SQLite's own clock, which it accepts as a constant.</summary>
+    static string ConstDefault(string dflt)
+    {
+        dflt = dflt.Replace("tgetdate()", "strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime')");
+        return dflt.StartsWith("(") ? dflt : "(" + dflt + ")";
+    }
+
     /// <summary>Object name: [db.][schema.]name → (db, name).</summary>
     static (string db, string name, int next) ObjName(List<Tok> t, int i)
     {
@@ -237,7 +244,7 @@ public static class Ddl
             if (isPk) pk = new List<string> { col };
             var sb = new System.Text.StringBuilder($"{Q(col)} {typeText}");
             if (notNull) sb.Append(" NOT NULL");
-            if (dflt != null) sb.Append(" DEFAULT ").Append(dflt.StartsWith("(") ? dflt : "(" + dflt + ")");
+            if (dflt != null) sb.Append(" DEFAULT ").Append(ConstDefault(dflt));
             if (type.IsString) sb.Append(" COLLATE NOCASE");
             cols.Add(sb.ToString());
         }
@@ -290,7 +297,7 @@ public static class Ddl
                     else if (d[k].Is("CONSTRAINT")) k++;
                 }
                 var sb = new System.Text.StringBuilder($"ALTER TABLE {sc}.{Q(name)} ADD COLUMN {Q(col)} {type}");
-                if (dflt != null) { sb.Append(" DEFAULT ").Append(dflt.StartsWith("(") ? dflt : "(" + dflt + ")"); if (notNull) sb.Append(" NOT NULL"); }
+                if (dflt != null) { sb.Append(" DEFAULT ").Append(ConstDefault(dflt)); if (notNull) sb.Append(" NOT NULL"); }
                 if (type.IsString) sb.Append(" COLLATE NOCASE");
                 try { s.Raw(sb.ToString()); }
                 catch (SqliteException ex) when (ex.Message.Contains("non-constant default"))
