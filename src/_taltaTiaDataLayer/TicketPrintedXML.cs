@@ -45,7 +45,7 @@ namespace _taltaTiaDataLayer
             set { this._tpx_DatePrint = value; }
         }
 
-        [Column(Storage = "_tpx_TicketPrVM_XML", DbType = "Text", CanBeNull = true)]
+        [Column(Storage = "_tpx_TicketPrVM_XML", DbType = "Text", CanBeNull = true, UpdateCheck = UpdateCheck.Never)]
         public string tpx_TicketPrVM_XML
         {
             get { return this._tpx_TicketPrVM_XML; }

@@ -1,0 +1,238 @@
+using System;
+using System.Linq;
+using _renriZo.ViewModels.Print;
+using _taltaTiaDataLayer;
+using _taltaTiaUtil;
+using Xunit;
+
+namespace _renriZo.Tests
+{
+    /// <summary>
+    /// Tickets of series 14, numbers 4000-4999, client 4000 "Martin Paul", operator 4000, garment
+    /// 4000 (shirt) with service 4000 (dry cleaning) at 20% VAT included.
+    /// </summary>
+    public class TicketTests
+    {
+        public const int Serie = 14, Client = 4000, Operator = 4000, Garment = 4000, Service = 4000;
+
+        public TicketTests() { TestDb.Init(); Seed(); }
+
+        static bool seeded;
+
+        static void Seed()
+        {
+            if (seeded) return;
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                if (!dc.Cliente.Any(f => f.cli_Codigo == Client))
+                {
+                    DateTime d = new DateTime(2020, 1, 1);
+                    dc.Operador.InsertOnSubmit(new Operador { ope_Codigo = Operator, ope_AcessoPDV = '1', ope_Ativo = '1', ope_CodigoLoja = TestDb.Shop, ope_Nome = "Claire" });
+                    dc.Cliente.InsertOnSubmit(new Cliente { cli_Codigo = Client, cli_Ativo = '1', cli_ClienteFaturado = '0', cli_NaoEnviarEMail = '0', cli_Ranking = 'A', cli_CodigoLoja = TestDb.Shop, cli_Pais = 1,
+                        cli_DataCadastramento = d, cli_DataUltimaVisita = d, cli_DateProposePrivMax = d, cli_Nome = "Paul", cli_Sobrenome = "Martin", cli_Endereco = "rue Neuve", cli_Numero = "4", cli_CEP = "69001", cli_Cidade = "Lyon", cli_IDCliente = "C-4000" });
+                    dc.GetTable<ServicoGrupo>().InsertOnSubmit(new ServicoGrupo { sgr_Codigo = Service });
+                    dc.GetTable<Servico>().InsertOnSubmit(new Servico { svr_Codigo = Service, svr_CodigoGrupo = Service, svr_Nome = "Nettoyage" });
+                    dc.Peca.InsertOnSubmit(new Peca { pea_Codigo = Garment, pea_Ativo = '1', pea_CodigoEmpresaLoja = TestDb.Shop, pea_NaoVaiParaProducao = '0', pea_Nome = "Chemise", pea_PctOcupacaoCabideiro = 100 });
+                    dc.SubmitChanges();
+                }
+            }
+            seeded = true;
+        }
+
+        /// <summary>A ticket of one shirt line (qty x price, VAT 20% included), issued now unless told.</summary>
+        static Ticket AddTicket(int numero, short qty = 1, decimal price = 6m, DateTime? emissao = null, bool delivered = false)
+        {
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                var old = dc.Ticket.FirstOrDefault(f => f.tck_Serie == Serie && f.tck_Numero == numero);
+                if (old != null) return old;
+                DateTime d = emissao ?? DateTime.Now;
+                var t = new Ticket { tck_Serie = Serie, tck_Numero = numero, tck_CodigoLoja = TestDb.Shop, tck_CodigoCliente = Client, tck_CodigoOperadorEmitiu = Operator,
+                    tck_DataEmissao = d, tck_DataPrevista = d.AddDays(2), tck_InvoiceDate = d, tck_TipoTicket = 'S', tck_PagamentoAntecipado = '0',
+                    tck_TotalPecas = qty, tck_TotalServicos = 1, tck_ValorTotalServicos = qty * price, tck_ValorTotalImpostoVAT = Math.Round(qty * price / 6m, 2), tck_TurnoverTicket = qty * price,
+                    tck_DataEntregaUltimaPeca = delivered ? d : (DateTime?)null };
+                var tp = new TicketPeca { tkp_NumeroItem = 1, tkp_CodigoLoja = TestDb.Shop, tkp_CodigoPeca = Garment, tkp_Quantidade = qty, tkp_Status = 'A', tkp_TipoMedida = 'U' };
+                tp.TicketPecaServico.Add(new TicketPecaServico { tps_NumeroItem = 1, tps_Sequencia = 1, tps_CodigoLoja = TestDb.Shop, tps_CodigoServico = Service, tps_PrecoUnitario = price,
+                    tps_ValorOriginalTabela = price, tps_PctImpostoVAT = 20m, tps_Quantidade = qty, tps_Status = 'A' });
+                t.TicketPeca.Add(tp);
+                dc.Ticket.InsertOnSubmit(t);
+                dc.SubmitChanges();
+                return t;
+            }
+        }
+
+        static void Delete(int serie, int numero)
+        {
+            foreach (string sql in new[] { "delete from TicketPecaServico where tps_NumeroSerie = @s and tps_NumeroTicket = @n", "delete from TicketPeca where tkp_NumeroSerie = @s and tkp_NumeroTicket = @n",
+                "delete from TicketPecaObservacaoDefeito where tpo_NumeroSerie = @s and tpo_NumeroTicket = @n", "delete from Ticket where tck_Serie = @s and tck_Numero = @n" })
+                MyBL.ExecSQL(sql, new[] { new System.Data.SqlClient.SqlParameter("@s", serie), new System.Data.SqlClient.SqlParameter("@n", numero) });
+        }
+
+        static TicketPrintedXML StoredCopy(int numero)
+        {
+            using (var dc = MyBL.GetNewDC(true))
+                return dc.TicketPrintedXML.FirstOrDefault(f => f.tpx_CodigoLoja == TestDb.Shop && f.tpx_SerieTicket == Serie && f.tpx_NumeroTicket == numero);
+        }
+
+        static TicketPrVM Unzip(TicketPrintedXML x) => ViewModels.VM.Deserialize<TicketPrVM>(NTZip.UnZip(x.tpx_TicketPrVM_XML));
+
+        // Job 24
+        [Fact]
+        public void GetTicketFindsTheShopTicketWithItsClientAndPieces()
+        {
+            AddTicket(4001, 2, 6m);
+            Ticket t = TicketBL.GetTicket(TestDb.Shop, Serie, 4001);
+            Assert.Equal("Martin", t.Cliente.cli_Sobrenome);
+            Assert.Equal("Claire", t.Operador.ope_Nome);
+            Assert.Equal(Service, t.TicketPeca.Single().TicketPecaServico.Single().Servico.svr_Codigo);
+            Assert.Null(TicketBL.GetTicket(TestDb.Shop + 1, Serie, 4001));
+            Assert.Null(TicketBL.GetTicket(TestDb.Shop, Serie, 4999));
+        }
+
+        [Fact]
+        public void LastTicketByNumberSkipsDeliveredOrCancelledTicketsUnlessAsked()
+        {
+            AddTicket(4002, delivered: true);
+            Assert.Null(TicketBL.GetLastTicketByNumber(4002));
+            Ticket t = TicketBL.GetLastTicketByNumber(4002, false, true, true);
+            Assert.Equal(Serie, t.tck_Serie);
+            Assert.Equal("Paul", t.Cliente.cli_Nome);
+            Assert.Single(t.TicketPeca);
+            AddTicket(4001);
+            Assert.Equal(4001, TicketBL.GetLastTicketByNumber(4001).tck_Numero);
+        }
+
+        [Fact]
+        public void CountAndLastSeriesOfTickets()
+        {
+            AddTicket(4001);
+            AddTicket(4002, delivered: true);
+            int mine;
+            using (var dc = MyBL.GetNewDC(true))
+                mine = dc.Ticket.Count(f => f.tck_CodigoCliente == Client);
+            Assert.True(mine >= 2);
+            Assert.Equal(mine, TicketBL.CountTickets(Client));
+            Assert.True(TicketBL.CountTickets() >= mine);
+            Assert.Equal(0, TicketBL.CountTickets(4998));
+            Assert.Equal(Serie, TicketBL.GetLastSerieOfTicket(4002));
+            Assert.Null(TicketBL.GetLastSerieOfTicket(4999));
+        }
+
+        // Job 25
+        [Fact]
+        public void ReceiptCarriesClientLinesVatAndAmountDue()
+        {
+            AddTicket(4003, 2, 6m);
+            TicketPrVM pr = TicketBL.GetTicketPrVM(TicketBL.GetTicket(TestDb.Shop, Serie, 4003));
+            Assert.Equal(4003, pr.NumeroShort);
+            Assert.Equal("Martin Paul", pr.Client.Name);
+            Assert.StartsWith("4 rue Neuve", pr.Client.Address);
+            var piece = pr.Pecas.Single();
+            Assert.Equal("Chemise", piece.PecaName);
+            Assert.Equal(2, piece.Qty);
+            Assert.Equal(12m, piece.Servicos.Single().PriceTotal);
+            Assert.Equal(12m, pr.TotalValue);
+            Assert.Equal(2, pr.TotalArticles);
+            Assert.Equal(2, pr.TotalPositions);
+            var vat = pr.TVATable.Single();
+            Assert.Equal(20m, vat.TVAPercent);
+            Assert.Equal(10m, vat.Gross);
+            Assert.Equal(2m, vat.TVAValue);
+            Assert.Equal(10m, pr.TotalHT);
+            // Nothing paid yet: one "to pay" line for the whole amount.
+            Assert.True(pr.IsSoldeDu);
+            Assert.Equal(12m, pr.Payments.Single().Value);
+            Assert.Equal("VISTO", pr.LblSignatureText);
+        }
+
+        [Fact]
+        public void ReprintRebuildsWithoutFiscalSchemeAndReadsTheStoredCopyWithIt()
+        {
+            AddTicket(4004, 1, 8m);
+            MyBL.ExecSQL("delete from TicketPrintedXML where tpx_SerieTicket = @s and tpx_NumeroTicket = 4004", new[] { new System.Data.SqlClient.SqlParameter("@s", Serie) });
+            Assert.Equal(8m, TicketBL.GetTicketPrVMPrinted(TestDb.Shop, Serie, 4004, 0).TotalValue);
+            bool nf = ConfigBL.Customizacao.UseNF525;
+            try
+            {
+                ConfigBL.Customizacao.UseNF525 = true;
+                Assert.Null(TicketBL.GetTicketPrVMPrinted(TestDb.Shop, Serie, 4004, 0));
+                TicketPrVM first = TicketBL.GetTicketPrVM(TicketBL.GetTicket(TestDb.Shop, Serie, 4004));
+                first.Observation = "first print";
+                TicketBL.UpdateXML(first);
+                TicketPrVM again = TicketBL.GetTicketPrVMPrinted(TestDb.Shop, Serie, 4004, 0);
+                Assert.Equal("first print", again.Observation);
+                Assert.Equal(8m, again.TotalValue);
+                var serv = again.Pecas.Single().Servicos.Single();
+                Assert.Same(again.Pecas.Single(), serv.Peca);
+            }
+            finally { ConfigBL.Customizacao.UseNF525 = nf; }
+        }
+
+        // Job 26
+        [Fact]
+        public void UpdateXmlStoresOneCopyPerTicketAndKeepsTheFirstPrintDate()
+        {
+            AddTicket(4005, 1, 5m);
+            TicketPrVM pr = TicketBL.GetTicketPrVM(TicketBL.GetTicket(TestDb.Shop, Serie, 4005));
+            TicketBL.UpdateXML(pr);
+            TicketPrintedXML first = StoredCopy(4005);
+            Assert.Equal(5m, Unzip(first).TotalValue);
+            pr.Observation = "reprinted";
+            TicketBL.UpdateXML(pr);
+            TicketPrintedXML second = StoredCopy(4005);
+            Assert.Equal(first.tpx_DatePrint, second.tpx_DatePrint);
+            Assert.Equal("reprinted", Unzip(second).Observation);
+            using (var dc = MyBL.GetNewDC(true))
+                Assert.Equal(1, dc.TicketPrintedXML.Count(f => f.tpx_SerieTicket == Serie && f.tpx_NumeroTicket == 4005));
+            Assert.Throws<NullReferenceException>(() => TicketBL.UpdateXML());
+        }
+
+        [Fact]
+        public void ChangePaymentXmlStoresTheReceiptWithTheNewPaymentMode()
+        {
+            AddTicket(4006, 1, 7m);
+            TicketBL.ChangePaymentXML(Serie, 4006, "CB");
+            TicketPrVM stored = Unzip(StoredCopy(4006));
+            Assert.StartsWith("Mode de règlement CB depuis le ", stored.sChgPaymentType);
+            Assert.Equal(7m, stored.TotalValue);
+            Assert.Equal(4006, stored.NumeroShort);
+        }
+
+        // Job 28
+        [Fact]
+        public void CreditNoteCopiesTheTicketUnderANewNumberWithNegatedAmounts()
+        {
+            AddTicket(4007, 2, 6m);
+            Operador op = OperatorBL.CurrentOperator;
+            Ticket cn = null;
+            try
+            {
+                OperatorBL.CurrentOperator = new Operador { ope_Codigo = Operator, ope_Nome = "Claire" };
+                cn = TicketBL.CreateCreditNoteFromTicket(new Ticket { tck_Serie = Serie, tck_Numero = 4007 });
+                Ticket stored = TicketBL.GetTicket(TestDb.Shop, cn.tck_Serie, cn.tck_Numero);
+                Assert.NotEqual(4007, stored.tck_Numero);
+                Assert.Equal('N', stored.tck_TipoTicket);
+                Assert.Equal(-12m, stored.tck_ValorTotalServicos);
+                Assert.Equal(-2m, stored.tck_ValorTotalImpostoVAT);
+                Assert.Equal(2, stored.tck_TotalPecasEntregues);
+                Assert.NotNull(stored.tck_DataEntregaUltimaPeca);
+                Assert.Equal(Client, stored.tck_CodigoCliente);
+                var tp = stored.TicketPeca.Single();
+                Assert.Equal('E', tp.tkp_Status);
+                Assert.Equal(Operator, tp.tkp_CodigoOperadorEntregou);
+                var tps = tp.TicketPecaServico.Single();
+                Assert.Equal(-6m, tps.tps_PrecoUnitario);
+                Assert.Equal(-6m, tps.tps_ValorOriginalTabela);
+                Assert.Equal('E', tps.tps_Status);
+                // The original stays as it was.
+                Assert.Equal(12m, TicketBL.GetTicket(TestDb.Shop, Serie, 4007).tck_ValorTotalServicos);
+                Assert.Null(TicketBL.CreateCreditNoteFromTicket(null));
+            }
+            finally
+            {
+                OperatorBL.CurrentOperator = op;
+                if (cn != null) Delete(cn.tck_Serie, cn.tck_Numero);
+            }
+        }
+    }
+}
