@@ -19,7 +19,7 @@ namespace _renriZo.Tests
 
         static bool seeded;
 
-        static void Seed()
+        internal static void Seed()
         {
             if (seeded) return;
             using (var dc = MyBL.GetNewDC(true))
@@ -39,8 +39,8 @@ namespace _renriZo.Tests
             seeded = true;
         }
 
-        /// <summary>A ticket of one shirt line (qty x price, VAT 20% included), issued now unless told.</summary>
-        static Ticket AddTicket(int numero, short qty = 1, decimal price = 6m, DateTime? emissao = null, bool delivered = false)
+        /// <summary>A ticket of one shirt line (qty x price, VAT included), issued now unless told.</summary>
+        internal static Ticket AddTicket(int numero, short qty = 1, decimal price = 6m, DateTime? emissao = null, bool delivered = false, decimal vat = 20m, Guid? docId = null)
         {
             using (var dc = MyBL.GetNewDC(true))
             {
@@ -49,11 +49,11 @@ namespace _renriZo.Tests
                 DateTime d = emissao ?? DateTime.Now;
                 var t = new Ticket { tck_Serie = Serie, tck_Numero = numero, tck_CodigoLoja = TestDb.Shop, tck_CodigoCliente = Client, tck_CodigoOperadorEmitiu = Operator,
                     tck_DataEmissao = d, tck_DataPrevista = d.AddDays(2), tck_InvoiceDate = d, tck_TipoTicket = 'S', tck_PagamentoAntecipado = '0',
-                    tck_TotalPecas = qty, tck_TotalServicos = 1, tck_ValorTotalServicos = qty * price, tck_ValorTotalImpostoVAT = Math.Round(qty * price / 6m, 2), tck_TurnoverTicket = qty * price,
+                    tck_TotalPecas = qty, tck_TotalServicos = 1, tck_ValorTotalServicos = qty * price, tck_ValorTotalImpostoVAT = Math.Round(qty * price * vat / (100m + vat), 2), tck_doc_ID = docId, tck_TurnoverTicket = qty * price,
                     tck_DataEntregaUltimaPeca = delivered ? d : (DateTime?)null };
                 var tp = new TicketPeca { tkp_NumeroItem = 1, tkp_CodigoLoja = TestDb.Shop, tkp_CodigoPeca = Garment, tkp_Quantidade = qty, tkp_Status = 'A', tkp_TipoMedida = 'U' };
                 tp.TicketPecaServico.Add(new TicketPecaServico { tps_NumeroItem = 1, tps_Sequencia = 1, tps_CodigoLoja = TestDb.Shop, tps_CodigoServico = Service, tps_PrecoUnitario = price,
-                    tps_ValorOriginalTabela = price, tps_PctImpostoVAT = 20m, tps_Quantidade = qty, tps_Status = 'A' });
+                    tps_ValorOriginalTabela = price, tps_PctImpostoVAT = vat, tps_Quantidade = qty, tps_Status = 'A' });
                 t.TicketPeca.Add(tp);
                 dc.Ticket.InsertOnSubmit(t);
                 dc.SubmitChanges();
