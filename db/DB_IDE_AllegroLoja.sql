@@ -56,6 +56,16 @@ CREATE TABLE dbo.B2BCliente (
     bcl_UnidadeManutencaoYN char(1) NULL,
     bcl_VoucherMarca int NULL,
     bcl_VoucherTipo char(1) NULL,
+    bcl_CodigoBarras varchar(50) NULL,
+    bcl_CodigoEmpresaLoja int NULL,
+    bcl_FuncionarioControle char(1) NULL,
+    bcl_FuncionarioDataTerminoUso datetime NULL,
+    bcl_FuncionarioPrazoUsoMeses smallint NULL,
+    bcl_Nome varchar(100) NULL,
+    bcl_NomeEmpresaB2B varchar(100) NULL,
+    bcl_PrimeiroNome varchar(100) NULL,
+    bcl_TipoFormaPagamento int NULL,
+    bcl_UniformeControle char(1) NULL,
     CONSTRAINT PK_B2BCliente PRIMARY KEY (bcl_Codigo)
 )
 GO
@@ -1017,6 +1027,8 @@ CREATE TABLE dbo.TicketPeca (
     tkp_CodigoObservacaoEstampa int NULL,
     tkp_CodigoObservacaoMarca int NULL,
     tkp_CodigoObservacaoTamanho int NULL,
+    tkp_CodigoClienteB2B int NULL,
+    tkp_CodigoFuncionarioB2B int NULL,
     tkp_CodigoPeca int NOT NULL,
     tkp_DataDisponibilizacao datetime NULL,
     tkp_DataEntrega datetime NULL,
@@ -1024,6 +1036,7 @@ CREATE TABLE dbo.TicketPeca (
     tkp_IDPecaCabideiro int NULL,
     tkp_NaoVaiParaProducao char(1) NULL,
     tkp_PctOcupacaoCabideiro int NULL,
+    tkp_PontosUnidadeLavagem int NULL,
     tkp_Posicao varchar(50) NULL,
     tkp_Quantidade smallint NULL,
     tkp_Status char(1) NOT NULL,

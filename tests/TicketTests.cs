@@ -40,20 +40,20 @@ namespace _renriZo.Tests
         }
 
         /// <summary>A ticket of one shirt line (qty x price, VAT included), issued now unless told.</summary>
-        internal static Ticket AddTicket(int numero, short qty = 1, decimal price = 6m, DateTime? emissao = null, bool delivered = false, decimal vat = 20m, Guid? docId = null)
+        internal static Ticket AddTicket(int numero, short qty = 1, decimal price = 6m, DateTime? emissao = null, bool delivered = false, decimal vat = 20m, Guid? docId = null, int client = Client, int? valueEndUser = null)
         {
             using (var dc = MyBL.GetNewDC(true))
             {
                 var old = dc.Ticket.FirstOrDefault(f => f.tck_Serie == Serie && f.tck_Numero == numero);
                 if (old != null) return old;
                 DateTime d = emissao ?? DateTime.Now;
-                var t = new Ticket { tck_Serie = Serie, tck_Numero = numero, tck_CodigoLoja = TestDb.Shop, tck_CodigoCliente = Client, tck_CodigoOperadorEmitiu = Operator,
+                var t = new Ticket { tck_Serie = Serie, tck_Numero = numero, tck_CodigoLoja = TestDb.Shop, tck_CodigoCliente = client, tck_CodigoOperadorEmitiu = Operator,
                     tck_DataEmissao = d, tck_DataPrevista = d.AddDays(2), tck_InvoiceDate = d, tck_TipoTicket = 'S', tck_PagamentoAntecipado = '0',
                     tck_TotalPecas = qty, tck_TotalServicos = 1, tck_ValorTotalServicos = qty * price, tck_ValorTotalImpostoVAT = Math.Round(qty * price * vat / (100m + vat), 2), tck_doc_ID = docId, tck_TurnoverTicket = qty * price,
                     tck_DataEntregaUltimaPeca = delivered ? d : (DateTime?)null };
                 var tp = new TicketPeca { tkp_NumeroItem = 1, tkp_CodigoLoja = TestDb.Shop, tkp_CodigoPeca = Garment, tkp_Quantidade = qty, tkp_Status = 'A', tkp_TipoMedida = 'U' };
                 tp.TicketPecaServico.Add(new TicketPecaServico { tps_NumeroItem = 1, tps_Sequencia = 1, tps_CodigoLoja = TestDb.Shop, tps_CodigoServico = Service, tps_PrecoUnitario = price,
-                    tps_ValorOriginalTabela = price, tps_PctImpostoVAT = vat, tps_Quantidade = qty, tps_Status = 'A' });
+                    tps_ValorOriginalTabela = price, tps_PctImpostoVAT = vat, tps_Quantidade = qty, tps_Status = 'A', tps_ValueEndUser = valueEndUser });
                 t.TicketPeca.Add(tp);
                 dc.Ticket.InsertOnSubmit(t);
                 dc.SubmitChanges();
@@ -166,6 +166,45 @@ namespace _renriZo.Tests
                 Assert.Same(again.Pecas.Single(), serv.Peca);
             }
             finally { ConfigBL.Customizacao.UseNF525 = nf; }
+        }
+
+        static System.Data.SqlClient.SqlParameter P(string n, object v) => new System.Data.SqlClient.SqlParameter(n, v);
+
+        /// <summary>
+        /// Client 4001 of the B2B company 4001 (end-user voucher, maintenance units, employee
+        /// control, use ending 2030-12-31); ticket 4011: one shirt at 6.00, end-user price 9.
+        /// </summary>
+        static Ticket B2BTicket()
+        {
+            using (var dc = MyBL.GetNewDC(true))
+                if (!dc.Cliente.Any(f => f.cli_Codigo == 4001))
+                {
+                    DateTime d = new DateTime(2020, 1, 1);
+                    dc.Cliente.InsertOnSubmit(new Cliente { cli_Codigo = 4001, cli_Ativo = '1', cli_ClienteFaturado = '0', cli_NaoEnviarEMail = '0', cli_Ranking = 'A', cli_CodigoLoja = TestDb.Shop, cli_Pais = 1,
+                        cli_DataCadastramento = d, cli_DataUltimaVisita = d, cli_DateProposePrivMax = d, cli_Nome = "Lumière", cli_CodigoB2BCliente = 4001 });
+                    dc.SubmitChanges();
+                    MyBL.ExecSQL(@"insert into B2BCliente (bcl_Codigo, bcl_CodigoClienteLojaAtual, bcl_CodigoEmpresaLoja, bcl_FuncionarioControleNumeroLavagens, bcl_FuncionarioMaximoLavagens, bcl_UnidadeManutencaoYN,
+                        bcl_VoucherTipo, bcl_NomeEmpresaB2B, bcl_FuncionarioControle, bcl_FuncionarioDataTerminoUso, bcl_FuncionarioPrazoUsoMeses, bcl_TipoFormaPagamento, bcl_UniformeControle)
+                        values (@c, @c, @shop, '0', 0, '1', 'C', @nome, '1', @fim, 12, 1, '0')", new[] { P("@c", 4001), P("@shop", TestDb.Shop), P("@nome", "Hotel Lumière"), P("@fim", new DateTime(2030, 12, 31)) });
+                }
+            AddTicket(4011, 1, 6m, client: 4001, valueEndUser: 9);
+            MyBL.ExecSQL("update TicketPeca set tkp_CodigoClienteB2B = @c where tkp_NumeroSerie = @s and tkp_NumeroTicket = 4011", new[] { P("@c", 4001), P("@s", Serie) });
+            MyBL.ExecSQL("update Ticket set tck_CodigoClienteB2B = @c where tck_Serie = @s and tck_Numero = 4011", new[] { P("@c", 4001), P("@s", Serie) });
+            return TicketBL.GetTicket(TestDb.Shop, Serie, 4011);
+        }
+
+        [Fact]
+        public void B2BReceiptShowsTheEndUserTotalOnceAndTheEndOfUseDate()
+        {
+            TicketPrVM pr = TicketBL.GetTicketPrVM(B2BTicket());
+            Assert.True(pr.Client.IsB2B);
+            Assert.Contains("Hotel Lumière", pr.LblB2BSocieteValue);
+            // SLIPS 1-2: the last (here only) service gets its end-user price, counted once.
+            Assert.Equal(9m, pr.Pecas.Single().Servicos.Single().PriceEndUser);
+            Assert.Equal(9m, pr.TotalValueEndUser);
+            Assert.Equal(6m, pr.TotalValue);
+            // SLIPS 3: the end of use is printed.
+            Assert.EndsWith(" 31/12/2030", pr.LblB2BDateValiditeValue);
         }
 
         // Job 26
