@@ -85,7 +85,7 @@ namespace _taltaTiaDataLayer
             set { this._arc_SignaturePrecedente = value; }
         }
 
-        [Column(Storage = "_arc_TvaTable", DbType = "Text", CanBeNull = true)]
+        [Column(Storage = "_arc_TvaTable", DbType = "Text", CanBeNull = true, UpdateCheck = UpdateCheck.Never)]
         public string arc_TvaTable
         {
             get { return this._arc_TvaTable; }

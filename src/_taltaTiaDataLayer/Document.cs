@@ -121,7 +121,7 @@ namespace _taltaTiaDataLayer
             set { this._doc_TotalValue = value; }
         }
 
-        [Column(Storage = "_doc_TVATable", DbType = "Text", CanBeNull = true)]
+        [Column(Storage = "_doc_TVATable", DbType = "Text", CanBeNull = true, UpdateCheck = UpdateCheck.Never)]
         public string doc_TVATable
         {
             get { return this._doc_TVATable; }
