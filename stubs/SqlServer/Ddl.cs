@@ -7,10 +7,10 @@ public static class Ddl
 {
     static string Q(string s) => Translator.Q(s);
 
-    /// <summary>A column default as SQLite takes it: GETDATE() becomes SQLite's own clock, which it accepts as a constant.</summary>
+    /// <summary>A column default as SQLite takes it: GETDATE() becomes SQLite's CURRENT_TIMESTAMP, the one clock it takes there.</summary>
     static string ConstDefault(string dflt)
     {
-        dflt = dflt.Replace("tgetdate()", "strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime')");
+        if (dflt.IndexOf("getdate", StringComparison.OrdinalIgnoreCase) >= 0) return "CURRENT_TIMESTAMP";
         return dflt.StartsWith("(") ? dflt : "(" + dflt + ")";
     }
 
