@@ -192,7 +192,7 @@ public static class Ddl
 
     public static void CreateTable(Session s, string name, List<Tok> defs, bool temp, string qname)
     {
-        var cols = new List<string>(); var cons = new List<string>(); string identity = null; List<string> pk = null; long seed = 1;
+        var cols = new List<string>(); var cons = new List<string>(); string identity = null; List<string> pk = null; long seed = 1; SqlType type0 = null;
         var tr = new Translator(s);
         foreach (var (a, b) in Translator.SplitCommas(defs, 0, defs.Count))
         {
@@ -233,7 +233,7 @@ public static class Ddl
                 else if (d[k].Is("COLLATE")) k++;
                 else if (d[k].Is("CHECK") && k + 1 < d.Count && d[k + 1].K == TK.LP) k = Translator.MatchParen(d, k + 1);
             }
-            if (ident) { identity = col; cols.Add($"{Q(col)} INTEGER PRIMARY KEY AUTOINCREMENT{(type.Name == "int" ? "" : "")}"); if (isPk) pk = null; continue; }
+            if (ident) { identity = col; type0 = type; cols.Add($"{Q(col)} INTEGER PRIMARY KEY AUTOINCREMENT{(type.Name == "int" ? "" : "")}"); if (isPk) pk = null; continue; }
             if (isPk) pk = new List<string> { col };
             var sb = new System.Text.StringBuilder($"{Q(col)} {typeText}");
             if (notNull) sb.Append(" NOT NULL");
@@ -250,6 +250,13 @@ public static class Ddl
         {
             using var c = s.Conn.CreateCommand(); c.CommandText = $"INSERT INTO {sch}.sqlite_sequence (name, seq) VALUES (@n, @s)";
             c.Parameters.AddWithValue("@n", name); c.Parameters.AddWithValue("@s", seed - 1); c.ExecuteNonQuery();
+        }
+        if (identity != null && !temp && type0 != null && type0.Name != "int")
+        {
+            // The rowid alias must be declared INTEGER; the SQL Server type (smallint, bigint...) is kept aside for Typing.
+            s.Raw($"CREATE TABLE IF NOT EXISTS {sch}.__identity_type (tbl TEXT, col TEXT, type TEXT)");
+            using var c = s.Conn.CreateCommand(); c.CommandText = $"INSERT INTO {sch}.__identity_type VALUES (@t, @c, @y)";
+            c.Parameters.AddWithValue("@t", name); c.Parameters.AddWithValue("@c", identity); c.Parameters.AddWithValue("@y", type0.ToString()); c.ExecuteNonQuery();
         }
         if (!temp) s.FlushFks(sch); else s.PendingFks.Clear();
     }

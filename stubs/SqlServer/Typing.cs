@@ -51,7 +51,11 @@ public static class Typing
         using var c = s.Conn.CreateCommand();
         c.CommandText = $"SELECT type FROM pragma_table_info(@t, @s) WHERE name = @c";
         c.Parameters.AddWithValue("@t", table); c.Parameters.AddWithValue("@s", string.IsNullOrEmpty(schema) ? "main" : schema); c.Parameters.AddWithValue("@c", col);
-        return c.ExecuteScalar() as string;
+        string dt = c.ExecuteScalar() as string;
+        if (dt != "INTEGER") return dt;
+        // an IDENTITY column of another type than int (Ddl.CreateTable keeps it aside)
+        try { c.CommandText = $"SELECT type FROM {(string.IsNullOrEmpty(schema) ? "main" : schema)}.__identity_type WHERE tbl = @t AND col = @c"; return c.ExecuteScalar() as string ?? dt; }
+        catch (SqliteException) { return dt; }
     }
 
     static SqlType FromValues(List<object[]> rows, int i, SqlType numericHint)
@@ -152,7 +156,8 @@ public static class Typing
                     {
                         var a0 = A(0); if (a0.Count > 0 && a0[0].Is("DISTINCT")) a0 = a0.Skip(1).ToList();
                         var t = ExprType(s, a0);
-                        if (t == null && (f.U is "ISNULL" or "COALESCE") && args.Count > 1) t = ExprType(s, A(1));
+                        // A bare number as the fallback does not type the column (isnull((select sum(money)...), 0) stays money): the values decide.
+                        if (t == null && (f.U is "ISNULL" or "COALESCE") && args.Count > 1 && !(A(1).Count == 1 && A(1)[0].K == TK.Num)) t = ExprType(s, A(1));
                         if (t != null && f.U is "SUM" && t.Name is "tinyint" or "smallint") t = SqlType.Parse("int");
                         if (t != null && f.U is "SUM" or "AVG" && t.Name == "decimal") { t = t.Clone(); t.Precision = 38; }
                         if (t != null) { t = t.Clone(); t.Nullable = true; t.Identity = false; }
