@@ -45,10 +45,10 @@ WHERE fcx_NumeroSerieTicket IS NOT NULL
 GO
 
 -- What is still to be paid on each ticket: its credit entries not paid yet (TicketBL.GetTckScannedW,
--- the ticket searches). One row per ticket.
+-- the ticket searches; TicketBL.DeliverProducedTickets joins the client). One row per ticket.
 CREATE VIEW dbo.vTicket_FluxoCaixa_EmAberto
 AS
-SELECT fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket,
+SELECT fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket, fcx_CodigoCliente,
        SUM(ISNULL(fcx_ValorAtualAPagarCliente, fcx_ValorOriginal)) AS ValorEmAberto
 FROM FluxoCaixa
 WHERE fcx_NumeroSerieTicket IS NOT NULL
@@ -56,7 +56,7 @@ WHERE fcx_NumeroSerieTicket IS NOT NULL
   AND fcx_Tipo = 'C'
   AND fcx_OrigemLancamento = 'A'
   AND fcx_DataPagamento IS NULL
-GROUP BY fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket
+GROUP BY fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket, fcx_CodigoCliente
 GO
 
 -- What has been paid on each ticket (ticket search: ValuePayed). One row per ticket.

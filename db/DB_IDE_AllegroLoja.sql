@@ -693,6 +693,13 @@ CREATE TABLE dbo.PecaFamilia (
 )
 GO
 
+CREATE TABLE dbo.PerguntasGerais (
+    pge_CodigoObservacaoDefeito int NOT NULL,
+    pge_Descricao varchar(100) NULL,
+    CONSTRAINT PK_PerguntasGerais PRIMARY KEY (pge_CodigoObservacaoDefeito)
+)
+GO
+
 CREATE TABLE dbo.PosicaoFixa (
     pfx_Posicao int NOT NULL,
     pfx_CodigoLoja int NULL,
@@ -994,7 +1001,7 @@ GO
 CREATE TABLE dbo.TicketObservacao (
     tko_NumeroSerie int NOT NULL,
     tko_NumeroTicket int NOT NULL,
-    tko_Sequencia smallint NOT NULL,
+    tko_Sequencia smallint IDENTITY(1,1) NOT NULL,
     tko_Observacao varchar(500) NULL,
     tko_CodigoLoja int NOT NULL,
     tko_Data datetime NULL,

@@ -32,7 +32,7 @@ namespace _taltaTiaDataLayer
             set { this._tko_NumeroTicket = value; }
         }
 
-        [Column(Storage = "_tko_Sequencia", DbType = "SmallInt NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_tko_Sequencia", DbType = "SmallInt NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
         public short tko_Sequencia
         {
             get { return this._tko_Sequencia; }
