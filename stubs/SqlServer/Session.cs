@@ -358,10 +358,19 @@ public partial class Session : IDisposable
                 var tr = new Translator(this);
                 string tname = tr.Emit(nameToks, 0, nameToks.Count);
                 bool temp = nameToks[0].T.StartsWith("#");
-                string sql = $"CREATE {(temp ? "TEMP " : "")}TABLE {(temp ? "temp." : "")}{tname} AS " + tr.Translate(q);
-                using var c = Command(sql, tr); c.ExecuteNonQuery();
-                using var c2 = Conn.CreateCommand(); c2.CommandText = "SELECT count(*) FROM " + (temp ? "temp." : "") + tname;
-                Count(Conv.ToLong(c2.ExecuteScalar()));
+                // The new table's columns get the SQL Server types of the result (CREATE TABLE AS would declare them NUM/TEXT).
+                var rows = Query(q);
+                string qn = (temp ? "temp." : "") + tname;
+                if (temp) Raw($"DROP TABLE IF EXISTS {qn}");
+                Raw($"CREATE {(temp ? "TEMP " : "")}TABLE {qn} ({string.Join(", ", rows.Columns.Select(col => $"\"{col.Name}\" {col.Type}{(col.Type.IsString ? " COLLATE NOCASE" : "")}"))})");
+                foreach (var row in rows.Rows)
+                {
+                    using var ci = Conn.CreateCommand();
+                    ci.CommandText = $"INSERT INTO {qn} VALUES ({string.Join(", ", row.Select((_, k) => "@v" + k))})";
+                    for (int k = 0; k < row.Length; k++) ci.Parameters.AddWithValue("@v" + k, row[k] ?? DBNull.Value);
+                    ci.ExecuteNonQuery();
+                }
+                Count(rows.Rows.Count);
                 return;
             }
         }

@@ -126,7 +126,7 @@ public class Translator
             {
                 List<Tok> expr = null; int skip = 0;
                 if (j + 2 < t.Count && t[j].IsName && t[j].T.Equals(alias, StringComparison.OrdinalIgnoreCase) && t[j + 1].K == TK.Dot && cols.TryGetValue(t[j + 2].T, out expr)) skip = 2;
-                else if (t[j].IsName && (j == 0 || t[j - 1].K != TK.Dot) && !(j + 1 < t.Count && (t[j + 1].K == TK.Dot || t[j + 1].K == TK.LP)) && cols.TryGetValue(t[j].T, out expr) && !(j > 0 && t[j - 1].Is("AS"))) skip = 0;
+                else if (t[j].IsName && (j == 0 || t[j - 1].K != TK.Dot) && !(j + 1 < t.Count && (t[j + 1].K == TK.Dot || t[j + 1].K == TK.LP)) && cols.TryGetValue(t[j].T, out expr) && !(j > 0 && (t[j - 1].Is("AS") || t[j - 1].K == TK.RP))) skip = 0; // "expr) Name" is an alias (of a later APPLY), not a use
                 else expr = null;
                 if (expr == null) { r.Add(t[j]); continue; }
                 r.Add(new Tok(TK.LP, "(")); r.AddRange(head); r.AddRange(expr); r.AddRange(rest); r.Add(new Tok(TK.RP, ")"));
