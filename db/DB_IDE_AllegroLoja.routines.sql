@@ -555,8 +555,8 @@ BEGIN
            t.tck_DescontoTotalProdutos, t.tck_ValorTaxaAdicional, t.tck_ValorTotalImpostoVAT,
            t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos
                - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional AS ValorTotal,
-           ISNULL(vp.ValorPago, 0) AS ValorPago,
-           ISNULL(vea.ValorEmAberto, 0) AS ValorEmAberto,
+           CAST(ISNULL(vp.ValorPago, 0) AS money) AS ValorPago,
+           CAST(ISNULL(vea.ValorEmAberto, 0) AS money) AS ValorEmAberto,
            (SELECT MAX(fcx_DataPagamento) FROM FluxoCaixa f
              WHERE f.fcx_NumeroSerieTicket = t.tck_Serie AND f.fcx_NumeroTicket = t.tck_Numero) AS DataPagamento
     INTO #Rel

@@ -978,6 +978,7 @@ CREATE TABLE dbo.Ticket (
     tck_Phenix bit NOT NULL,
     tck_Posicao varchar(50) NULL,
     tck_TipoTicket char(1) NOT NULL,
+    tck_TotalDiscount money NULL,
     tck_TotalPecas int NOT NULL,
     tck_TotalPecasEntregues int NULL,
     tck_TotalPontosServico int NULL,
@@ -1016,6 +1017,12 @@ CREATE TABLE dbo.TicketPeca (
     tkp_NumeroTicket int NOT NULL,
     tkp_NumeroItem int NOT NULL,
     tkp_CodigoLoja int NOT NULL,
+    tkp_CodigoObservacaoCor int NULL,
+    tkp_CodigoObservacaoCor2 int NULL,
+    tkp_CodigoObservacaoCor3 int NULL,
+    tkp_CodigoObservacaoEstampa int NULL,
+    tkp_CodigoObservacaoMarca int NULL,
+    tkp_CodigoObservacaoTamanho int NULL,
     tkp_CodigoOperadorDisponibilizou int NULL,
     tkp_CodigoOperadorEntregou int NULL,
     tkp_CodigoPeca int NOT NULL,
@@ -1056,6 +1063,7 @@ CREATE TABLE dbo.TicketPecaObservacaoDefeito (
     tpo_CodigoObservacaoDefeito int NOT NULL,
     tpo_CodigoLoja int NOT NULL,
     tpo_Complemento varchar(50) NULL,
+    tpo_OrdemNumeroItem int NULL,
     CONSTRAINT PK_TicketPecaObservacaoDefeito PRIMARY KEY (tpo_NumeroSerie, tpo_NumeroTicket, tpo_NumeroItem, tpo_CodigoObservacaoDefeito)
 )
 GO

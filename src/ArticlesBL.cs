@@ -139,8 +139,9 @@ namespace _renriZo
             {
                 // The Peca of each extra is loaded eagerly so it can still be read after the
                 // context is disposed.
-                dc.LoadOptions = new DataLoadOptions();
-                dc.LoadOptions.LoadWith<TicketPecaAdicional>(tpa => tpa.Peca);
+                DataLoadOptions dlo = new DataLoadOptions();
+                dlo.LoadWith<TicketPecaAdicional>(tpa => tpa.Peca);
+                dc.LoadOptions = dlo;
                 _List.AddRange(dc.TicketPecaAdicional.Where(tpa => tpa.tpa_NumeroSerie == NumeroSerie && tpa.tpa_NumeroTicket == NumeroTicket && tpa.tpa_NumeroItem == NumeroItem).ToList<TicketPecaAdicional>());
             }
             return _List;
