@@ -169,7 +169,7 @@ CREATE TABLE dbo.Cliente (
     cli_DateOptin datetime NULL,
     Cli_DateOptinEndProd datetime NULL,
     Cli_DateOptinTicket datetime NULL,
-    cli_DateProposePrivMax datetime NOT NULL,
+    cli_DateProposePrivMax datetime NULL,
     cli_DateUpdatedLocal datetime NULL,
     cli_DDD varchar(50) NULL,
     cli_DDD2 varchar(50) NULL,
@@ -688,6 +688,10 @@ GO
 
 CREATE TABLE dbo.PecaFamilia (
     pfa_Codigo int NOT NULL,
+    pfa_Ativo char(1) NULL,
+    pfa_CodigoEmpresaLoja int NULL,
+    pfa_CorBotao varchar(50) NULL,
+    pfa_Imagem varchar(50) NULL,
     pfa_Nome varchar(100) NULL,
     CONSTRAINT PK_PecaFamilia PRIMARY KEY (pfa_Codigo)
 )
@@ -899,6 +903,15 @@ CREATE TABLE dbo.TabelaPrecoServicoItem (
 )
 GO
 
+CREATE TABLE dbo.TabelaPrecoServicoOrdenacaoPeca (
+    tpo_CodigoEmpresaLoja int NOT NULL,
+    tpo_CodigoTabelaPrecoServico int NOT NULL,
+    tpo_CodigoPeca int NOT NULL,
+    tpo_Ordenacao int NULL,
+    CONSTRAINT PK_TabelaPrecoServicoOrdenacaoPeca PRIMARY KEY (tpo_CodigoEmpresaLoja, tpo_CodigoTabelaPrecoServico, tpo_CodigoPeca)
+)
+GO
+
 CREATE TABLE dbo.TabelaPrecoServicoPacote (
     tpc_Codigo int NOT NULL,
     tpc_ECommerce bit NOT NULL,
@@ -968,7 +981,7 @@ CREATE TABLE dbo.Ticket (
     tck_ImpostoAdicionadoValorFinalTicket char(1) NULL,
     tck_ImprimeDataPrevistaEntregaManualmente char(1) NULL,
     tck_ImprimeHoraPrevistaEntrega char(1) NULL,
-    tck_InvoiceDate datetime NOT NULL,
+    tck_InvoiceDate datetime NULL,
     tck_LancamentoFiscalImpresso char(1) NULL,
     tck_NumeroOS varchar(50) NULL,
     tck_OnlyOneNotifForSubBatch bit NOT NULL,
