@@ -707,6 +707,13 @@ CREATE TABLE dbo.PecaFamilia (
 )
 GO
 
+CREATE TABLE dbo.PerguntasGerais (
+    pge_CodigoObservacaoDefeito int NOT NULL,
+    pge_Descricao varchar(100) NULL,
+    CONSTRAINT PK_PerguntasGerais PRIMARY KEY (pge_CodigoObservacaoDefeito)
+)
+GO
+
 CREATE TABLE dbo.PosicaoFixa (
     pfx_Posicao int NOT NULL,
     pfx_CodigoLoja int NULL,
@@ -994,6 +1001,7 @@ CREATE TABLE dbo.Ticket (
     tck_Phenix bit NOT NULL,
     tck_Posicao varchar(50) NULL,
     tck_TipoTicket char(1) NOT NULL,
+    tck_TotalDiscount money NULL,
     tck_TotalPecas int NOT NULL,
     tck_TotalPecasEntregues int NULL,
     tck_TotalPontosServico int NULL,
@@ -1017,7 +1025,7 @@ GO
 CREATE TABLE dbo.TicketObservacao (
     tko_NumeroSerie int NOT NULL,
     tko_NumeroTicket int NOT NULL,
-    tko_Sequencia smallint NOT NULL,
+    tko_Sequencia smallint IDENTITY(1,1) NOT NULL,
     tko_Observacao varchar(500) NULL,
     tko_CodigoLoja int NOT NULL,
     tko_Data datetime NULL,
@@ -1032,6 +1040,12 @@ CREATE TABLE dbo.TicketPeca (
     tkp_NumeroTicket int NOT NULL,
     tkp_NumeroItem int NOT NULL,
     tkp_CodigoLoja int NOT NULL,
+    tkp_CodigoObservacaoCor int NULL,
+    tkp_CodigoObservacaoCor2 int NULL,
+    tkp_CodigoObservacaoCor3 int NULL,
+    tkp_CodigoObservacaoEstampa int NULL,
+    tkp_CodigoObservacaoMarca int NULL,
+    tkp_CodigoObservacaoTamanho int NULL,
     tkp_CodigoOperadorDisponibilizou int NULL,
     tkp_CodigoOperadorEntregou int NULL,
     tkp_CodigoObservacaoCor int NULL,
