@@ -339,6 +339,7 @@ CREATE TABLE dbo.FluxoCaixa (
     fcx_CodigoNotaFiscalEntrada int NULL,
     fcx_CodigoOperadorPagou int NULL,
     fcx_DataCredito datetime NULL,
+    fcx_DataEstorno datetime NULL,
     fcx_DataLOG datetime NOT NULL,
     fcx_DataOriginal datetime NOT NULL,
     fcx_DataPagamento datetime NULL,
@@ -361,6 +362,7 @@ CREATE TABLE dbo.FluxoCaixa (
     fcx_Status char(1) NOT NULL,
     fcx_Tipo char(1) NOT NULL,
     fcx_TipoRenovacao char(1) NOT NULL,
+    fcx_TotalPontosPagos int NULL,
     fcx_ValorAtualAPagarCliente money NULL,
     fcx_ValorAtualSaldoPrePagamento money NULL,
     fcx_ValorCredito money NULL,
@@ -939,11 +941,13 @@ CREATE TABLE dbo.Ticket (
     tck_Serie int NOT NULL,
     tck_Numero int NOT NULL,
     tck_Ativo char(1) NULL,
+    tck_ArredondamentoValorFinal money NULL,
     tck_B2BClaimId bigint NULL,
     tck_CodigoCartaoFidelidadeDCI varchar(50) NULL,
     tck_CodigoCliente int NOT NULL,
     tck_CodigoClienteB2B int NULL,
     tck_CodigoLoja int NOT NULL,
+    tck_CodigoOperadorAnulou int NULL,
     tck_CodigoOperadorEmitiu int NOT NULL,
     tck_CodigoTabelaPrecoProduto int NULL,
     tck_CodigoTabelaPrecoServico int NULL,
@@ -1063,6 +1067,7 @@ CREATE TABLE dbo.TicketPecaServico (
     tps_CodigoOperadorDisponibilizou int NULL,
     tps_CodigoPromocaoDesconto int NULL,
     tps_CodigoServico int NOT NULL,
+    tps_CodigoTabelaPrecoPacote int NULL,
     tps_CodigoTaxExemptionReason int NULL,
     tps_DataDisponibilizacao datetime NULL,
     tps_DescontoUnitario money NOT NULL,
@@ -1087,8 +1092,22 @@ CREATE TABLE dbo.TicketPecaServico (
     tps_ValorOriginalTabela money NULL,
     tps_ValorRecalculadoConsumoResgatePacote money NULL,
     tps_ValorVATSobreValorOriginalDesconto money NULL,
+    tps_VATInclusoValorOriginal char(1) NULL,
     tps_ValueEndUser int NULL,
     CONSTRAINT PK_TicketPecaServico PRIMARY KEY (tps_NumeroSerie, tps_NumeroTicket, tps_NumeroItem, tps_Sequencia)
+)
+GO
+
+CREATE TABLE dbo.TicketPecaServicoCancelamento (
+    tsc_CodigoLoja int NOT NULL,
+    tsc_NumeroSerie int NOT NULL,
+    tsc_NumeroTicket int NOT NULL,
+    tsc_NumeroItem smallint NOT NULL,
+    tsc_Sequencia smallint NOT NULL,
+    tsc_CodigoOperadorCancelou int NOT NULL,
+    tsc_DataCancelamento datetime NOT NULL,
+    tsc_ValorCancelado money NULL,
+    CONSTRAINT PK_TicketPecaServicoCancelamento PRIMARY KEY (tsc_NumeroSerie, tsc_NumeroTicket, tsc_NumeroItem, tsc_Sequencia)
 )
 GO
 
