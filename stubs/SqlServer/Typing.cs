@@ -82,6 +82,7 @@ public static class Typing
         try
         {
             var t = Translator.StripHints(q);
+            query = t;
             int i = t.FindIndex(x => x.Is("SELECT")); if (i < 0) return null;
             // first SELECT at depth 0
             int d = 0; i = -1;
@@ -110,6 +111,29 @@ public static class Typing
             return r;
         }
         catch { return null; }
+    }
+    [ThreadStatic] static List<Tok> query;
+
+    /// <summary>Type of a derived table's column (alias.name): the expression the inner select names so.</summary>
+    static SqlType DerivedType(Session s, string name)
+    {
+        var t = query; if (t == null) return null;
+        for (int j = 1; j + 1 < t.Count; j++)
+        {
+            if (!t[j].Is("AS") || !t[j + 1].IsName || !string.Equals(t[j + 1].T, name, StringComparison.OrdinalIgnoreCase)) continue;
+            int a = j - 1, d = 0;
+            for (; a >= 0; a--)
+            {
+                if (t[a].K == TK.RP) d++;
+                else if (t[a].K == TK.LP) { if (d == 0) break; d--; }
+                else if (d == 0 && (t[a].K == TK.Comma || t[a].Is("SELECT") || t[a].Is("DISTINCT"))) break;
+            }
+            var expr = t.GetRange(a + 1, j - a - 1);
+            if (expr.Count == 0 || expr.Any(x => x.IsName && string.Equals(x.T, name, StringComparison.OrdinalIgnoreCase))) continue;
+            var r = ExprType(s, expr);
+            if (r != null) return r;
+        }
+        return null;
     }
     static bool Keyword(Tok t) => t.Is("CASE") || t.Is("DISTINCT") || t.Is("AS") || t.Is("ELSE") || t.Is("THEN");
 
@@ -165,7 +189,7 @@ public static class Typing
             if (fn != null && fn.Kind == "FN") return fn.Returns.Clone();
             return null;
         }
-        if (f.IsName && e.Count == 3 && e[1].K == TK.Dot && e[2].IsName) return ColumnType(s, e[2].T);
+        if (f.IsName && e.Count == 3 && e[1].K == TK.Dot && e[2].IsName) return ColumnType(s, e[2].T) ?? DerivedType(s, e[2].T);
         if (f.Is("CASE"))
         {
             int th = e.FindIndex(x => x.Is("THEN"));
