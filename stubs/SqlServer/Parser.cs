@@ -123,7 +123,7 @@ public class Parser
             }
             if (k.Is("SET") && kind == "UPDATE" && !sawSet) { sawSet = true; continue; }
             if ((k.Is("EXEC") || k.Is("EXECUTE")) && kind == "INSERT" && !sawSelect) { sawSelect = true; continue; }
-            if (k.Is("WITH") && i + 1 < t.Count && t[i + 1].K == TK.LP) continue;
+            if (k.Is("WITH") && i + 1 < t.Count && (t[i + 1].K == TK.LP || t[i + 1].Is("CHECK") || t[i + 1].Is("NOCHECK"))) continue; // table hints, ALTER TABLE ... WITH CHECK ADD
             if (kind == "MERGE") continue;
             if (kind == "WITH" && !sawSelect && (k.Is("UPDATE") || k.Is("DELETE") || k.Is("INSERT"))) { sawSelect = true; continue; }
             if (k.Is("UPDATE") && prev == "FOR") continue;

@@ -130,7 +130,7 @@ public static class Typing
             }
             var expr = t.GetRange(a + 1, j - a - 1);
             if (expr.Count == 0 || expr.Any(x => x.IsName && string.Equals(x.T, name, StringComparison.OrdinalIgnoreCase))) continue;
-            var r = ExprType(s, expr);
+            var r = ExprType(s, expr) ?? NumericHint(s, expr);
             if (r != null) return r;
         }
         return null;
