@@ -1015,6 +1015,12 @@ CREATE TABLE dbo.TicketPeca (
     tkp_CodigoLoja int NOT NULL,
     tkp_CodigoOperadorDisponibilizou int NULL,
     tkp_CodigoOperadorEntregou int NULL,
+    tkp_CodigoObservacaoCor int NULL,
+    tkp_CodigoObservacaoCor2 int NULL,
+    tkp_CodigoObservacaoCor3 int NULL,
+    tkp_CodigoObservacaoEstampa int NULL,
+    tkp_CodigoObservacaoMarca int NULL,
+    tkp_CodigoObservacaoTamanho int NULL,
     tkp_CodigoPeca int NOT NULL,
     tkp_DataDisponibilizacao datetime NULL,
     tkp_DataEntrega datetime NULL,
@@ -1053,6 +1059,7 @@ CREATE TABLE dbo.TicketPecaObservacaoDefeito (
     tpo_CodigoObservacaoDefeito int NOT NULL,
     tpo_CodigoLoja int NOT NULL,
     tpo_Complemento varchar(50) NULL,
+    tpo_OrdemNumeroItem int NULL,
     CONSTRAINT PK_TicketPecaObservacaoDefeito PRIMARY KEY (tpo_NumeroSerie, tpo_NumeroTicket, tpo_NumeroItem, tpo_CodigoObservacaoDefeito)
 )
 GO

@@ -139,7 +139,9 @@ namespace _renriZo
 
                 // VAT lines of the period's documents, one line per rate.
                 List<TckTvaTablePrVM> tva = new List<TckTvaTablePrVM>();
-                foreach (string xml in dc.Document.Where(f => f.doc_DateTicket >= start && f.doc_DateTicket < end && f.doc_TVATable != null).Select(f => f.doc_TVATable).ToList())
+                // A text column can't be compared in the query (Mono's LINQ to SQL refuses it), so the
+                // documents without a VAT table are left out after reading.
+                foreach (string xml in dc.Document.Where(f => f.doc_DateTicket >= start && f.doc_DateTicket < end).Select(f => f.doc_TVATable).ToList().Where(x => x != null))
                 {
                     foreach (TckTvaTablePrVM line in VM.Deserialize<List<TckTvaTablePrVM>>(xml) ?? new List<TckTvaTablePrVM>())
                     {

@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using _renriZo.ViewModels;
+using _renriZo.ViewModels.Print;
+using _taltaTiaDataLayer;
+using _taltaTiaUtil;
+using Xunit;
+
+namespace _renriZo.Tests
+{
+    /// <summary>
+    /// NF525 fiscal closing, audit trail and period archive (jobs 37-39). Rows of this group: client
+    /// and operator 6001, tickets of series 16 numbered 6101-6199, documents numbered alike, days in
+    /// June 2025.
+    /// </summary>
+    public class NF525JobTests : IDisposable
+    {
+        const int Client = 6001;
+        readonly Operador savedOperator = OperatorBL.CurrentOperator;
+        readonly string savedFolder = ArchiveXmlBL.Folder;
+        readonly string dir = Path.Combine(Path.GetTempPath(), "jobs-closing-nf525-" + Guid.NewGuid().ToString("N"));
+
+        public NF525JobTests()
+        {
+            TestDb.Init();
+            CashTests.Seed();
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                if (!dc.Cliente.Any(c => c.cli_Codigo == Client))
+                {
+                    dc.Cliente.InsertOnSubmit(new Cliente
+                    {
+                        cli_Codigo = Client, cli_CodigoLoja = TestDb.Shop, cli_Nome = "Anne", cli_Sobrenome = "MARTIN", cli_Ativo = '1', cli_ClienteFaturado = '0',
+                        cli_NaoEnviarEMail = '0', cli_Ranking = 'A', cli_Pais = 1, cli_DataCadastramento = new DateTime(2025, 1, 2),
+                        cli_DataUltimaVisita = new DateTime(2025, 1, 2), cli_DateProposePrivMax = new DateTime(2025, 1, 2)
+                    });
+                    dc.SubmitChanges();
+                }
+            }
+            OperatorBL.CurrentOperator = new Operador { ope_Codigo = CashTests.Cashier, ope_Nome = "CAISSE 6001" };
+            // The style sheet and the description PDF live in the install folder (c:\taltaTia on the shop's PC).
+            ArchiveXmlBL.Folder = Path.Combine(dir, "install");
+            Directory.CreateDirectory(ArchiveXmlBL.Folder);
+            File.WriteAllText(Path.Combine(ArchiveXmlBL.Folder, "Description_contenu_Archive_Fiscale_NF525.pdf"), "%PDF-1.4 description");
+        }
+
+        public void Dispose()
+        {
+            OperatorBL.CurrentOperator = savedOperator;
+            ArchiveXmlBL.Folder = savedFolder;
+            try { Directory.Delete(dir, true); } catch { }
+        }
+
+        /// <summary>A signed-looking sale of 40 (VAT not stored on the ticket) with its document.</summary>
+        static void Sale(int numero, DateTime date)
+        {
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                if (dc.Ticket.Any(t => t.tck_Serie == CashTests.Serie && t.tck_Numero == numero))
+                    return;
+                dc.Ticket.InsertOnSubmit(new Ticket
+                {
+                    tck_Serie = CashTests.Serie, tck_Numero = numero, tck_CodigoLoja = TestDb.Shop, tck_CodigoCliente = Client,
+                    tck_CodigoOperadorEmitiu = CashTests.Cashier, tck_DataEmissao = date, tck_InvoiceDate = date, tck_TipoTicket = 'V',
+                    tck_PagamentoAntecipado = '0', tck_ValorTotalServicos = 40m, tck_TotalPecas = 1, tck_TotalServicos = 1, tck_TurnoverTicket = 40m
+                });
+                var tva = new List<TckTvaTablePrVM> { new TckTvaTablePrVM { Code = 1, TVAPercent = 20m, TVAValue = 6.67m, Gross = 40m, Net = 33.33m } };
+                dc.Document.InsertOnSubmit(new Document
+                {
+                    doc_ID = Guid.NewGuid(), doc_CodigoCliente = Client, doc_Date = date, doc_DateTicket = date, doc_Number = numero, doc_NumeroTicket = numero,
+                    doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = 'S', doc_TotalValue = 40m, doc_Year = "2025",
+                    doc_TVATable = VM.Serialize(tva)
+                });
+                dc.SubmitChanges();
+            }
+        }
+
+        [Fact]
+        public void AuditTrailEntriesAreChainedAndCarryTheOperator()
+        {
+            PisteJetBL.CheckDatabase();
+            int types = typeof(JETEventType.Types).GetProperties().Count(p => p.PropertyType == typeof(TCodeDescription));
+            Assert.Equal(types, (int)MyBL.GetDBValue("select count(*) from DB_IDE_PisteJET.dbo.JETEventType"));
+
+            PisteJetBL.LogPisteJET(JETEventType.Types.ClotureDePeriode.Codigo, "NF525JobTests first");
+            PisteJetBL.LogPisteJET(JETEventType.Types.ClotureDePeriode.Codigo, "NF525JobTests second");
+
+            var today = PisteJetBL.GetPisteJET(DateTime.Today);
+            var first = today.Last(j => j.jet_InfosCompl.StartsWith("NF525JobTests first"));
+            var second = today.Last(j => j.jet_InfosCompl.StartsWith("NF525JobTests second"));
+            Assert.Equal("NF525JobTests second CAISSE 6001 (6001)", second.jet_InfosCompl);
+            Assert.Equal(first.jet_Signature, second.jet_SignaturePrecedente);
+            Assert.False(second.jet_FirstSignature);
+            Assert.Equal(second.jet_Signature, AppServices.SignService.GetSignatureHE(second, first.jet_Signature, null, true, "LogPisteJET"));
+        }
+
+        [Fact]
+        public void PeriodArchiveIsWrittenSignedChainedAndZippedWithTheDescription()
+        {
+            var day = new DateTime(2025, 6, 14);
+            Sale(6101, day.AddHours(10));
+            GrandTotalBL.CreateGrandTotal(day);
+            var last = ArchiveXmlBL.GetLastArchivePeriod();
+
+            ArchiveXmlBL.ExportPeriod("20250614", dir, "9.9.9");
+
+            var ap = ArchiveXmlBL.GetLastArchivePeriod();
+            Assert.Equal("20250614", ap.arc_PeriodCode);
+            Assert.Equal(last?.arc_Signature, ap.arc_SignaturePrecedente);
+            string xmlFile = Path.Combine(dir, ap.arc_FileName);
+            string xml = File.ReadAllText(xmlFile);
+            Assert.Equal(ap.arc_Signature, ArchiveXmlBL.GetSignature(ap, xml.GetHash()));
+            Assert.Equal(ap.arc_Signature, File.ReadAllText(xmlFile.Replace(".XML", ".sgn")));
+            // A ticket without stored VAT: its HT is its TTC (SLIPS 17).
+            Assert.Contains("<TotalHT>40", xml);
+            string zip = xmlFile + ".zip";
+            Assert.Equal("%PDF-1.4 description", NTZip.GetFileFromZip(zip, "Description_contenu_Archive_Fiscale_NF525.pdf"));
+            Assert.Equal(xml, NTZip.GetFileFromZip(zip, ap.arc_FileName));
+            Assert.Equal(ap.arc_Signature, NTZip.GetFileFromZip(zip, ap.arc_FileName.Replace(".XML", ".sgn")));
+            Assert.NotNull(NTZip.GetFileFromZip(zip, "Archive-Period.xslt"));
+            var jet = PisteJetBL.GetPisteJET(DateTime.Today).Last();
+            Assert.Equal(JETEventType.Types.ArchFiscalDePeriode.Codigo, jet.jet_CodigoJETEventType);
+            Assert.StartsWith("20250614 Op:CAISSE 6001", jet.jet_InfosCompl);
+        }
+    }
+}
