@@ -54,7 +54,7 @@ namespace _renriZo.Tests
         }
 
         /// <summary>A signed-looking sale of 40 (VAT not stored on the ticket) with its document.</summary>
-        static void Sale(int numero, DateTime date)
+        static void Sale(int numero, DateTime date, string signature = null)
         {
             using (var dc = MyBL.GetNewDC(true))
             {
@@ -71,7 +71,7 @@ namespace _renriZo.Tests
                 {
                     doc_ID = Guid.NewGuid(), doc_CodigoCliente = Client, doc_Date = date, doc_DateTicket = date, doc_Number = numero, doc_NumeroTicket = numero,
                     doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = 'S', doc_TotalValue = 40m, doc_Year = "2025",
-                    doc_TVATable = VM.Serialize(tva)
+                    doc_TVATable = VM.Serialize(tva), doc_Signature = signature
                 });
                 dc.SubmitChanges();
             }
@@ -123,6 +123,35 @@ namespace _renriZo.Tests
             var jet = PisteJetBL.GetPisteJET(DateTime.Today).Last();
             Assert.Equal(JETEventType.Types.ArchFiscalDePeriode.Codigo, jet.jet_CodigoJETEventType);
             Assert.StartsWith("20250614 Op:CAISSE 6001", jet.jet_InfosCompl);
+        }
+
+        [Fact]
+        public void DailyClosingTotalsArchivesAndAuditsTheDayAndThePreviousYear()
+        {
+            var day = new DateTime(2025, 6, 16);
+            Sale(6102, day.AddHours(9), "forged");
+            // The yearly total of 2024 is made again so that its audit entries are written (SLIPS 29).
+            MyBL.ExecSQL("delete from GrandTotal where gtt_Type = 30 and gtt_Numero = '2024'");
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            bool finished = false;
+            EventHandler onFinished = (o, e) => finished = true;
+            AppServices.AppMsgService.NFClotureFinishedHandler += onFinished;
+            try { NF525Tests.ClotureJournaliere(day, "9.9.9", false, dir); }
+            finally { AppServices.AppMsgService.NFClotureFinishedHandler -= onFinished; }
+
+            Assert.True(finished);
+            Assert.False(NF525Tests.IsCloturing);
+            Assert.Equal(40m, GrandTotalBL.GetGrandTotals(GrandTotalBL.TypeDay, day).Single().gtt_CumulGrandTotal);
+            Assert.True(GrandTotalBL.GrandTotalExists(2024));
+            Assert.True(GrandTotalBL.GrandTotalExists(2025, 5));
+            Assert.True(File.Exists(Path.Combine(dir, LojaBL.CurrentLoja.loj_CodigoExterno + "_Archive-Period-20250616.XML.zip")));
+            Assert.True(File.Exists(Path.Combine(dir, LojaBL.CurrentLoja.loj_CodigoExterno + "_Archive-Period-2024.XML.zip")));
+            var trail = PisteJetBL.GetPisteJET(start, DateTime.Today).Select(j => j.jet_InfosCompl).ToList();
+            Assert.Contains(trail, i => i.StartsWith(JETEventType.Types.ArchFiscalDExercise.Description + " anuelle: 2024"));
+            Assert.DoesNotContain(trail, i => i.Contains("anuelle: 2025"));
+            Assert.Contains(trail, i => i.StartsWith("Document mal signé >T 6102"));
+            Assert.Contains(trail, i => i.StartsWith(JETEventType.Types.ClotureDePeriode.Description + ".La clôture du 16/06/2025"));
+            Assert.StartsWith(" fin de cloture ", trail.Last());
         }
     }
 }

@@ -78,7 +78,7 @@ namespace _taltaTiaDataLayer
             set { this._gtt_PerpetuelReel = value; }
         }
 
-        [Column(Storage = "_gtt_TVATable", DbType = "Text", CanBeNull = true)]
+        [Column(Storage = "_gtt_TVATable", DbType = "Text", CanBeNull = true, UpdateCheck = UpdateCheck.Never)]
         public string gtt_TVATable
         {
             get { return this._gtt_TVATable; }
