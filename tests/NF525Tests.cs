@@ -150,6 +150,7 @@ namespace _renriZo.Tests
             Assert.Contains(trail, i => i.StartsWith(JETEventType.Types.ArchFiscalDExercise.Description + " anuelle: 2024"));
             Assert.DoesNotContain(trail, i => i.Contains("anuelle: 2025"));
             Assert.Contains(trail, i => i.StartsWith("Document mal signé >T 6102"));
+            Assert.DoesNotContain(trail, i => i.StartsWith("GTT mal signé"));
             Assert.Contains(trail, i => i.StartsWith(JETEventType.Types.ClotureDePeriode.Description + ".La clôture du 16/06/2025"));
             Assert.StartsWith(" fin de cloture ", trail.Last());
         }
