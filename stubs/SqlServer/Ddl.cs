@@ -232,7 +232,7 @@ public static class Ddl
                 else if (d[k].Is("DEFAULT"))
                 {
                     int e = k + 1;
-                    if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else e++;
+                    if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else if (e + 1 < d.Count && d[e + 1].K == TK.LP) e = Translator.MatchParen(d, e + 1) + 1; else e++;
                     dflt = tr.Emit(d, k + 1, e); k = e - 1;
                 }
                 else if (d[k].Is("REFERENCES")) { if (k + 2 < d.Count && d[k + 2].K == TK.LP) k = Translator.MatchParen(d, k + 2); else k++; if (cname != null && !temp) s.PendingFks.Add((cname, name)); }
@@ -293,7 +293,7 @@ public static class Ddl
                 for (; k < d.Count; k++)
                 {
                     if (d[k].Is("NOT") && k + 1 < d.Count && d[k + 1].Is("NULL")) { notNull = true; k++; }
-                    else if (d[k].Is("DEFAULT")) { int e = k + 1; if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else e++; dflt = tr.Emit(d, k + 1, e); k = e - 1; }
+                    else if (d[k].Is("DEFAULT")) { int e = k + 1; if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else if (e + 1 < d.Count && d[e + 1].K == TK.LP) e = Translator.MatchParen(d, e + 1) + 1; else e++; dflt = tr.Emit(d, k + 1, e); k = e - 1; }
                     else if (d[k].Is("CONSTRAINT")) k++;
                 }
                 var sb = new System.Text.StringBuilder($"ALTER TABLE {sc}.{Q(name)} ADD COLUMN {Q(col)} {type}");
