@@ -45,10 +45,10 @@ WHERE fcx_NumeroSerieTicket IS NOT NULL
 GO
 
 -- What is still to be paid on each ticket: its credit entries not paid yet (TicketBL.GetTckScannedW,
--- the ticket searches). One row per ticket.
+-- the ticket searches; TicketBL.DeliverProducedTickets joins the client). One row per ticket.
 CREATE VIEW dbo.vTicket_FluxoCaixa_EmAberto
 AS
-SELECT fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket,
+SELECT fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket, fcx_CodigoCliente,
        SUM(ISNULL(fcx_ValorAtualAPagarCliente, fcx_ValorOriginal)) AS ValorEmAberto
 FROM FluxoCaixa
 WHERE fcx_NumeroSerieTicket IS NOT NULL
@@ -56,7 +56,7 @@ WHERE fcx_NumeroSerieTicket IS NOT NULL
   AND fcx_Tipo = 'C'
   AND fcx_OrigemLancamento = 'A'
   AND fcx_DataPagamento IS NULL
-GROUP BY fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket
+GROUP BY fcx_CodigoLoja, fcx_NumeroSerieTicket, fcx_NumeroTicket, fcx_CodigoCliente
 GO
 
 -- What has been paid on each ticket (ticket search: ValuePayed). One row per ticket.
@@ -555,8 +555,8 @@ BEGIN
            t.tck_DescontoTotalProdutos, t.tck_ValorTaxaAdicional, t.tck_ValorTotalImpostoVAT,
            t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos
                - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional AS ValorTotal,
-           ISNULL(vp.ValorPago, 0) AS ValorPago,
-           ISNULL(vea.ValorEmAberto, 0) AS ValorEmAberto,
+           CAST(ISNULL(vp.ValorPago, 0) AS money) AS ValorPago,
+           CAST(ISNULL(vea.ValorEmAberto, 0) AS money) AS ValorEmAberto,
            (SELECT MAX(fcx_DataPagamento) FROM FluxoCaixa f
              WHERE f.fcx_NumeroSerieTicket = t.tck_Serie AND f.fcx_NumeroTicket = t.tck_Numero) AS DataPagamento
     INTO #Rel

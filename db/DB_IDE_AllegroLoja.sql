@@ -56,6 +56,16 @@ CREATE TABLE dbo.B2BCliente (
     bcl_UnidadeManutencaoYN char(1) NULL,
     bcl_VoucherMarca int NULL,
     bcl_VoucherTipo char(1) NULL,
+    bcl_CodigoBarras varchar(50) NULL,
+    bcl_CodigoEmpresaLoja int NULL,
+    bcl_FuncionarioControle char(1) NULL,
+    bcl_FuncionarioDataTerminoUso datetime NULL,
+    bcl_FuncionarioPrazoUsoMeses smallint NULL,
+    bcl_Nome varchar(100) NULL,
+    bcl_NomeEmpresaB2B varchar(100) NULL,
+    bcl_PrimeiroNome varchar(100) NULL,
+    bcl_TipoFormaPagamento int NULL,
+    bcl_UniformeControle char(1) NULL,
     CONSTRAINT PK_B2BCliente PRIMARY KEY (bcl_Codigo)
 )
 GO
@@ -169,7 +179,7 @@ CREATE TABLE dbo.Cliente (
     cli_DateOptin datetime NULL,
     Cli_DateOptinEndProd datetime NULL,
     Cli_DateOptinTicket datetime NULL,
-    cli_DateProposePrivMax datetime NOT NULL,
+    cli_DateProposePrivMax datetime NULL,
     cli_DateUpdatedLocal datetime NULL,
     cli_DDD varchar(50) NULL,
     cli_DDD2 varchar(50) NULL,
@@ -339,6 +349,7 @@ CREATE TABLE dbo.FluxoCaixa (
     fcx_CodigoNotaFiscalEntrada int NULL,
     fcx_CodigoOperadorPagou int NULL,
     fcx_DataCredito datetime NULL,
+    fcx_DataEstorno datetime NULL,
     fcx_DataLOG datetime NOT NULL,
     fcx_DataOriginal datetime NOT NULL,
     fcx_DataPagamento datetime NULL,
@@ -361,6 +372,7 @@ CREATE TABLE dbo.FluxoCaixa (
     fcx_Status char(1) NOT NULL,
     fcx_Tipo char(1) NOT NULL,
     fcx_TipoRenovacao char(1) NOT NULL,
+    fcx_TotalPontosPagos int NULL,
     fcx_ValorAtualAPagarCliente money NULL,
     fcx_ValorAtualSaldoPrePagamento money NULL,
     fcx_ValorCredito money NULL,
@@ -691,8 +703,19 @@ GO
 
 CREATE TABLE dbo.PecaFamilia (
     pfa_Codigo int NOT NULL,
+    pfa_Ativo char(1) NULL,
+    pfa_CodigoEmpresaLoja int NULL,
+    pfa_CorBotao varchar(50) NULL,
+    pfa_Imagem varchar(50) NULL,
     pfa_Nome varchar(100) NULL,
     CONSTRAINT PK_PecaFamilia PRIMARY KEY (pfa_Codigo)
+)
+GO
+
+CREATE TABLE dbo.PerguntasGerais (
+    pge_CodigoObservacaoDefeito int NOT NULL,
+    pge_Descricao varchar(100) NULL,
+    CONSTRAINT PK_PerguntasGerais PRIMARY KEY (pge_CodigoObservacaoDefeito)
 )
 GO
 
@@ -904,6 +927,15 @@ CREATE TABLE dbo.TabelaPrecoServicoItem (
 )
 GO
 
+CREATE TABLE dbo.TabelaPrecoServicoOrdenacaoPeca (
+    tpo_CodigoEmpresaLoja int NOT NULL,
+    tpo_CodigoTabelaPrecoServico int NOT NULL,
+    tpo_CodigoPeca int NOT NULL,
+    tpo_Ordenacao int NULL,
+    CONSTRAINT PK_TabelaPrecoServicoOrdenacaoPeca PRIMARY KEY (tpo_CodigoEmpresaLoja, tpo_CodigoTabelaPrecoServico, tpo_CodigoPeca)
+)
+GO
+
 CREATE TABLE dbo.TabelaPrecoServicoPacote (
     tpc_Codigo int NOT NULL,
     tpc_ECommerce bit NOT NULL,
@@ -915,7 +947,7 @@ GO
 CREATE TABLE dbo.TabelaPrecoServicoPacoteItemCartao (
     tci_ID int IDENTITY(1,1) NOT NULL,
     tci_ApplicationDateChangeAPPB2C datetime NULL,
-    tci_AutoRenew bit NOT NULL,
+    tci_AutoRenew bit NOT NULL DEFAULT 0,
     tci_ClienteID varchar(50) NULL,
     tci_CodigoBarrasCartao varchar(50) NULL,
     tci_CodigoClienteLojaAtual int NOT NULL,
@@ -924,7 +956,7 @@ CREATE TABLE dbo.TabelaPrecoServicoPacoteItemCartao (
     tci_CodigoPeca int NOT NULL,
     tci_CodigoServico int NOT NULL,
     tci_CodigoTabelaPrecoServicoPacote int NOT NULL,
-    tci_DataAdquiriuPacote datetime NOT NULL,
+    tci_DataAdquiriuPacote datetime NOT NULL DEFAULT GETDATE(),
     tci_DataUltimaAlteracaoCentral datetime NULL,
     tci_DataVencimento datetime NULL,
     tci_ID_CodigoLojaPacoteOperacao bigint NULL,
@@ -951,11 +983,13 @@ CREATE TABLE dbo.Ticket (
     tck_Serie int NOT NULL,
     tck_Numero int NOT NULL,
     tck_Ativo char(1) NULL,
+    tck_ArredondamentoValorFinal money NULL,
     tck_B2BClaimId bigint NULL,
     tck_CodigoCartaoFidelidadeDCI varchar(50) NULL,
     tck_CodigoCliente int NOT NULL,
     tck_CodigoClienteB2B int NULL,
     tck_CodigoLoja int NOT NULL,
+    tck_CodigoOperadorAnulou int NULL,
     tck_CodigoOperadorEmitiu int NOT NULL,
     tck_CodigoTabelaPrecoProduto int NULL,
     tck_CodigoTabelaPrecoServico int NULL,
@@ -973,7 +1007,7 @@ CREATE TABLE dbo.Ticket (
     tck_ImpostoAdicionadoValorFinalTicket char(1) NULL,
     tck_ImprimeDataPrevistaEntregaManualmente char(1) NULL,
     tck_ImprimeHoraPrevistaEntrega char(1) NULL,
-    tck_InvoiceDate datetime NOT NULL,
+    tck_InvoiceDate datetime NULL,
     tck_LancamentoFiscalImpresso char(1) NULL,
     tck_NumeroOS varchar(50) NULL,
     tck_OnlyOneNotifForSubBatch bit NOT NULL,
@@ -983,6 +1017,7 @@ CREATE TABLE dbo.Ticket (
     tck_Phenix bit NOT NULL,
     tck_Posicao varchar(50) NULL,
     tck_TipoTicket char(1) NOT NULL,
+    tck_TotalDiscount money NULL,
     tck_TotalPecas int NOT NULL,
     tck_TotalPecasEntregues int NULL,
     tck_TotalPontosServico int NULL,
@@ -1006,7 +1041,7 @@ GO
 CREATE TABLE dbo.TicketObservacao (
     tko_NumeroSerie int NOT NULL,
     tko_NumeroTicket int NOT NULL,
-    tko_Sequencia smallint NOT NULL,
+    tko_Sequencia smallint IDENTITY(1,1) NOT NULL,
     tko_Observacao varchar(500) NULL,
     tko_CodigoLoja int NOT NULL,
     tko_Data datetime NULL,
@@ -1021,8 +1056,16 @@ CREATE TABLE dbo.TicketPeca (
     tkp_NumeroTicket int NOT NULL,
     tkp_NumeroItem int NOT NULL,
     tkp_CodigoLoja int NOT NULL,
+    tkp_CodigoObservacaoCor int NULL,
+    tkp_CodigoObservacaoCor2 int NULL,
+    tkp_CodigoObservacaoCor3 int NULL,
+    tkp_CodigoObservacaoEstampa int NULL,
+    tkp_CodigoObservacaoMarca int NULL,
+    tkp_CodigoObservacaoTamanho int NULL,
     tkp_CodigoOperadorDisponibilizou int NULL,
     tkp_CodigoOperadorEntregou int NULL,
+    tkp_CodigoClienteB2B int NULL,
+    tkp_CodigoFuncionarioB2B int NULL,
     tkp_CodigoPeca int NOT NULL,
     tkp_DataDisponibilizacao datetime NULL,
     tkp_DataEntrega datetime NULL,
@@ -1030,6 +1073,7 @@ CREATE TABLE dbo.TicketPeca (
     tkp_IDPecaCabideiro int NULL,
     tkp_NaoVaiParaProducao char(1) NULL,
     tkp_PctOcupacaoCabideiro int NULL,
+    tkp_PontosUnidadeLavagem int NULL,
     tkp_Posicao varchar(50) NULL,
     tkp_AreaAtualCabideiro char(1) NULL,
     tkp_IDUniformeB2B int NULL,
@@ -1064,6 +1108,7 @@ CREATE TABLE dbo.TicketPecaObservacaoDefeito (
     tpo_CodigoObservacaoDefeito int NOT NULL,
     tpo_CodigoLoja int NOT NULL,
     tpo_Complemento varchar(50) NULL,
+    tpo_OrdemNumeroItem int NULL,
     CONSTRAINT PK_TicketPecaObservacaoDefeito PRIMARY KEY (tpo_NumeroSerie, tpo_NumeroTicket, tpo_NumeroItem, tpo_CodigoObservacaoDefeito)
 )
 GO
@@ -1078,6 +1123,7 @@ CREATE TABLE dbo.TicketPecaServico (
     tps_CodigoOperadorDisponibilizou int NULL,
     tps_CodigoPromocaoDesconto int NULL,
     tps_CodigoServico int NOT NULL,
+    tps_CodigoTabelaPrecoPacote int NULL,
     tps_CodigoTaxExemptionReason int NULL,
     tps_DataDisponibilizacao datetime NULL,
     tps_DescontoUnitario money NOT NULL,
@@ -1103,8 +1149,22 @@ CREATE TABLE dbo.TicketPecaServico (
     tps_ValorOriginalTabela money NULL,
     tps_ValorRecalculadoConsumoResgatePacote money NULL,
     tps_ValorVATSobreValorOriginalDesconto money NULL,
+    tps_VATInclusoValorOriginal char(1) NULL,
     tps_ValueEndUser int NULL,
     CONSTRAINT PK_TicketPecaServico PRIMARY KEY (tps_NumeroSerie, tps_NumeroTicket, tps_NumeroItem, tps_Sequencia)
+)
+GO
+
+CREATE TABLE dbo.TicketPecaServicoCancelamento (
+    tsc_CodigoLoja int NOT NULL,
+    tsc_NumeroSerie int NOT NULL,
+    tsc_NumeroTicket int NOT NULL,
+    tsc_NumeroItem smallint NOT NULL,
+    tsc_Sequencia smallint NOT NULL,
+    tsc_CodigoOperadorCancelou int NOT NULL,
+    tsc_DataCancelamento datetime NOT NULL,
+    tsc_ValorCancelado money NULL,
+    CONSTRAINT PK_TicketPecaServicoCancelamento PRIMARY KEY (tsc_NumeroSerie, tsc_NumeroTicket, tsc_NumeroItem, tsc_Sequencia)
 )
 GO
 

@@ -7,6 +7,13 @@ public static class Ddl
 {
     static string Q(string s) => Translator.Q(s);
 
+    /// <summary>A column default as SQLite takes it: GETDATE() becomes SQLite's CURRENT_TIMESTAMP, the one clock it takes there.</summary>
+    static string ConstDefault(string dflt)
+    {
+        if (dflt.IndexOf("getdate", StringComparison.OrdinalIgnoreCase) >= 0) return "CURRENT_TIMESTAMP";
+        return dflt.StartsWith("(") ? dflt : "(" + dflt + ")";
+    }
+
     /// <summary>Object name: [db.][schema.]name → (db, name).</summary>
     static (string db, string name, int next) ObjName(List<Tok> t, int i)
     {
@@ -192,7 +199,7 @@ public static class Ddl
 
     public static void CreateTable(Session s, string name, List<Tok> defs, bool temp, string qname)
     {
-        var cols = new List<string>(); var cons = new List<string>(); string identity = null; List<string> pk = null; long seed = 1;
+        var cols = new List<string>(); var cons = new List<string>(); string identity = null; List<string> pk = null; long seed = 1; SqlType type0 = null;
         var tr = new Translator(s);
         foreach (var (a, b) in Translator.SplitCommas(defs, 0, defs.Count))
         {
@@ -225,7 +232,7 @@ public static class Ddl
                 else if (d[k].Is("DEFAULT"))
                 {
                     int e = k + 1;
-                    if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else e++;
+                    if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else if (e + 1 < d.Count && d[e + 1].K == TK.LP) e = Translator.MatchParen(d, e + 1) + 1; else e++;
                     dflt = tr.Emit(d, k + 1, e); k = e - 1;
                 }
                 else if (d[k].Is("REFERENCES")) { if (k + 2 < d.Count && d[k + 2].K == TK.LP) k = Translator.MatchParen(d, k + 2); else k++; if (cname != null && !temp) s.PendingFks.Add((cname, name)); }
@@ -233,11 +240,11 @@ public static class Ddl
                 else if (d[k].Is("COLLATE")) k++;
                 else if (d[k].Is("CHECK") && k + 1 < d.Count && d[k + 1].K == TK.LP) k = Translator.MatchParen(d, k + 1);
             }
-            if (ident) { identity = col; cols.Add($"{Q(col)} INTEGER PRIMARY KEY AUTOINCREMENT{(type.Name == "int" ? "" : "")}"); if (isPk) pk = null; continue; }
+            if (ident) { identity = col; type0 = type; cols.Add($"{Q(col)} INTEGER PRIMARY KEY AUTOINCREMENT{(type.Name == "int" ? "" : "")}"); if (isPk) pk = null; continue; }
             if (isPk) pk = new List<string> { col };
             var sb = new System.Text.StringBuilder($"{Q(col)} {typeText}");
             if (notNull) sb.Append(" NOT NULL");
-            if (dflt != null) sb.Append(" DEFAULT ").Append(dflt.StartsWith("(") ? dflt : "(" + dflt + ")");
+            if (dflt != null) sb.Append(" DEFAULT ").Append(ConstDefault(dflt));
             if (type.IsString) sb.Append(" COLLATE NOCASE");
             cols.Add(sb.ToString());
         }
@@ -250,6 +257,13 @@ public static class Ddl
         {
             using var c = s.Conn.CreateCommand(); c.CommandText = $"INSERT INTO {sch}.sqlite_sequence (name, seq) VALUES (@n, @s)";
             c.Parameters.AddWithValue("@n", name); c.Parameters.AddWithValue("@s", seed - 1); c.ExecuteNonQuery();
+        }
+        if (identity != null && !temp && type0 != null && type0.Name != "int")
+        {
+            // The rowid alias must be declared INTEGER; the SQL Server type (smallint, bigint...) is kept aside for Typing.
+            s.Raw($"CREATE TABLE IF NOT EXISTS {sch}.__identity_type (tbl TEXT, col TEXT, type TEXT)");
+            using var c = s.Conn.CreateCommand(); c.CommandText = $"INSERT INTO {sch}.__identity_type VALUES (@t, @c, @y)";
+            c.Parameters.AddWithValue("@t", name); c.Parameters.AddWithValue("@c", identity); c.Parameters.AddWithValue("@y", type0.ToString()); c.ExecuteNonQuery();
         }
         if (!temp) s.FlushFks(sch); else s.PendingFks.Clear();
     }
@@ -286,11 +300,11 @@ public static class Ddl
                 for (; k < d.Count; k++)
                 {
                     if (d[k].Is("NOT") && k + 1 < d.Count && d[k + 1].Is("NULL")) { notNull = true; k++; }
-                    else if (d[k].Is("DEFAULT")) { int e = k + 1; if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else e++; dflt = tr.Emit(d, k + 1, e); k = e - 1; }
+                    else if (d[k].Is("DEFAULT")) { int e = k + 1; if (d[e].K == TK.LP) e = Translator.MatchParen(d, e) + 1; else if (e + 1 < d.Count && d[e + 1].K == TK.LP) e = Translator.MatchParen(d, e + 1) + 1; else e++; dflt = tr.Emit(d, k + 1, e); k = e - 1; }
                     else if (d[k].Is("CONSTRAINT")) k++;
                 }
                 var sb = new System.Text.StringBuilder($"ALTER TABLE {sc}.{Q(name)} ADD COLUMN {Q(col)} {type}");
-                if (dflt != null) { sb.Append(" DEFAULT ").Append(dflt.StartsWith("(") ? dflt : "(" + dflt + ")"); if (notNull) sb.Append(" NOT NULL"); }
+                if (dflt != null) { sb.Append(" DEFAULT ").Append(ConstDefault(dflt)); if (notNull) sb.Append(" NOT NULL"); }
                 if (type.IsString) sb.Append(" COLLATE NOCASE");
                 try { s.Raw(sb.ToString()); }
                 catch (SqliteException ex) when (ex.Message.Contains("non-constant default"))

@@ -29,6 +29,13 @@ public class Parser
     public List<Stmt> ParseAll()
     {
         var r = new List<Stmt>();
+        Skip();
+        // A batch may start with a procedure's name alone: EXEC is implied.
+        if (i < t.Count && t[i].IsName && !Starts.Contains(t[i].T))
+        {
+            var st = new Stmt { Kind = "EXEC" };
+            st.Toks.Add(new Tok(TK.Word, "EXEC")); st.Toks.AddRange(Until(false, "EXEC")); r.Add(st);
+        }
         while (true) { Skip(); if (i >= t.Count) break; r.Add(Statement()); }
         return r;
     }
@@ -123,7 +130,7 @@ public class Parser
             }
             if (k.Is("SET") && kind == "UPDATE" && !sawSet) { sawSet = true; continue; }
             if ((k.Is("EXEC") || k.Is("EXECUTE")) && kind == "INSERT" && !sawSelect) { sawSelect = true; continue; }
-            if (k.Is("WITH") && i + 1 < t.Count && t[i + 1].K == TK.LP) continue;
+            if (k.Is("WITH") && i + 1 < t.Count && (t[i + 1].K == TK.LP || t[i + 1].Is("CHECK") || t[i + 1].Is("NOCHECK"))) continue; // table hints, ALTER TABLE ... WITH CHECK ADD
             if (kind == "MERGE") continue;
             if (kind == "WITH" && !sawSelect && (k.Is("UPDATE") || k.Is("DELETE") || k.Is("INSERT"))) { sawSelect = true; continue; }
             if (k.Is("UPDATE") && prev == "FOR") continue;

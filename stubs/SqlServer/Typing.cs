@@ -51,7 +51,11 @@ public static class Typing
         using var c = s.Conn.CreateCommand();
         c.CommandText = $"SELECT type FROM pragma_table_info(@t, @s) WHERE name = @c";
         c.Parameters.AddWithValue("@t", table); c.Parameters.AddWithValue("@s", string.IsNullOrEmpty(schema) ? "main" : schema); c.Parameters.AddWithValue("@c", col);
-        return c.ExecuteScalar() as string;
+        string dt = c.ExecuteScalar() as string;
+        if (dt != "INTEGER") return dt;
+        // an IDENTITY column of another type than int (Ddl.CreateTable keeps it aside)
+        try { c.CommandText = $"SELECT type FROM {(string.IsNullOrEmpty(schema) ? "main" : schema)}.__identity_type WHERE tbl = @t AND col = @c"; return c.ExecuteScalar() as string ?? dt; }
+        catch (SqliteException) { return dt; }
     }
 
     static SqlType FromValues(List<object[]> rows, int i, SqlType numericHint)
@@ -82,6 +86,7 @@ public static class Typing
         try
         {
             var t = Translator.StripHints(q);
+            query = t;
             int i = t.FindIndex(x => x.Is("SELECT")); if (i < 0) return null;
             // first SELECT at depth 0
             int d = 0; i = -1;
@@ -111,6 +116,29 @@ public static class Typing
         }
         catch { return null; }
     }
+    [ThreadStatic] static List<Tok> query;
+
+    /// <summary>Type of a derived table's column (alias.name): the expression the inner select names so.</summary>
+    static SqlType DerivedType(Session s, string name)
+    {
+        var t = query; if (t == null) return null;
+        for (int j = 1; j + 1 < t.Count; j++)
+        {
+            if (!t[j].Is("AS") || !t[j + 1].IsName || !string.Equals(t[j + 1].T, name, StringComparison.OrdinalIgnoreCase)) continue;
+            int a = j - 1, d = 0;
+            for (; a >= 0; a--)
+            {
+                if (t[a].K == TK.RP) d++;
+                else if (t[a].K == TK.LP) { if (d == 0) break; d--; }
+                else if (d == 0 && (t[a].K == TK.Comma || t[a].Is("SELECT") || t[a].Is("DISTINCT"))) break;
+            }
+            var expr = t.GetRange(a + 1, j - a - 1);
+            if (expr.Count == 0 || expr.Any(x => x.IsName && string.Equals(x.T, name, StringComparison.OrdinalIgnoreCase))) continue;
+            var r = ExprType(s, expr) ?? NumericHint(s, expr);
+            if (r != null) return r;
+        }
+        return null;
+    }
     static bool Keyword(Tok t) => t.Is("CASE") || t.Is("DISTINCT") || t.Is("AS") || t.Is("ELSE") || t.Is("THEN");
 
     static SqlType ExprType(Session s, List<Tok> e)
@@ -130,6 +158,8 @@ public static class Typing
             }
             return null;
         }
+        // schema.function(...): typed as the function
+        if (f.IsName && e.Count >= 5 && e[1].K == TK.Dot && e[2].IsName && e[3].K == TK.LP && Translator.MatchParen(e, 3) == e.Count - 1) return ExprType(s, e.GetRange(2, e.Count - 2));
         if (f.IsName && e.Count >= 3 && e[1].K == TK.LP && Translator.MatchParen(e, 1) == e.Count - 1)
         {
             var args = Translator.SplitCommas(e, 2, e.Count - 1);
@@ -152,7 +182,8 @@ public static class Typing
                     {
                         var a0 = A(0); if (a0.Count > 0 && a0[0].Is("DISTINCT")) a0 = a0.Skip(1).ToList();
                         var t = ExprType(s, a0);
-                        if (t == null && (f.U is "ISNULL" or "COALESCE") && args.Count > 1) t = ExprType(s, A(1));
+                        // A bare number as the fallback does not type the column (isnull((select sum(money)...), 0) stays money): the values decide.
+                        if (t == null && (f.U is "ISNULL" or "COALESCE") && args.Count > 1 && !(A(1).Count == 1 && A(1)[0].K == TK.Num)) t = ExprType(s, A(1));
                         if (t != null && f.U is "SUM" && t.Name is "tinyint" or "smallint") t = SqlType.Parse("int");
                         if (t != null && f.U is "SUM" or "AVG" && t.Name == "decimal") { t = t.Clone(); t.Precision = 38; }
                         if (t != null) { t = t.Clone(); t.Nullable = true; t.Identity = false; }
@@ -165,7 +196,7 @@ public static class Typing
             if (fn != null && fn.Kind == "FN") return fn.Returns.Clone();
             return null;
         }
-        if (f.IsName && e.Count == 3 && e[1].K == TK.Dot && e[2].IsName) return ColumnType(s, e[2].T);
+        if (f.IsName && e.Count == 3 && e[1].K == TK.Dot && e[2].IsName) return ColumnType(s, e[2].T) ?? DerivedType(s, e[2].T);
         if (f.Is("CASE"))
         {
             int th = e.FindIndex(x => x.Is("THEN"));
