@@ -879,7 +879,7 @@ GO
 
 CREATE TABLE dbo.SubLotItem (
     sli_ID uniqueidentifier NOT NULL,
-    sli_CodigoLoja int NOT NULL,
+    sli_CodigoLoja int NULL,
     sli_IDSubLot uniqueidentifier NOT NULL,
     sli_ItemNr int NOT NULL,
     sli_NumeroItemTicket int NOT NULL,

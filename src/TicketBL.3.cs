@@ -39,7 +39,7 @@ namespace _renriZo
                 outputFilename = System.IO.Path.GetFileName(AllIDEFiles[AllIDEFiles.Count - 1]).Replace("AUTOMAT.IDE_", "");
                 int lastnum = int.Parse(outputFilename) + 1;
                 //Pour éviter les conflits avec d'autre produit qui pourrait y avoir
-                while (System.IO.File.Exists(path + "\\" + "AUTOMAT.IDE_" + lastnum.ToString().PadLeft(3, '0')))
+                while (System.IO.File.Exists(System.IO.Path.Combine(path, "AUTOMAT.IDE_" + lastnum.ToString().PadLeft(3, '0'))))
                     lastnum++;
                 // For example, a last file AUTOMAT.IDE_007 with no IDE_008 present gives
                 // AUTOMAT.IDE_008.
@@ -82,8 +82,8 @@ namespace _renriZo
                 // Writing to a .temp name and then renaming means the conveyor only ever sees a
                 // complete file. Move fails if the target already exists, and a leftover .temp
                 // from an earlier failure is appended to, not replaced.
-                System.IO.File.AppendAllText(path + "\\" + outputFilename + ".temp", fileLine1.ToString());
-                System.IO.File.Move(path + "\\" + outputFilename + ".temp", path + "\\" + outputFilename);
+                System.IO.File.AppendAllText(System.IO.Path.Combine(path, outputFilename + ".temp"), fileLine1.ToString());
+                System.IO.File.Move(System.IO.Path.Combine(path, outputFilename + ".temp"), System.IO.Path.Combine(path, outputFilename));
             }
             catch (Exception e)
             {

@@ -8,7 +8,7 @@ namespace _taltaTiaDataLayer
     public partial class SubLotItem
     {
         private Guid _sli_ID;
-        private int _sli_CodigoLoja;
+        private int? _sli_CodigoLoja;
         private Guid _sli_IDSubLot;
         private int _sli_ItemNr;
         private int _sli_NumeroItemTicket;
@@ -31,8 +31,8 @@ namespace _taltaTiaDataLayer
             set { this._sli_ID = value; }
         }
 
-        [Column(Storage = "_sli_CodigoLoja", DbType = "Int NOT NULL")]
-        public int sli_CodigoLoja
+        [Column(Storage = "_sli_CodigoLoja", DbType = "Int")]
+        public int? sli_CodigoLoja
         {
             get { return this._sli_CodigoLoja; }
             set { this._sli_CodigoLoja = value; }
