@@ -181,10 +181,11 @@ public static class Typing
                 case "SUM": case "MIN": case "MAX": case "AVG": case "ISNULL": case "COALESCE": case "ABS": case "ROUND": case "FLOOR": case "CEILING":
                     {
                         var a0 = A(0); if (a0.Count > 0 && a0[0].Is("DISTINCT")) a0 = a0.Skip(1).ToList();
-                        var t = ExprType(s, a0);
+                        // a column named alone (avg(col)) is typed as the column
+                        var t = ExprType(s, a0) ?? (a0.Count == 1 && a0[0].IsName ? ColumnType(s, a0[0].T) : null);
                         // A bare number as the fallback does not type the column (isnull((select sum(money)...), 0) stays money): the values decide.
                         if (t == null && (f.U is "ISNULL" or "COALESCE") && args.Count > 1 && !(A(1).Count == 1 && A(1)[0].K == TK.Num)) t = ExprType(s, A(1));
-                        if (t != null && f.U is "SUM" && t.Name is "tinyint" or "smallint") t = SqlType.Parse("int");
+                        if (t != null && f.U is "SUM" or "AVG" && t.Name is "tinyint" or "smallint") t = SqlType.Parse("int");
                         if (t != null && f.U is "SUM" or "AVG" && t.Name == "decimal") { t = t.Clone(); t.Precision = 38; }
                         if (t != null) { t = t.Clone(); t.Nullable = true; t.Identity = false; }
                         return t;
