@@ -469,6 +469,7 @@ namespace _renriZo
                                 {
                                     var value = dr[i];
                                     if ((value == DBNull.Value) && (f.PropertyType == typeof(String))) value = "";
+                                    if (!f.PropertyType.IsInstanceOfType(value)) value = Convert.ChangeType(value, Nullable.GetUnderlyingType(f.PropertyType) ?? f.PropertyType);
                                     f.SetValue(obj, value, null);
                                 }
                             }

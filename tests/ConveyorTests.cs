@@ -211,6 +211,52 @@ namespace _renriZo.Tests
             Directory.Delete(dir, true);
         }
 
+        [Fact]
+        public void ACardReadAtTheDoorStartsTheDeliveryOfAReadyTicket()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "battista-7031");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(Path.Combine(dir, "METAL"));
+            ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50);
+            MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7031");
+            File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=7031\r\n");
+            DeliveryDoor res = null;
+            WithConveyorSettings(() => res = new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""));
+            // SLIPS 10: a ticket all ready is delivered, and the door shows it in green.
+            Assert.True(res.State);
+            Assert.Equal(7031, res.Numero);
+            string screen = File.ReadAllText(Path.Combine(dir, "METAL", "SCREEN.AP"));
+            Assert.Contains("7031DELIVERY IN PROGRESS", screen);
+            Assert.Contains("CARDIN", screen);
+            Assert.False(File.Exists(Path.Combine(dir, "METAL", "CARDREAD.AM")));
+            Directory.Delete(dir, true);
+        }
+
+        // Job 46
+        [Fact]
+        public void ResetRecordsListArticlesOfTicketsStillInProduction()
+        {
+            ProdSeed.Ticket(7040, DateTime.Now, 60, 0);
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7040, 1, 1, 2) });
+            var sbl = ProdSeed.SubLots(7040)[0];
+            // tkp_Posicao is text: the reader's value goes into the int position.
+            MyBL.ExecSQL("update TicketPeca set tkp_Posicao = '7006', tkp_AreaAtualCabideiro = 'P' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7040 and tkp_NumeroItem = 1");
+            var rows = ConveyorDbBL.GetArtForReset().Where(f => f.TckSerie == 17 && f.TckNumero == 7040).ToList();
+            // The article that takes no room on the conveyor is left out.
+            var art = Assert.Single(rows);
+            Assert.Equal(1, art.NumeroItem);
+            Assert.Equal(2, art.TotalArt);
+            Assert.Equal(2, art.EnProd);
+            Assert.Equal("Chemise", art.Article);
+            Assert.Equal(7006, art.Position);
+            var vm = new ExportMapVM();
+            vm.LoadArtFromArtResetBam(art);
+            string line = vm.ToString();
+            Assert.Equal($"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20) + "0201", line.Substring(0, 24));
+            // Hung at a slot of the conveyor: status L, magazine 01, its slot.
+            Assert.Equal("Chemise".PadRight(30) + "060SL0107006", line.Substring(44, 42));
+        }
+
         // Job 43
         [Fact]
         public void SlotsAreReservedRoundTheRingFoundFreeAndReleased()
