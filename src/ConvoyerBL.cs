@@ -1017,17 +1017,17 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 {
                     Diretory = Diretory.Substring(0, Diretory.Length - 1);
                 }
-                if (!File.Exists(Diretory + @"\" + NomeArquivoSeraCriado + "." + ExtensaoArquivoSeraCriado))
+                if (!File.Exists(Path.Combine(Diretory, NomeArquivoSeraCriado + "." + ExtensaoArquivoSeraCriado)))
                 {
                     // Directory.GetFiles gives no order guarantee, so "first" and "last" follow
                     // whatever order the file system returns.
                     Battista_DiscoverSequentialArchive(Diretory, NomeArquivoSeraCriado + ".IDE", ref Menor, ref Maior, log);
-                    if ((!File.Exists(Diretory + @"\" + NomeArquivoSeraCriado + "." + ExtensaoArquivoSeraCriado)) & !string.IsNullOrEmpty(Menor))
+                    if ((!File.Exists(Path.Combine(Diretory, NomeArquivoSeraCriado + "." + ExtensaoArquivoSeraCriado))) & !string.IsNullOrEmpty(Menor))
                     {
                         try
                         {
-                            File.SetAttributes(Diretory + @"\" + Menor, FileAttributes.Normal);
-                            File.Move(Diretory + @"\" + Menor, Path.ChangeExtension(Diretory + @"\" + Menor, ExtensaoArquivoSeraCriado));
+                            File.SetAttributes(Path.Combine(Diretory, Menor), FileAttributes.Normal);
+                            File.Move(Path.Combine(Diretory, Menor), Path.ChangeExtension(Path.Combine(Diretory, Menor), ExtensaoArquivoSeraCriado));
                         }
                         catch (Exception errr)
                         {
@@ -1055,7 +1055,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 Menor = "";
                 Maior = "";
 
-                var ArchsFind = Directory.GetFiles(Diretory + @"\", archSearch).ToList();
+                var ArchsFind = Directory.GetFiles(Diretory, archSearch).ToList();
                 if (ArchsFind.Count > 0)
                 {
                     Menor = ArchsFind.First();
@@ -1299,7 +1299,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                     StrConv = StrConv + "WAIT10R" + Environment.NewLine;
                     StrConv += "CARDOUT";
                 }
-                string pathroot = PathDir + @"\METAL";
+                string pathroot = Path.Combine(PathDir, "METAL");
                 //Envia a informa ção de volta p/ the convoyeur panel.
                 //Escreve arquivo no format SEQUENCIAL                     
                 if (!System.IO.Directory.Exists(pathroot))
@@ -1762,11 +1762,11 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
             {
 
                 //Chamado reliza o rename.
-                Battista_RenameSequentialFile("AUTOMAT", Directory + @"\METAL\", "AP", log);
+                Battista_RenameSequentialFile("AUTOMAT", Path.Combine(Directory, "METAL"), "AP", log);
                 // So altera a variável FaultFile = AUTOMAT.am que só será gerado uma vez ao dia
                 //Portanto a var FaultFile mínima colocada aqui transforma e lê quando necessário
-                string xDirFull = Directory + @"\METAL\AUTOMAT.AM";
-                string xDirFullReader = Directory + @"\METAL\CARDREAD.AM";
+                string xDirFull = Path.Combine(Directory, "METAL", "AUTOMAT.AM");
+                string xDirFullReader = Path.Combine(Directory, "METAL", "CARDREAD.AM");
 
 
                 if (System.IO.File.Exists(xDirFull) || System.IO.File.Exists(xDirFullReader))
@@ -1801,7 +1801,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                     {
                         // UTF-7 is the encoding used to read the door's files. Changing it changes
                         // how any non-ASCII bytes are read.
-                        MyFile = new System.IO.StreamReader(Directory + @"\METAL\" + FaultFile, Encoding.UTF7);
+                        MyFile = new System.IO.StreamReader(Path.Combine(Directory, "METAL", FaultFile), Encoding.UTF7);
 
                         Line = MyFile.ReadLine();
                         log.Debug("ligne 1 : " + Line);
@@ -1936,10 +1936,10 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 log.Debug("delete du fichier ");
                 // FaultFile is empty when neither file existed, so Combine gives the folder itself
                 // and File.Exists is false for a directory.
-                if (System.IO.File.Exists(Path.Combine(Directory + @"\METAL\", FaultFile)))
+                if (System.IO.File.Exists(Path.Combine(Directory, "METAL", FaultFile)))
                 {
-                    File.SetAttributes(Path.Combine(Directory + @"\METAL\", FaultFile), FileAttributes.Normal);
-                    System.IO.File.Delete(Path.Combine(Directory + @"\METAL\", FaultFile));
+                    File.SetAttributes(Path.Combine(Directory, "METAL", FaultFile), FileAttributes.Normal);
+                    System.IO.File.Delete(Path.Combine(Directory, "METAL", FaultFile));
                 }
             }
         }
