@@ -260,6 +260,24 @@ namespace _renriZo.Tests
 
         // Job 42
         [Fact]
+        public void AverageInternalProductionTimeLeavesOutOutsideProduction()
+        {
+            DateTime day = new DateTime(2031, 7, 9, 9, 0, 0);
+            ProdSeed.Ticket(7007, day, 50, 50);
+            ProdSeed.TicketWith(ProdSeed.OutsideService, 7008, day, 50);
+            MyBL.ExecSQL("update TicketPecaServico set tps_ProductionPlace = 2 where tps_NumeroSerie = 17 and tps_NumeroTicket = 7008");
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7007, 1, 1, 2), ProdSeed.SubLot(7008, 1, 1) });
+            ProdSeed.WithOpeningHours(() =>
+            {
+                ProductionBL.ProduceTicketArticle(day.AddMinutes(100), 17, 7007, 1);
+                ProductionBL.ProduceTicketArticle(day.AddMinutes(200), 17, 7007, 2, null, 'E');
+                ProductionBL.ProduceTicketArticle(day.AddMinutes(600), 17, 7008);
+            });
+            Assert.Equal(150, ProductionBL.GetAverageInternalProductionTime(day.Date, day.Date));
+            Assert.Equal(0, ProductionBL.GetAverageInternalProductionTime(day.Date.AddDays(1), day.Date.AddDays(2)));
+        }
+
+        [Fact]
         public void InventoryCountsPiecesMadeOnSiteAndStillInProduction()
         {
             DateTime day = new DateTime(2031, 7, 10, 9, 0, 0);
