@@ -221,9 +221,12 @@ public static class Typing
     static SqlType ColumnType(Session s, string col)
     {
         using var c = s.Conn.CreateCommand();
-        c.CommandText = "SELECT p.type FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table' AND p.name = @c COLLATE NOCASE LIMIT 1";
+        c.CommandText = "SELECT p.type, m.name, p.name FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table' AND p.name = @c COLLATE NOCASE LIMIT 1";
         c.Parameters.AddWithValue("@c", col);
-        var r = c.ExecuteScalar() as string;
+        string r = null, tbl = null, name = null;
+        using (var rd = c.ExecuteReader()) if (rd.Read()) (r, tbl, name) = (rd.GetString(0), rd.GetString(1), rd.GetString(2));
+        // an IDENTITY column keeps its declared type (smallint...)
+        if (r == "INTEGER") r = DeclType(s, null, tbl, name);
         return r == null || r == "INTEGER" ? (r == null ? null : SqlType.Parse("int")) : SqlType.Parse(r);
     }
 }
