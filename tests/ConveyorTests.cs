@@ -232,6 +232,38 @@ namespace _renriZo.Tests
             Directory.Delete(dir, true);
         }
 
+        [Fact]
+        public void AnArticleInProductionLoadedAtTheDoorLeavesItsSlotsWithASecondNote()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "battista-9001");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(Path.Combine(dir, "METAL"));
+            var n = new SqlParameter("n", 9001);
+            foreach (string t in new[] { "delete from TicketObservacao where tko_NumeroSerie = 19 and tko_NumeroTicket = @n",
+                                         "delete from TicketPeca where tkp_NumeroSerie = 19 and tkp_NumeroTicket = @n",
+                                         "delete from Ticket where tck_Serie = 19 and tck_Numero = @n" })
+                MyBL.ExecSQL(t, new SqlParameter("n", 9001));
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                dc.Ticket.InsertOnSubmit(new Ticket { tck_Serie = 19, tck_Numero = 9001, tck_CodigoLoja = TestDb.Shop, tck_DataEmissao = DateTime.Now, tck_PagamentoAntecipado = 'N', tck_TipoTicket = 'V', tck_TotalPecas = 1 });
+                dc.TicketPeca.InsertOnSubmit(new TicketPeca { tkp_NumeroSerie = 19, tkp_NumeroTicket = 9001, tkp_NumeroItem = 1, tkp_CodigoLoja = TestDb.Shop, tkp_CodigoPeca = 9000, tkp_Status = 'A', tkp_TipoMedida = 'U', tkp_Quantidade = 1, tkp_IDPecaCabideiro = 90011, tkp_Posicao = "9005", tkp_PosicaoCabideiroOrganizaLote = 5 });
+                dc.SubmitChanges();
+            }
+            MyBL.ExecSQL("insert into TicketObservacao (tko_NumeroSerie, tko_NumeroTicket, tko_Observacao, tko_CodigoLoja) values (19, 9001, 'Fragile', @s)", new SqlParameter("s", TestDb.Shop));
+            // Ticket 019/09001, item 01, piece 90011, loaded ("L") while in production ("S").
+            File.WriteAllText(Path.Combine(dir, "METAL", "AUTOMAT.AM"), "01909001000190011".PadRight(50) + "SL" + new string(' ', 7) + "\r\n");
+            new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, "");
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                Assert.Equal(new[] { "Fragile", "Removed Covoyer Part (Historic Q5:5)" }, dc.GetTable<TicketObservacao>().Where(f => f.tko_NumeroSerie == 19 && f.tko_NumeroTicket == 9001).OrderBy(f => f.tko_Sequencia).Select(f => f.tko_Observacao).ToArray());
+                var a = dc.TicketPeca.Single(f => f.tkp_NumeroSerie == 19 && f.tkp_NumeroTicket == 9001);
+                Assert.Equal("0", a.tkp_Posicao);
+                Assert.Equal(0, a.tkp_PosicaoCabideiroOrganizaLote);
+            }
+            Assert.False(File.Exists(Path.Combine(dir, "METAL", "AUTOMAT.AM")));
+            Directory.Delete(dir, true);
+        }
+
         // Job 46
         [Fact]
         public void ResetRecordsListArticlesOfTicketsStillInProduction()
