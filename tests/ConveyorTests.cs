@@ -69,6 +69,28 @@ namespace _renriZo.Tests
                 return dc.PosicaoFixa.Where(f => f.pfx_Posicao >= Slot1 && f.pfx_Posicao < Slot1 + Slots).OrderBy(f => f.pfx_Posicao).ToList();
         }
 
+        /// <summary>
+        /// Runs body with only this class's slots in PosicaoFixa (the ring is the whole table),
+        /// then puts the other groups' slots back.
+        /// </summary>
+        static void WithOnlyOurSlots(Action body)
+        {
+            List<PosicaoFixa> others;
+            using (var dc = MyBL.GetNewDC(true))
+                others = dc.PosicaoFixa.Where(f => f.pfx_Posicao < Slot1 || f.pfx_Posicao >= Slot1 + Slots).ToList();
+            MyBL.ExecSQL("delete from PosicaoFixa where pfx_Posicao < @a or pfx_Posicao > @b", new SqlParameter("a", Slot1), new SqlParameter("b", Slot1 + Slots - 1));
+            try { body(); }
+            finally
+            {
+                using (var dc = MyBL.GetNewDC(true))
+                {
+                    dc.PosicaoFixa.InsertAllOnSubmit(others.Select(f => new PosicaoFixa { pfx_Posicao = f.pfx_Posicao, pfx_CodigoLoja = f.pfx_CodigoLoja, pfx_NumeroSerie = f.pfx_NumeroSerie,
+                        pfx_Livres = f.pfx_Livres, pfx_NumeroSubLot = f.pfx_NumeroSubLot, pfx_NumeroTicket = f.pfx_NumeroTicket, pfx_SerieSubLot = f.pfx_SerieSubLot }));
+                    dc.SubmitChanges();
+                }
+            }
+        }
+
         /// <summary>Runs body with the settings the conveyor jobs read, then puts them back.</summary>
         static void WithConveyorSettings(Action body)
         {
@@ -294,7 +316,7 @@ namespace _renriZo.Tests
         public void SlotsAreReservedRoundTheRingFoundFreeAndReleased()
         {
             FreeSlots();
-            WithConveyorSettings(() =>
+            WithOnlyOurSlots(() => WithConveyorSettings(() =>
             {
                 ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7020, Slot1, 3);
                 var rows = SlotRows();
@@ -306,7 +328,11 @@ namespace _renriZo.Tests
                 ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);
                 Assert.DoesNotContain(SlotRows(), f => f.pfx_NumeroTicket != null);
 
-            });
+                // Past the last slot the reservation goes on from the first.
+                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7022, 7009, 3);
+                Assert.Equal(new[] { 7001, 7009, 7010 }, SlotRows().Where(f => f.pfx_NumeroTicket == 7022).Select(f => f.pfx_Posicao).ToArray());
+                ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7022);
+            }));
         }
 
         [Fact]
