@@ -39,6 +39,10 @@ namespace _renriZo.Tests
                 using (var dc = MyBL.GetNewDC(true))
                 {
                     dc.Loja.InsertOnSubmit(new Loja { loj_Codigo = Shop, loj_Nome = "Pressing des Halles", loj_Pais = 1, loj_Cidade = "Lyon" });
+                    // The library numbers new clients max + 1: this one keeps them above every group's codes.
+                    DateTime d = new DateTime(2020, 1, 1);
+                    dc.Cliente.InsertOnSubmit(new Cliente { cli_Codigo = 99999, cli_Ativo = '0', cli_ClienteFaturado = '0', cli_NaoEnviarEMail = '1', cli_Ranking = 'A', cli_CodigoLoja = Shop, cli_Pais = 1,
+                        cli_DataCadastramento = d, cli_DataUltimaVisita = d, cli_Nome = "Reserve" });
                     dc.SubmitChanges();
                 }
             }
