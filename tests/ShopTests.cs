@@ -15,6 +15,7 @@ namespace _renriZo.Tests
             Assert.Equal(TestDb.Shop, LojaBL.CurrentLoja.loj_Codigo);
             Assert.Contains("Brand : ", LojaBL.GetLojaAbout());
             Assert.IsAssignableFrom<Image>(LojaBL.GetBrandImage());
+            Assert.IsAssignableFrom<Image>(LojaBL.GetStoreImage(EStoreType.GooglePlay, "ES"));
             Assert.False(LojaBL.IsLinkedToCRM);
         }
     }
