@@ -44,7 +44,7 @@ public class Search : MyBL
 
 			try
 			{
-				listSearch.AddRange(dataContext.ExecuteQuery<ClientSearch>(searchCmd, new object[] { }));
+				listSearch.AddRange(dataContext.ExecuteQuery<ClientSearch>(searchCmd, searchType.Parameters));
 			}				
 			catch (System.Exception ex)
 			{						

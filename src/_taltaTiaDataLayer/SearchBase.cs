@@ -1,10 +1,9 @@
 namespace _taltaTiaDataLayer
 {
     /// <summary>
-    /// Builds the SQL of a client search. Search.GetClients runs the text as it is through
-    /// DataContext.ExecuteQuery&lt;ClientSearch&gt;(sql) with no arguments (so LINQ to SQL sends it
-    /// unformatted), hence its columns are named after the ClientSearch properties and SearchString
-    /// only enters it as a quoted literal (SqlText).
+    /// Builds the SQL of a client search. Search.GetClients runs it through
+    /// DataContext.ExecuteQuery&lt;ClientSearch&gt;(sql, Parameters), hence its columns are named after
+    /// the ClientSearch properties and SearchString only enters it as a parameter ({0}, {1} ...).
     /// </summary>
     public abstract class SearchBase
     {
@@ -15,7 +14,19 @@ namespace _taltaTiaDataLayer
         /// </summary>
         public bool OnlyActive { get; set; }
 
-        public abstract string GetSQL();
+        /// <summary>
+        /// The values of the last GetSQL's placeholders.
+        /// </summary>
+        public object[] Parameters { get { return parameters.ToArray(); } }
+        private readonly System.Collections.Generic.List<object> parameters = new System.Collections.Generic.List<object>();
+
+        public string GetSQL()
+        {
+            parameters.Clear();
+            return GetSQLText();
+        }
+
+        protected abstract string GetSQLText();
 
         /// <summary>
         /// One row per client of this store's Cliente table, read as a ClientSearch
@@ -39,12 +50,12 @@ namespace _taltaTiaDataLayer
         }
 
         /// <summary>
-        /// value as a T-SQL unicode literal (quotes doubled), safe to splice into the text given to
-        /// ExecuteQuery without arguments.
+        /// The placeholder of a new parameter holding value.
         /// </summary>
-        protected static string SqlText(string value)
+        protected string Param(string value)
         {
-            return "N'" + (value ?? "").Replace("'", "''") + "'";
+            parameters.Add(value ?? "");
+            return "{" + (parameters.Count - 1) + "}";
         }
     }
 }

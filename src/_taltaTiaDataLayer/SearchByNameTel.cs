@@ -11,18 +11,18 @@ namespace _taltaTiaDataLayer
     /// </summary>
     public class SearchByNameTel : SearchBase
     {
-        public override string GetSQL()
+        protected override string GetSQLText()
         {
             string text = (SearchString ?? "").Trim();
-            string where = "cli_Sobrenome like " + SqlText(text + "%") +
-                           " or cli_Nome like " + SqlText(text + "%") +
-                           " or cli_Telefone like " + SqlText("%" + text + "%") +
-                           " or cli_Telefone2 like " + SqlText("%" + text + "%");
+            string where = "cli_Sobrenome like " + Param(text + "%") +
+                           " or cli_Nome like " + Param(text + "%") +
+                           " or cli_Telefone like " + Param("%" + text + "%") +
+                           " or cli_Telefone2 like " + Param("%" + text + "%");
 
             string[] words = text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length > 1)
-                where += " or (cli_Sobrenome like " + SqlText(words[0] + "%") +
-                         " and cli_Nome like " + SqlText(string.Join(" ", words.Skip(1)) + "%") + ")";
+                where += " or (cli_Sobrenome like " + Param(words[0] + "%") +
+                         " and cli_Nome like " + Param(string.Join(" ", words.Skip(1)) + "%") + ")";
 
             return SelectClientSearch + "where (" + where + ")" + ActiveFilter + OrderByName;
         }

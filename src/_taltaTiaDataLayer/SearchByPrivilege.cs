@@ -6,11 +6,11 @@ namespace _taltaTiaDataLayer
     /// </summary>
     public class SearchByPrivilege : SearchBase
     {
-        public override string GetSQL()
+        protected override string GetSQLText()
         {
             return SelectClientSearch +
                    "where cli_Codigo in (select ccl_CodigoClienteLojaAtual from CartaoCliente where ccl_CodigoBarras = " +
-                   SqlText((SearchString ?? "").Trim()) + ")" + ActiveFilter + OrderByName;
+                   Param((SearchString ?? "").Trim()) + ")" + ActiveFilter + OrderByName;
         }
     }
 }
