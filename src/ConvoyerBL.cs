@@ -1065,8 +1065,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                     // Right keeps the part after the directory. Diretory arrives without a
                     // trailing backslash, which is why one extra character is subtracted from the
                     // length, dropping the separator.
-                    Menor = Menor.Right(Menor.Length - Diretory.Length + 1);
-                    Maior = Maior.Right(Maior.Length - Diretory.Length + 1);
+                    Menor = Menor.Right(Menor.Length - Diretory.Length - 1);
+                    Maior = Maior.Right(Maior.Length - Diretory.Length - 1);
                 }
             }
             catch (Exception er)

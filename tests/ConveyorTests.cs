@@ -255,6 +255,19 @@ namespace _renriZo.Tests
         }
 
         [Fact]
+        public void TheOldestNumberedBatchFileBecomesTheDoorsAutomatFile()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "battista-7032", "METAL");
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "AUTOMAT.IDE_001"), "batch 1");
+            new ConvoyerBL().Battista_RenameSequentialFile("AUTOMAT", dir, "AP", Log5NetLocal.log);
+            Assert.Equal("batch 1", File.ReadAllText(Path.Combine(dir, "AUTOMAT.AP")));
+            Assert.False(File.Exists(Path.Combine(dir, "AUTOMAT.IDE_001")));
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
         public void AnArticleInProductionLoadedAtTheDoorLeavesItsSlotsWithASecondNote()
         {
             string dir = Path.Combine(Path.GetTempPath(), "battista-9001");
