@@ -177,12 +177,15 @@ namespace _renriZo.Tests
             DeliverySeed.Ticket(5503, new DateTime(1994, 7, 2, 10, 0, 0), "A");
             DeliverySeed.Ticket(5504, new DateTime(1994, 7, 3, 10, 0, 0), "A");
             DeliverySeed.OpenAmount(5502, 20m);
+            DeliverySeed.OpenAmount(5503, 10m);
+            Db("update FluxoCaixa set fcx_DataPagamento = '1994-07-02 12:00' where fcx_NumeroSerieTicket=@s and fcx_NumeroTicket=5503", "s", Serie);
 
             var rows = TicketBL.GetRel_TicketsV2(new DateTime(1994, 7, 1), new DateTime(1994, 7, 2), "E", 'T');
 
             Assert.Equal(new[] { 5502, 5503 }, rows.Select(r => r.tck_Numero));
             Assert.Equal(20m, rows[0].ValorEmAberto);
             Assert.Equal(20m, rows[0].ValorTotal);
+            Assert.Equal(new DateTime(1994, 7, 2, 12, 0, 0), rows[1].DataPagamento);
         }
 
         [Fact]

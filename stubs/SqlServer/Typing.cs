@@ -158,6 +158,13 @@ public static class Typing
             }
             return null;
         }
+        // a scalar subquery: typed as its one select item
+        if (f.Is("SELECT"))
+        {
+            int k = 1, d = 0;
+            for (; k < e.Count; k++) { if (e[k].K == TK.LP) d++; else if (e[k].K == TK.RP) d--; else if (d == 0 && e[k].Is("FROM")) break; }
+            var t = ExprType(s, e.GetRange(1, k - 1)); if (t != null) { t = t.Clone(); t.Nullable = true; } return t;
+        }
         // schema.function(...): typed as the function
         if (f.IsName && e.Count >= 5 && e[1].K == TK.Dot && e[2].IsName && e[3].K == TK.LP && Translator.MatchParen(e, 3) == e.Count - 1) return ExprType(s, e.GetRange(2, e.Count - 2));
         if (f.IsName && e.Count >= 3 && e[1].K == TK.LP && Translator.MatchParen(e, 1) == e.Count - 1)
