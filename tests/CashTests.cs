@@ -94,6 +94,11 @@ namespace _renriZo.Tests
             ClearDay(ClosingDay);
             Ticket(6001, ClosingDay.AddHours(10), Cashier, 30m, 10m);
             Ticket(6002, ClosingDay.AddHours(11), Clerk, 20m, 0m);
+            // a service of 30 taken from a subscription, with 23 % VAT in it
+            MyBL.ExecSQL("delete from TicketPecaServico where tps_NumeroSerie = 16 and tps_NumeroTicket = 6001");
+            MyBL.ExecSQL(@"insert into TicketPecaServico (tps_NumeroSerie, tps_NumeroTicket, tps_NumeroItem, tps_Sequencia, tps_CodigoLoja, tps_CodigoServico, tps_DescontoUnitario,
+                    tps_Medida1, tps_Medida2, tps_PrecoUnitario, tps_Quantidade, tps_Status, tps_ValorRecalculadoConsumoResgatePacote, tps_PctImpostoVAT)
+                values (16, 6001, 1, 1, @shop, 6001, 0, 0, 0, 30, 1, 'A', 30, 23)", new SqlParameter("shop", TestDb.Shop));
             Movement('M', 'C', opening, null, 50m, ClosingDay.AddHours(8), Cashier, cash);
             Movement('A', 'C', null, 6001, 40m, ClosingDay.AddHours(10), Cashier, cash);
             Movement('A', 'C', null, 6002, 20m, ClosingDay.AddHours(11), Clerk, Card);
@@ -111,6 +116,7 @@ namespace _renriZo.Tests
             Assert.Equal(85m, r.MntCash.MntDeclaredCash_C);
             Assert.Equal(-5m, r.MntGapCash_I);
             Assert.Equal(-5m, r.MntGapTotal_G);
+            Assert.Equal(5.6098m, r.MntSubscrConsumpVATOnly);
             Assert.True(ClotureBL.IsDayClosed(ClosingDay));
 
             var byClerk = ClotureBL.GetClotureResult(ClosingDay, Clerk);

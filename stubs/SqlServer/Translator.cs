@@ -159,17 +159,17 @@ public class Translator
         return Emit(t, 0, t.Count);
     }
 
-    class Piece { public string Text; public bool Operand; public string Op; }
+    class Piece { public string Text; public bool Operand; public string Op; public int At; }
 
     public string Emit(List<Tok> t, int s, int e)
     {
         var pieces = new List<Piece>();
-        string pendingLimit = null;
-        void Add(string text, bool operand) => pieces.Add(new Piece { Text = text, Operand = operand });
+        string pendingLimit = null; int at = s;
+        void Add(string text, bool operand) => pieces.Add(new Piece { Text = text, Operand = operand, At = at });
         void FlushLimit() { if (pendingLimit != null) { Add("LIMIT " + pendingLimit, false); pendingLimit = null; } }
         for (int i = s; i < e; i++)
         {
-            var k = t[i];
+            var k = t[i]; at = i;
             switch (k.K)
             {
                 case TK.Str: Add("'" + k.T.Replace("'", "''") + "'", true); continue;
@@ -180,7 +180,7 @@ public class Translator
                 case TK.Var: Add(VarRef(k.T), true); continue;
                 case TK.Op:
                     if (k.T is "+" or "-" && (pieces.Count == 0 || !pieces[^1].Operand)) { Add(k.T == "-" ? "-" : "", false); pieces[^1].Op = "unary"; continue; }
-                    pieces.Add(new Piece { Text = k.T == "!=" ? "<>" : k.T, Op = k.T }); continue;
+                    pieces.Add(new Piece { Text = k.T == "!=" ? "<>" : k.T, Op = k.T, At = i }); continue;
                 case TK.LP:
                     {
                         int m = MatchParen(t, i);
@@ -251,7 +251,7 @@ public class Translator
             Add(Name(parts, t, p, e), true);
         }
         FlushLimit();
-        return Join(pieces);
+        return Join(pieces, t, e);
     }
 
     string VarRef(string v)
@@ -399,13 +399,13 @@ public class Translator
         return name + "(" + All() + ")";
     }
 
-    static string Join(List<Piece> ps)
+    string Join(List<Piece> ps, List<Tok> t, int e)
     {
         // merge unary signs into the operand after them
         var m = new List<Piece>();
         for (int i = 0; i < ps.Count; i++)
         {
-            if (ps[i].Op == "unary" && i + 1 < ps.Count) { m.Add(new Piece { Text = ps[i].Text + ps[i + 1].Text, Operand = true }); i++; continue; }
+            if (ps[i].Op == "unary" && i + 1 < ps.Count) { m.Add(new Piece { Text = ps[i].Text + ps[i + 1].Text, Operand = true, At = ps[i].At }); i++; continue; }
             m.Add(ps[i]);
         }
         var sb = new StringBuilder();
@@ -415,10 +415,17 @@ public class Translator
             {
                 // term: operand (op operand)* with * / %; chain: term ((+|-) term)*
                 int j = i; var terms = new List<string>(); var ops = new List<string>();
+                // pieces a..b-1 hold a money or decimal column (SQLite keeps a whole one as an integer)
+                bool Exact(int a, int b) => Typing.NumericHint(S, t.GetRange(m[a].At, (b < m.Count ? m[b].At : e) - m[a].At)) != null;
                 string Term(ref int x)
                 {
-                    var tb = new StringBuilder(m[x].Text);
-                    while (x + 2 < m.Count && m[x + 1].Op is "*" or "/" or "%" && m[x + 2].Operand) { tb.Append(' ').Append(m[x + 1].Text).Append(' ').Append(m[x + 2].Text); x += 2; }
+                    var tb = new StringBuilder(m[x].Text); int first = x;
+                    while (x + 2 < m.Count && m[x + 1].Op is "*" or "/" or "%" && m[x + 2].Operand)
+                    {
+                        // money and decimal divide exactly; only int by int truncates
+                        if (m[x + 1].Op == "/" && (Exact(first, x + 1) || Exact(x + 2, x + 3))) tb.Append(" * 1.0");
+                        tb.Append(' ').Append(m[x + 1].Text).Append(' ').Append(m[x + 2].Text); x += 2;
+                    }
                     return tb.ToString();
                 }
                 terms.Add(Term(ref j));
@@ -431,7 +438,8 @@ public class Translator
                 }
                 else
                 {
-                    for (int k = i; k <= j; k++) sb.Append(m[k].Text).Append(' ');
+                    sb.Append(terms[0]).Append(' ');
+                    for (int k = 0; k < ops.Count; k++) sb.Append(ops[k]).Append(' ').Append(terms[k + 1]).Append(' ');
                 }
                 i = j; continue;
             }

@@ -213,7 +213,7 @@ public static class Typing
         return null;
     }
 
-    static SqlType NumericHint(Session s, List<Tok> e)
+    internal static SqlType NumericHint(Session s, List<Tok> e)
     {
         SqlType best = null;
         foreach (var k in e)
