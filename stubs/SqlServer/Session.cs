@@ -43,6 +43,7 @@ public partial class Session : IDisposable
     readonly Dictionary<string, (List<Tok> query, ResultSet rows, int pos)> cursors = new(StringComparer.OrdinalIgnoreCase);
     int funcVersion = -1, tmpCounter;
     public string LastError = ""; public int LastErrorNumber;
+    static int lastSpid = 50; public readonly int Spid = Interlocked.Increment(ref lastSpid);
 
     public Session(string db) { LoginDb = db; Open(db); }
 

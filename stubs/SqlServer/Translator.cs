@@ -262,11 +262,8 @@ public class Translator
             case "@@identity": return "last_insert_rowid()";
             case "@@rowcount": return S.RowCount.ToString();
             case "@@trancount": return S.TranCount.ToString();
-            case "@@error": return "0";
             case "@@fetch_status": return S.FetchStatus.ToString();
-            case "@@spid": return "53";
-            case "@@version": return "'Microsoft SQL Server stand-in'";
-            case "@@servername": return "'STANDIN'";
+            case "@@spid": return S.Spid.ToString();
         }
         if (S.TableVars.Contains(v)) return "temp." + Q(v);
         UsedVars.Add(l);
