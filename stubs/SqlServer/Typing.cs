@@ -153,6 +153,7 @@ public static class Typing
             if (f.K == TK.Var)
             {
                 if (f.T.Equals("@@IDENTITY", StringComparison.OrdinalIgnoreCase)) return SqlType.Parse("decimal(38,0)");
+                if (f.T.Equals("@@SPID", StringComparison.OrdinalIgnoreCase)) return SqlType.Parse("smallint");
                 if (f.T.StartsWith("@@")) return SqlType.Parse("int");
                 return s.Vars.TryGetValue(f.T, out var v) ? v.Type.Clone() : null;
             }
