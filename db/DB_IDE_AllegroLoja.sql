@@ -558,12 +558,13 @@ CREATE TABLE dbo.Loja (
 GO
 
 CREATE TABLE dbo.ObservacaoCor (
+    obc_ID int IDENTITY(1,1) NOT NULL,
     obc_CodigoEmpresaLoja int NOT NULL,
     obc_Codigo int NOT NULL,
     obc_Ativo char(1) NOT NULL,
     obc_CodigoCor int NOT NULL,
     obc_Nome varchar(100) NULL,
-    CONSTRAINT PK_ObservacaoCor PRIMARY KEY (obc_CodigoEmpresaLoja, obc_Codigo)
+    CONSTRAINT PK_ObservacaoCor PRIMARY KEY (obc_ID)
 )
 GO
 
@@ -586,20 +587,22 @@ CREATE TABLE dbo.ObservacaoEstampa (
 GO
 
 CREATE TABLE dbo.ObservacaoMarca (
+    obm_ID int IDENTITY(1,1) NOT NULL,
     obm_CodigoEmpresaLoja int NOT NULL,
     obm_Codigo int NOT NULL,
     obm_Ativo char(1) NOT NULL,
     obm_Nome varchar(100) NULL,
-    CONSTRAINT PK_ObservacaoMarca PRIMARY KEY (obm_CodigoEmpresaLoja, obm_Codigo)
+    CONSTRAINT PK_ObservacaoMarca PRIMARY KEY (obm_ID)
 )
 GO
 
 CREATE TABLE dbo.ObservacaoTamanho (
+    obt_ID int IDENTITY(1,1) NOT NULL,
     obt_CodigoEmpresaLoja int NOT NULL,
     obt_Codigo int NOT NULL,
     obt_Ativo char(1) NOT NULL,
     obt_Nome varchar(100) NULL,
-    CONSTRAINT PK_ObservacaoTamanho PRIMARY KEY (obt_CodigoEmpresaLoja, obt_Codigo)
+    CONSTRAINT PK_ObservacaoTamanho PRIMARY KEY (obt_ID)
 )
 GO
 

@@ -287,8 +287,6 @@ namespace _renriZo
         public static ObservacaoMarca UpdateFromOM(this ObservacaoMarca om, ObservacaoMarca oms)
         {
             om.obm_Ativo = oms.obm_Ativo;
-            // Changing the code on an entity that is already tracked changes its key, and LINQ to
-            // SQL may reject that on submit.
             om.obm_Codigo = oms.obm_Codigo;
             om.obm_CodigoEmpresaLoja = LojaBL.CurrentLoja.loj_Codigo;
             om.obm_Nome = oms.obm_Nome;

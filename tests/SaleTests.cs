@@ -107,11 +107,14 @@ namespace _renriZo.Tests
             MyBL.ExecSQL("DELETE FROM ObservacaoMarca WHERE obm_Codigo IN (3001, 3002)");
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3001, obm_Nome = "Marque 3001", obm_Ativo = '1' } });
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3001, obm_Nome = "Marque 3001 bis", obm_Ativo = '0' } });
+            // Numbered anew at the central: found by its name, the row takes the new code.
+            ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3002, obm_Nome = "Marque 3001 bis", obm_Ativo = '0' } });
             // A central row whose name matches a local miscellaneous one renames the local one aside.
             ObservationBL.InsertOrUpdateObsTamanho(new List<ObservacaoTamanho> { new ObservacaoTamanho { obt_Codigo = 3002, obt_Nome = local, obt_Ativo = '1' } });
             using (var dc = MyBL.GetNewDC(true))
             {
-                var brand = dc.ObservacaoMarca.Single(f => f.obm_Codigo == 3001);
+                var brand = dc.ObservacaoMarca.Single(f => f.obm_Codigo == 3002);
+                Assert.False(dc.ObservacaoMarca.Any(f => f.obm_Codigo == 3001));
                 Assert.Equal("Marque 3001 bis", brand.obm_Nome);
                 Assert.Equal('0', brand.obm_Ativo);
                 Assert.Equal(TestDb.Shop, brand.obm_CodigoEmpresaLoja);

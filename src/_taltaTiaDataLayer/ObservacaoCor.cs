@@ -7,6 +7,7 @@ namespace _taltaTiaDataLayer
     [Table(Name = "dbo.ObservacaoCor")]
     public partial class ObservacaoCor
     {
+        private int _obc_ID;
         private int _obc_CodigoEmpresaLoja;
         private int _obc_Codigo;
         private char _obc_Ativo;
@@ -17,14 +18,21 @@ namespace _taltaTiaDataLayer
         {
         }
 
-        [Column(Storage = "_obc_CodigoEmpresaLoja", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_obc_ID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
+        public int obc_ID
+        {
+            get { return this._obc_ID; }
+            set { this._obc_ID = value; }
+        }
+
+        [Column(Storage = "_obc_CodigoEmpresaLoja", DbType = "Int NOT NULL")]
         public int obc_CodigoEmpresaLoja
         {
             get { return this._obc_CodigoEmpresaLoja; }
             set { this._obc_CodigoEmpresaLoja = value; }
         }
 
-        [Column(Storage = "_obc_Codigo", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_obc_Codigo", DbType = "Int NOT NULL")]
         public int obc_Codigo
         {
             get { return this._obc_Codigo; }

@@ -7,6 +7,7 @@ namespace _taltaTiaDataLayer
     [Table(Name = "dbo.ObservacaoMarca")]
     public partial class ObservacaoMarca
     {
+        private int _obm_ID;
         private int _obm_CodigoEmpresaLoja;
         private int _obm_Codigo;
         private char _obm_Ativo;
@@ -16,14 +17,21 @@ namespace _taltaTiaDataLayer
         {
         }
 
-        [Column(Storage = "_obm_CodigoEmpresaLoja", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_obm_ID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
+        public int obm_ID
+        {
+            get { return this._obm_ID; }
+            set { this._obm_ID = value; }
+        }
+
+        [Column(Storage = "_obm_CodigoEmpresaLoja", DbType = "Int NOT NULL")]
         public int obm_CodigoEmpresaLoja
         {
             get { return this._obm_CodigoEmpresaLoja; }
             set { this._obm_CodigoEmpresaLoja = value; }
         }
 
-        [Column(Storage = "_obm_Codigo", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_obm_Codigo", DbType = "Int NOT NULL")]
         public int obm_Codigo
         {
             get { return this._obm_Codigo; }

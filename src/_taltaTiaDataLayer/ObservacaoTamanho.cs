@@ -7,6 +7,7 @@ namespace _taltaTiaDataLayer
     [Table(Name = "dbo.ObservacaoTamanho")]
     public partial class ObservacaoTamanho
     {
+        private int _obt_ID;
         private int _obt_CodigoEmpresaLoja;
         private int _obt_Codigo;
         private char _obt_Ativo;
@@ -16,14 +17,21 @@ namespace _taltaTiaDataLayer
         {
         }
 
-        [Column(Storage = "_obt_CodigoEmpresaLoja", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_obt_ID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
+        public int obt_ID
+        {
+            get { return this._obt_ID; }
+            set { this._obt_ID = value; }
+        }
+
+        [Column(Storage = "_obt_CodigoEmpresaLoja", DbType = "Int NOT NULL")]
         public int obt_CodigoEmpresaLoja
         {
             get { return this._obt_CodigoEmpresaLoja; }
             set { this._obt_CodigoEmpresaLoja = value; }
         }
 
-        [Column(Storage = "_obt_Codigo", DbType = "Int NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_obt_Codigo", DbType = "Int NOT NULL")]
         public int obt_Codigo
         {
             get { return this._obt_Codigo; }
