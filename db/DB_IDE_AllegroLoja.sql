@@ -123,7 +123,7 @@ CREATE TABLE dbo.CartaoClienteExtrato (
     cce_CodigoOperadorAnulacaoPrePagamento int NULL,
     cce_DataAnulacaoPrePagamento datetime NULL,
     cce_DataOperacao datetime NOT NULL,
-    cce_ID int NULL,
+    cce_ID int NOT NULL,
     cce_IDCliente varchar(50) NULL,
     cce_NumeroSerieTicketFicticioPrePagoAnulado int NULL,
     cce_NumeroTicket int NULL,
@@ -132,7 +132,7 @@ CREATE TABLE dbo.CartaoClienteExtrato (
     cce_SerieTicket int NULL,
     cce_TipoOperacao char(1) NOT NULL,
     cce_ValorOperacao money NOT NULL,
-    CONSTRAINT PK_CartaoClienteExtrato PRIMARY KEY (cce_ID_CodigoLojaOperacao)
+    CONSTRAINT PK_CartaoClienteExtrato PRIMARY KEY (cce_ID)
 )
 GO
 

@@ -101,10 +101,12 @@ namespace _renriZo.Tests
             Assert.Equal(0m, PrepaymentBL.GetCartaoBalance(Id(3001)));
 
             MyBL.ExecSQL("DELETE FROM CartaoClienteExtrato WHERE cce_CodigoBarras = '3000000000051'");
+            // Two lines in the same second.
+            PrepaymentBL.InsertCartaoExtrato("3000000000051", new Cliente { cli_Codigo = 3005, cli_IDCliente = Id(3005) }, 3001, 13, 3005, 15m, 'D', -2.5m);
             PrepaymentBL.InsertCartaoExtrato("3000000000051", new Cliente { cli_Codigo = 3005, cli_IDCliente = Id(3005) }, 3001, 13, 3005, 12.5m, 'D', -2.5m);
             using (var dc = MyBL.GetNewDC(true))
             {
-                var line = dc.CartaoClienteExtrato.Single(f => f.cce_CodigoBarras == "3000000000051");
+                var line = dc.CartaoClienteExtrato.Where(f => f.cce_CodigoBarras == "3000000000051").OrderByDescending(f => f.cce_ID).First();
                 Assert.Equal(-2.5m, line.cce_ValorOperacao);
                 Assert.Equal(12.5m, line.cce_SaldoAnterior);
                 Assert.Equal(dc.CartaoClienteExtrato.Max(f => f.cce_ID), line.cce_ID);

@@ -32,7 +32,7 @@ namespace _taltaTiaDataLayer
         {
         }
 
-        [Column(Storage = "_cce_ID_CodigoLojaOperacao", DbType = "BigInt NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_cce_ID_CodigoLojaOperacao", DbType = "BigInt NOT NULL")]
         public long cce_ID_CodigoLojaOperacao
         {
             get { return this._cce_ID_CodigoLojaOperacao; }
@@ -109,7 +109,7 @@ namespace _taltaTiaDataLayer
             set { this._cce_DataOperacao = value; }
         }
 
-        [Column(Storage = "_cce_ID", DbType = "Int")]
+        [Column(Storage = "_cce_ID", DbType = "Int NOT NULL", IsPrimaryKey = true)]
         public int? cce_ID
         {
             get { return this._cce_ID; }
