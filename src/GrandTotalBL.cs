@@ -137,11 +137,11 @@ namespace _renriZo
                 decimal perpetuel = tickets
                     .Sum(t => (decimal?)(t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional)) ?? 0;
 
-                // VAT lines of the period's documents, one line per rate.
+                // VAT lines of the documents of the period's tickets above, one line per rate.
                 List<TckTvaTablePrVM> tva = new List<TckTvaTablePrVM>();
                 // A text column can't be compared in the query (Mono's LINQ to SQL refuses it), so the
                 // documents without a VAT table are left out after reading.
-                foreach (string xml in dc.Document.Where(f => f.doc_DateTicket >= start && f.doc_DateTicket < end).Select(f => f.doc_TVATable).ToList().Where(x => x != null))
+                foreach (string xml in dc.Document.Where(f => tickets.Any(t => t.tck_DataEmissao >= start && t.tck_Serie == f.doc_SerieTicket && t.tck_Numero == f.doc_NumeroTicket)).Select(f => f.doc_TVATable).ToList().Where(x => x != null))
                 {
                     foreach (TckTvaTablePrVM line in VM.Deserialize<List<TckTvaTablePrVM>>(xml) ?? new List<TckTvaTablePrVM>())
                     {

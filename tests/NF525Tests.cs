@@ -53,8 +53,8 @@ namespace _renriZo.Tests
             try { Directory.Delete(dir, true); } catch { }
         }
 
-        /// <summary>A signed-looking sale of 40 (VAT not stored on the ticket) with its document.</summary>
-        static void Sale(int numero, DateTime date, string signature = null)
+        /// <summary>A signed-looking sale of 40 (VAT not stored on the ticket) with its document, cancelled when given a date.</summary>
+        static void Sale(int numero, DateTime date, string signature = null, DateTime? cancelled = null)
         {
             using (var dc = MyBL.GetNewDC(true))
             {
@@ -64,7 +64,7 @@ namespace _renriZo.Tests
                 {
                     tck_Serie = CashTests.Serie, tck_Numero = numero, tck_CodigoLoja = TestDb.Shop, tck_CodigoCliente = Client,
                     tck_CodigoOperadorEmitiu = CashTests.Cashier, tck_DataEmissao = date, tck_InvoiceDate = date, tck_TipoTicket = 'V',
-                    tck_PagamentoAntecipado = '0', tck_ValorTotalServicos = 40m, tck_TotalPecas = 1, tck_TotalServicos = 1, tck_TurnoverTicket = 40m
+                    tck_PagamentoAntecipado = '0', tck_ValorTotalServicos = 40m, tck_TotalPecas = 1, tck_TotalServicos = 1, tck_TurnoverTicket = 40m, tck_DataAnulacao = cancelled
                 });
                 var tva = new List<TckTvaTablePrVM> { new TckTvaTablePrVM { Code = 1, TVAPercent = 20m, TVAValue = 6.67m, Gross = 40m, Net = 33.33m } };
                 dc.Document.InsertOnSubmit(new Document
@@ -130,6 +130,7 @@ namespace _renriZo.Tests
         {
             var day = new DateTime(2025, 6, 16);
             Sale(6102, day.AddHours(9), "forged");
+            Sale(6103, day.AddHours(10), "forged", day.AddHours(11));
             // The yearly total of 2024 is made again so that its audit entries are written (SLIPS 29).
             MyBL.ExecSQL("delete from GrandTotal where gtt_Type = 30 and gtt_Numero = '2024'");
             DateTime start = DateTime.Now.AddSeconds(-1);
@@ -141,7 +142,9 @@ namespace _renriZo.Tests
 
             Assert.True(finished);
             Assert.False(NF525Tests.IsCloturing);
-            Assert.Equal(40m, GrandTotalBL.GetGrandTotals(GrandTotalBL.TypeDay, day).Single().gtt_CumulGrandTotal);
+            var gtt = GrandTotalBL.GetGrandTotals(GrandTotalBL.TypeDay, day).Single();
+            Assert.Equal(40m, gtt.gtt_CumulGrandTotal);
+            Assert.Equal(40m, VM.Deserialize<List<TckTvaTablePrVM>>(gtt.gtt_TVATable).Sum(l => l.Gross));
             Assert.True(GrandTotalBL.GrandTotalExists(2024));
             Assert.True(GrandTotalBL.GrandTotalExists(2025, 5));
             Assert.True(File.Exists(Path.Combine(dir, LojaBL.CurrentLoja.loj_CodigoExterno + "_Archive-Period-20250616.XML.zip")));
