@@ -84,6 +84,7 @@ namespace _renriZo.Tests
             MyBL.ExecSQL("delete from Ticket where tck_Serie = 16 and tck_Numero between 6000 and 6999 and tck_DataEmissao >= @d1 and tck_DataEmissao < dateadd(day, 1, @d1)", new SqlParameter("d1", day.Date));
             MyBL.ExecSQL("delete from ZDiaDetalhe where exists (select 1 from ZDia where zdi_CodigoLoja = zdd_CodigoLoja and zdi_Sequencia = zdd_SequenciaZDia and zdi_Data >= @d1 and zdi_Data < dateadd(day, 1, @d1))", new SqlParameter("d1", day.Date));
             MyBL.ExecSQL("delete from ZDia where zdi_Data >= @d1 and zdi_Data < dateadd(day, 1, @d1)", new SqlParameter("d1", day.Date));
+            MyBL.ExecSQL("delete from ZdiaDetalheFormatoContagem where zdr_Data >= @d1 and zdr_Data < dateadd(day, 1, @d1)", new SqlParameter("d1", day.Date));
         }
 
         [Fact]
@@ -117,6 +118,17 @@ namespace _renriZo.Tests
             Assert.Equal(20m, byClerk.BilledDay.MntIssued);
             Assert.Equal(20m, byClerk.MntTotal_A);
             Assert.Equal(0m, byClerk.MntCashOpening_E);
+
+            // The clerk's own closing compares the clerk's count, not the shop's.
+            var op = OperatorBL.CurrentOperator;
+            OperatorBL.CurrentOperator = new Operador { ope_Codigo = Clerk };
+            ClotureBL.InsertZdiaAndDetails(new ZDia { zdi_CodigoLoja = TestDb.Shop, zdi_Data = ClosingDay.AddHours(18), zdi_FechouCaixa = '0' },
+                new[] { new ZDiaDetalhe { zdd_CodigoFormaPagamento = Card, zdd_Valor = 20m } }.ToList());
+            try { ClotureBL.InsertZdiaDetalheFormatoContagem(byClerk); }
+            finally { OperatorBL.CurrentOperator = op; }
+            byClerk = ClotureBL.GetClotureResult(ClosingDay, Clerk);
+            Assert.Equal(0m, byClerk.MntCash.MntDeclaredCash_C);
+            Assert.Equal(0m, byClerk.MntGapTotal_G);
         }
 
         [Fact]
