@@ -10,7 +10,7 @@ CREATE TABLE dbo.PisteJET (
     jet_CodigoJETEventType int NOT NULL,
     jet_Date datetime NOT NULL,
     jet_FirstSignature bit NOT NULL,
-    jet_InfosCompl varchar(500) NULL,
+    jet_InfosCompl text NULL,
     jet_Signature varchar(1000) NULL,
     jet_SignaturePrecedente varchar(1000) NULL,
     CONSTRAINT PK_PisteJET PRIMARY KEY (jet_ID)

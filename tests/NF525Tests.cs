@@ -85,12 +85,14 @@ namespace _renriZo.Tests
             Assert.Equal(types, (int)MyBL.GetDBValue("select count(*) from DB_IDE_PisteJET.dbo.JETEventType"));
 
             PisteJetBL.LogPisteJET(JETEventType.Types.ClotureDePeriode.Codigo, "NF525JobTests first");
-            PisteJetBL.LogPisteJET(JETEventType.Types.ClotureDePeriode.Codigo, "NF525JobTests second");
+            // As long as a numbering-gap entry listing many gaps.
+            string text = "NF525JobTests second " + new string('-', 600);
+            PisteJetBL.LogPisteJET(JETEventType.Types.ClotureDePeriode.Codigo, text);
 
             var today = PisteJetBL.GetPisteJET(DateTime.Today);
             var first = today.Last(j => j.jet_InfosCompl.StartsWith("NF525JobTests first"));
             var second = today.Last(j => j.jet_InfosCompl.StartsWith("NF525JobTests second"));
-            Assert.Equal("NF525JobTests second CAISSE 6001 (6001)", second.jet_InfosCompl);
+            Assert.Equal(text + " CAISSE 6001 (6001)", second.jet_InfosCompl);
             Assert.Equal(first.jet_Signature, second.jet_SignaturePrecedente);
             Assert.False(second.jet_FirstSignature);
             Assert.Equal(second.jet_Signature, AppServices.SignService.GetSignatureHE(second, first.jet_Signature, null, true, "LogPisteJET"));

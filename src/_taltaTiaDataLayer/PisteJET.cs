@@ -47,7 +47,7 @@ namespace _taltaTiaDataLayer
             set { this._jet_FirstSignature = value; }
         }
 
-        [Column(Storage = "_jet_InfosCompl", DbType = "VarChar(500)", CanBeNull = true)]
+        [Column(Storage = "_jet_InfosCompl", DbType = "Text", CanBeNull = true)]
         public string jet_InfosCompl
         {
             get { return this._jet_InfosCompl; }
