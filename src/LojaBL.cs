@@ -15,8 +15,7 @@ using _renriZo.ViewModels;
 namespace _renriZo
 {
     /// <summary>
-    /// All store data comes from the first Loja row. Every member reads it through CurrentLoja,
-    /// except GetBrandName and GetBrandImage, which read the backing field directly.
+    /// All store data comes from the first Loja row. Every member reads it through CurrentLoja.
     /// </summary>
     public class LojaBL : MyBL
     {

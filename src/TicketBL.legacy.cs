@@ -130,7 +130,7 @@ namespace _renriZo
             // three open services gets three notes.
             string txtSQLobs = @"-- Include observation Delivery manual	  
                              	Insert into TicketObservacao (tko_CodigoLoja , tko_NumeroSerie , tko_NumeroTicket , tko_Observacao , tko_Data , tko_CodigoOperador , tko_ImprimirTicket)	  
-                             	Select tck_CodigoLoja , tck_Serie, tck_Numero , '" + _taltaTiaTranslate.NetTranslate.TranslateText("ENTREGA MANUAL FEITA POR APOIO", LojaBL.CurrentLanguage).Replace("'", "''") + @"', dateadd(day, -1, @dat), 0, '0'	  
+                             	Select tck_CodigoLoja , tck_Serie, tck_Numero , @obs, dateadd(day, -1, @dat), 0, '0'	  
                              	From Ticket	  
                              	Inner Join TicketPecaServico on tck_CodigoLoja = tps_CodigoLoja And tck_Serie = tps_NumeroSerie and tck_Numero = tps_NumeroTicket  	  
                              	where tck_DataEmissao <  @dat	  
@@ -184,6 +184,7 @@ update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp
                     // March, which includes tickets up to 10 March 23:59 and dates their delivery
                     // 10 March.
                     cmmd.Parameters.Add(new SqlParameter("dat", SqlDbType.Date) {Value=OlderThanDate.Date.AddDays(1) });
+                    cmmd.Parameters.Add(new SqlParameter("obs", _taltaTiaTranslate.NetTranslate.TranslateText("ENTREGA MANUAL FEITA POR APOIO", LojaBL.CurrentLanguage)));
                     foreach (var prod in sqlProds)
                     {
                         // A "++" header line becomes an SQL comment only in the text that is run.
