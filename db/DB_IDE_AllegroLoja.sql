@@ -1086,8 +1086,6 @@ CREATE TABLE dbo.TicketPeca (
     tkp_PecaDesconsiderada char(1) NULL,
     tkp_PosicaoCabideiroExtrator int NULL,
     tkp_PosicaoCabideiroOrganizaLote int NULL,
-    tpe_Numero int NOT NULL,
-    tpe_Serie int NOT NULL,
     CONSTRAINT PK_TicketPeca PRIMARY KEY (tkp_NumeroSerie, tkp_NumeroTicket, tkp_NumeroItem)
 )
 GO

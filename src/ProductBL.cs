@@ -16,7 +16,6 @@ namespace _renriZo
         public class CoverProduct
         {
             public int prd_Codigo { get; set; }
-            public string prd_Nome { get; set; }
         }
 
         /// <summary>
@@ -27,7 +26,7 @@ namespace _renriZo
             using (_taltaTiaDataContext dc = GetNewDC(true))
             {
                 return dc.GetTable<Produto>().Where(f => f.pro_IsMobileCover == true)
-                    .Select(f => new CoverProduct { prd_Codigo = f.pro_Codigo, prd_Nome = f.pro_Nome }).ToList();
+                    .Select(f => new CoverProduct { prd_Codigo = f.pro_Codigo }).ToList();
             }
         }
 

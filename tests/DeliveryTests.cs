@@ -205,8 +205,8 @@ namespace _renriZo.Tests
                 "v", 10m * statuses.Length, "pos", position, "a", cancelled ? (object)issued : null);
             for (int i = 1; i <= statuses.Length; i++)
             {
-                Exec(@"insert into TicketPeca (tkp_NumeroSerie, tkp_NumeroTicket, tkp_NumeroItem, tkp_CodigoLoja, tkp_CodigoPeca, tkp_Status, tkp_TipoMedida, tkp_Quantidade, tpe_Numero, tpe_Serie)
-                       values (@s, @n, @i, @l, @p, @st, 'U', 1, 0, 0)", "s", Serie, "n", nr, "i", i, "l", TestDb.Shop, "p", Piece, "st", statuses[i - 1].ToString());
+                Exec(@"insert into TicketPeca (tkp_NumeroSerie, tkp_NumeroTicket, tkp_NumeroItem, tkp_CodigoLoja, tkp_CodigoPeca, tkp_Status, tkp_TipoMedida, tkp_Quantidade)
+                       values (@s, @n, @i, @l, @p, @st, 'U', 1)", "s", Serie, "n", nr, "i", i, "l", TestDb.Shop, "p", Piece, "st", statuses[i - 1].ToString());
                 Exec(@"insert into TicketPecaServico (tps_NumeroSerie, tps_NumeroTicket, tps_NumeroItem, tps_Sequencia, tps_CodigoLoja, tps_CodigoServico, tps_DescontoUnitario,
                            tps_Medida1, tps_Medida2, tps_PrecoUnitario, tps_Quantidade, tps_Status, tps_ValorOriginalTabela, tps_PctImpostoVAT)
                        values (@s, @n, @i, 1, @l, @v, 0, 0, 0, 10, 1, @st, 10, 20)", "s", Serie, "n", nr, "i", i, "l", TestDb.Shop, "v", Service, "st", statuses[i - 1].ToString());

@@ -1,5 +1,5 @@
 // Data contracts of the central synchronisation service that the generated proxy uses and that were
-// not generated with it: only the key columns and the members the code reads.
+// not generated with it: only the members the code reads, and the key columns of some.
 namespace _renriZo.SRSynchro {
     using System.Runtime.Serialization;
     using System;
@@ -12,12 +12,6 @@ namespace _renriZo.SRSynchro {
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int cdm_Codigo { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public decimal cdm_Valor { get; set; }
     }
     
     // Down_GetSchoolCustomers
@@ -29,12 +23,6 @@ namespace _renriZo.SRSynchro {
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int cle_Codigo { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public string cle_Nome { get; set; }
     }
     
     // Down_GetProfsCustomers
@@ -46,12 +34,6 @@ namespace _renriZo.SRSynchro {
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int clp_Codigo { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public string clp_Nome { get; set; }
     }
     
     // Down_GetIncomeCustomers
@@ -63,12 +45,6 @@ namespace _renriZo.SRSynchro {
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int clr_Codigo { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public string clr_Nome { get; set; }
     }
     
     // Down_GetTitleCustomers
@@ -120,12 +96,6 @@ namespace _renriZo.SRSynchro {
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int dci_CodigoLoja { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int dci_Id { get; set; }
     }
     
     // Down_GetGroupDefect
@@ -137,12 +107,6 @@ namespace _renriZo.SRSynchro {
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public int god_Codigo { get; set; }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
-        public string god_Nome { get; set; }
     }
     
     // Down_GetCountry

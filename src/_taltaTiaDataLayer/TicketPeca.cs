@@ -25,8 +25,6 @@ namespace _taltaTiaDataLayer
         private char _tkp_Status;
         private int? _tkp_TempoProducaoDisponibilizacaoMinutos;
         private char _tkp_TipoMedida;
-        private int _tpe_Numero;
-        private int _tpe_Serie;
         private EntityRef<Ticket> _Ticket;
         private EntityRef<Peca> _Peca;
         private EntitySet<TicketPecaServico> _TicketPecaServico;
@@ -176,20 +174,6 @@ namespace _taltaTiaDataLayer
         {
             get { return this._tkp_TipoMedida; }
             set { this._tkp_TipoMedida = value; }
-        }
-
-        [Column(Storage = "_tpe_Numero", DbType = "Int NOT NULL")]
-        public int tpe_Numero
-        {
-            get { return this._tpe_Numero; }
-            set { this._tpe_Numero = value; }
-        }
-
-        [Column(Storage = "_tpe_Serie", DbType = "Int NOT NULL")]
-        public int tpe_Serie
-        {
-            get { return this._tpe_Serie; }
-            set { this._tpe_Serie = value; }
         }
 
         [Association(Name = "Ticket_TicketPeca", Storage = "_Ticket", ThisKey = "tkp_NumeroSerie,tkp_NumeroTicket", OtherKey = "tck_Serie,tck_Numero", IsForeignKey = true)]

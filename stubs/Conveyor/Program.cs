@@ -4,7 +4,7 @@
 //   socat PTY,link=COM7,raw,echo=0 EXEC:"mono ConveyorStandIn.exe cascon 10",pty,raw,echo=0
 // It answers the commands the drivers send (ViewModels/ConveyorCascon.cs, ConveyorZetolink.cs,
 // ConvoyerBL.WriteCascon) and keeps the device's state: the number of slots, the slot in front of
-// the loading point, whether it is synchronised, and the last move order. Every command received
+// the loading point and whether it is synchronised. Every command received
 // is also written, one a line, to the log file given as third argument (if any).
 // Arguments: cascon|zetolink [slots=100] [log file] [synchronised].
 using System;
@@ -17,7 +17,6 @@ namespace ConveyorStandIn
     {
         public int Total, Position = 1;
         public bool Synchronised;
-        public bool Stopped;
 
         int Wrap(int p) => ((p - 1) % Total + Total) % Total + 1;
 
@@ -30,14 +29,13 @@ namespace ConveyorStandIn
             {
                 case '?': return Synchronised ? "?" : "W";
                 case 'S': Synchronised = true; Position = 1; return "";
-                case 'A': Stopped = true; return "";
                 case 'F': Position = Wrap(Position + 1); return "";
                 case 'B': Position = Wrap(Position - 1); return "";
                 case 'P': return Position.ToString("0000") + "\r\n";
                 case 'Z': return Total.ToString("0000");
                 case 'T': Total = int.Parse(cmd.Substring(1)); Position = Wrap(Position); return "";
                 case 'O':
-                    if (Synchronised) { Position = Wrap(int.Parse(cmd.Substring(2))); Stopped = false; }
+                    if (Synchronised) Position = Wrap(int.Parse(cmd.Substring(2)));
                     return "";
             }
             return "";

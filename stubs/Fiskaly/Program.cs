@@ -6,7 +6,6 @@
 //        the invoice as <dir>/<client>/<invoice>.json and answers its compliance url and QR code
 //        ({"content":{"compliance":{"code":{"type","image":{"data","format"}},"url"}}}); 409 if
 //        that invoice exists, 401 without a valid token.
-//   GET  /api/v1/clients/{client}/invoices/{invoice}  -> the stored invoice (the compliance url).
 // Usage: dotnet run --project stubs/Fiskaly -- <port> <api_key> <api_secret> <invoices_dir>
 using System.Collections.Concurrent;
 using System.Net;
@@ -78,8 +77,6 @@ while (true)
         string file = Path.Combine(dir, client, invoice + ".json");
         string url = $"http://127.0.0.1:{port}/api/v1/clients/{client}/invoices/{invoice}";
 
-        if (req.HttpMethod == "GET")
-            return File.Exists(file) ? (200, JsonNode.Parse(File.ReadAllText(file))) : Fail(404, "invoice not found");
         if (req.HttpMethod != "PUT") return Fail(405, "method not allowed");
 
         var content = JsonNode.Parse(text)?["content"] as JsonObject;

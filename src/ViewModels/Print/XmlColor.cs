@@ -26,11 +26,6 @@ namespace _renriZo.ViewModels.Print
             return _Color;
         }
 
-        public void FromColor(Color c)
-        {
-            _Color = c;
-        }
-
         public static implicit operator Color(XmlColor x)
         {
             return x.ToColor();
