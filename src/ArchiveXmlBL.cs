@@ -17,13 +17,6 @@ namespace _renriZo
     /// </summary>
     public class ArchiveXmlBL : MyBL
     {
-        /// <summary>
-        /// Folder of the archive's style sheet and of the description PDF zipped with each archive:
-        /// the appSettings key "ArchiveXmlBL.Folder" when present, else c:\taltaTia. Can be set at
-        /// run time.
-        /// </summary>
-        public static string Folder { get; set; } = System.Configuration.ConfigurationManager.AppSettings["ArchiveXmlBL.Folder"] ?? "c:\\taltaTia";
-
         #region EXPORT
         /// <summary>
         /// Exportation de l'archive fiscale de la période en cours
@@ -72,7 +65,7 @@ namespace _renriZo
                 File.WriteAllText(newFile.Replace(".XML", ".html"), html);
 
                 //Créer le fichier style
-                string filePathXSLT = Path.Combine(Folder, "Archive-Period.xslt");
+                string filePathXSLT = Path.Combine("c:\\taltaTia", "Archive-Period.xslt");
                 if (File.Exists(filePathXSLT)) { File.Delete(filePathXSLT); }
                 File.WriteAllText(filePathXSLT, Properties.Resources.Archive_Period);
 
@@ -91,7 +84,7 @@ namespace _renriZo
                 // Préparer la liste des fichiers à intégrer au zip
                 List<string> listToZip = new List<string>();
                 listToZip.Add(filePathXSLT);
-                listToZip.Add(Path.Combine(Folder, "Description_contenu_Archive_Fiscale_NF525.pdf"));
+                listToZip.Add(Path.Combine("c:\\taltaTia", "Description_contenu_Archive_Fiscale_NF525.pdf"));
                 listToZip.Add(newFile);
                 listToZip.Add(newFile + ".sgn");
                 listToZip.Add(newFile.Replace(".XML", ".sgn"));

@@ -19,7 +19,7 @@ namespace _renriZo.Tests
     {
         const int Client = 6001;
         readonly Operador savedOperator = OperatorBL.CurrentOperator;
-        readonly string savedFolder = ArchiveXmlBL.Folder;
+        readonly string savedCwd = Environment.CurrentDirectory;
         readonly string dir = Path.Combine(Path.GetTempPath(), "jobs-closing-nf525-" + Guid.NewGuid().ToString("N"));
 
         public NF525JobTests()
@@ -40,16 +40,16 @@ namespace _renriZo.Tests
                 }
             }
             OperatorBL.CurrentOperator = new Operador { ope_Codigo = CashTests.Cashier, ope_Nome = "CAISSE 6001" };
-            // The style sheet and the description PDF live in the install folder (c:\taltaTia on the shop's PC).
-            ArchiveXmlBL.Folder = Path.Combine(dir, "install");
-            Directory.CreateDirectory(ArchiveXmlBL.Folder);
-            File.WriteAllText(Path.Combine(ArchiveXmlBL.Folder, "Description_contenu_Archive_Fiscale_NF525.pdf"), "%PDF-1.4 description");
+            // The style sheet and the description PDF live in c:\taltaTia, here a relative name in a folder of its own.
+            Directory.CreateDirectory(Path.Combine(dir, @"c:\taltaTia"));
+            Environment.CurrentDirectory = dir;
+            File.WriteAllText(Path.Combine(@"c:\taltaTia", "Description_contenu_Archive_Fiscale_NF525.pdf"), "%PDF-1.4 description");
         }
 
         public void Dispose()
         {
             OperatorBL.CurrentOperator = savedOperator;
-            ArchiveXmlBL.Folder = savedFolder;
+            Environment.CurrentDirectory = savedCwd;
             try { Directory.Delete(dir, true); } catch { }
         }
 
