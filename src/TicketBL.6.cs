@@ -897,24 +897,24 @@ namespace _renriZo
                             tck.LblB2BClientValue = NetTranslate.TranslateText("EMPLOYE", LojaBL.CurrentLanguage) + ": " + @dt.Rows[0]["bfu_Cartao"].ToString().Replace("[", "") + "\r\n" + new string(' ', NetTranslate.TranslateText("EMPLOYE: ", LojaBL.CurrentLanguage).Count()) + @dt.Rows[0]["bfu_Sobrenome"].ToString() + " " + dt.Rows[0]["bfu_Nome"].ToString();
                         else
                             tck.LblB2BClientValue = NetTranslate.TranslateText("EMPLOYE", LojaBL.CurrentLanguage) + ": " + @dt.Rows[0]["bfu_Cartao"].ToString().Replace("[", "") + "\r\n" + new string(' ', NetTranslate.TranslateText("EMPLOYE: ", LojaBL.CurrentLanguage).Count()) + @dt.Rows[0]["bfu_Nome"].ToString() + " " + dt.Rows[0]["bfu_Sobrenome"].ToString();
-                            if (!dt.Rows[0]["bcl_FuncionarioDataTerminoUso"].Equals(DBNull.Value) && ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).GetType().Equals(typeof(DateTime)))
+                        if (!dt.Rows[0]["bcl_FuncionarioDataTerminoUso"].Equals(DBNull.Value) && ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).GetType().Equals(typeof(DateTime)))
+                        {
+                            if ((short)dt.Rows[0]["bcl_FuncionarioPrazoUsoMeses"] > 0 && ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).GetType().Equals(typeof(DateTime)))
                             {
-                                if ((short)dt.Rows[0]["bcl_FuncionarioPrazoUsoMeses"] > 0 && ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).GetType().Equals(typeof(DateTime)))
+                                if ((string)dt.Rows[0]["bcl_UnidadeManutencaoYN"] == "1")
                                 {
-                                    if ((string)dt.Rows[0]["bcl_UnidadeManutencaoYN"] == "1")
-                                    {
-                                        tck.LblB2BDateValiditeValue = NetTranslate.TranslateText("VENCIMENTO", LojaBL.CurrentLanguage) + " " + ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).ToString("dd/MM/yyyy");
-                                    }
-                                    else
-                                    {
-                                        tck.LblB2BDateValiditeValue = "";
-                                    }
+                                    tck.LblB2BDateValiditeValue = NetTranslate.TranslateText("VENCIMENTO", LojaBL.CurrentLanguage) + " " + ((DateTime)dt.Rows[0]["bcl_FuncionarioDataTerminoUso"]).ToString("dd/MM/yyyy");
+                                }
+                                else
+                                {
+                                    tck.LblB2BDateValiditeValue = "";
                                 }
                             }
-                            else
-                            {
-                                tck.LblB2BDateValiditeValue = "";
-                            }
+                        }
+                        else
+                        {
+                            tck.LblB2BDateValiditeValue = "";
+                        }
 
                         if (dt.Rows[0]["bcl_TipoFormaPagamento"].ToString() != "5")
                         {
