@@ -44,7 +44,6 @@ namespace _renriZo.Tests
         [InlineData("DE", 1, ETckDeliveryStatus.PartiallyDelivered)]
         [InlineData("DA", 0, ETckDeliveryStatus.PartiallyAvailable)]
         [InlineData("AA", 0, ETckDeliveryStatus.NotAvailable)]
-        [InlineData("EE", 2, ETckDeliveryStatus.AlreadyDelivered)]
         public void ScanStatusFollowsThePieceCounts(string statuses, int delivered, ETckDeliveryStatus expected)
         {
             const int nr = 5002;

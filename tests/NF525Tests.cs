@@ -93,7 +93,7 @@ namespace _renriZo.Tests
             Assert.Equal("NF525JobTests second CAISSE 6001 (6001)", second.jet_InfosCompl);
             Assert.Equal(first.jet_Signature, second.jet_SignaturePrecedente);
             Assert.False(second.jet_FirstSignature);
-            Assert.Equal(second.jet_Signature, AppServices.SignService.GetSignatureHE(second, first.jet_Signature, null, true, "LogPisteJET"));
+            Assert.True(SigningTests.VerifiesNF525($"{second.jet_ID},{second.jet_CodigoJETEventType},{second.jet_Date:yyyyMMddHHmmss},{second.jet_InfosCompl},O,{first.jet_Signature}", second.jet_Signature));
         }
 
         [Fact]

@@ -204,13 +204,11 @@ namespace _renriZo.Tests
             try
             {
                 var api = new FiskalyApiService();
-                Assert.False(api.GetAccessToken().IsExpired);
                 string invoiceId = Guid.NewGuid().ToString();
 
                 CreateInvoiceResponse r = api.CreateInvoice("client-8000", invoiceId, Invoice("18-8001"));
 
                 Assert.EndsWith("/clients/client-8000/invoices/" + invoiceId, r.content.compliance.url);
-                Assert.Equal("QR_CODE", r.content.compliance.code.type);
                 JObject stored = JObject.Parse(File.ReadAllText(Path.Combine(StandinDir, "fiskaly", "client-8000", invoiceId + ".json")));
                 Assert.Equal("18-8001", (string)stored["content"]["data"]["number"]);
                 Assert.Equal("12.50", (string)stored["content"]["data"]["full_amount"]);

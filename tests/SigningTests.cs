@@ -49,7 +49,7 @@ namespace _renriZo.Tests
         static string Sha256Hex(string s) => string.Concat(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(s)).Select(b => b.ToString("x2")));
 
         /// <summary>NF525: RSA-SHA256 over the hex SHA-256 of the text, Base64url.</summary>
-        static bool VerifiesNF525(string text, string sig)
+        internal static bool VerifiesNF525(string text, string sig)
         {
             string b = sig.Replace('-', '+').Replace('_', '/');
             b = b.PadRight(b.Length + (4 - b.Length % 4) % 4, '=');
