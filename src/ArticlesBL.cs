@@ -20,7 +20,12 @@ namespace _renriZo
         /// Se algum item for alterado ou inserido em Peca, Familia ou Tabela de Preco, 
         /// deve ser preenchido com TRUE para forcar a reinicializacao da lista de botoes
         /// </summary>
-        public static bool NeedReload = true;
+        public static bool NeedReload
+        {
+            get { return NeedReloadFamily || NeedReloadArticles; }
+            set { NeedReloadFamily = NeedReloadArticles = value; }
+        }
+        static bool NeedReloadFamily = true, NeedReloadArticles = true;
 
         #endregion static public bool NeedReload { get; set; }
 
@@ -34,10 +39,10 @@ namespace _renriZo
         {
             get
             {
-                // The list is reloaded only while NeedReload is true; otherwise the cached
+                // The list is reloaded only while NeedReloadFamily is true; otherwise the cached
                 // instance is returned, so callers hold the same list that a later reload clears
                 // and refills.
-                if (NeedReload)
+                if (NeedReloadFamily)
                 {
                     ReloadLstBtnFamily();
                 }
@@ -59,9 +64,7 @@ namespace _renriZo
         {
             get
             {
-                // Depends on the same NeedReload flag as lstBtnFamily, so whichever list is read
-                // first decides whether the other one is refreshed.
-                if (NeedReload)
+                if (NeedReloadArticles)
                 {
                     ReloadLstBtnArticles();
                 }
@@ -82,10 +85,7 @@ namespace _renriZo
         {
             get { return _CodigoPriceList; }
             set { 
-                // Changing to a different price list flags a reload, but setting the same value
-                // clears NeedReload, so a pending reload can be lost if the code is reassigned
-                // unchanged before the button lists are read.
-                NeedReload = (_CodigoPriceList != value) ;
+                if (_CodigoPriceList != value) NeedReload = true;
                 _CodigoPriceList = value; 
             }
         } 
@@ -103,9 +103,7 @@ namespace _renriZo
             get { return _DateLstBtnFamily; }
             set
             {
-                // Same rule as CodigoPriceList: an unchanged date sets NeedReload to false, even
-                // when an earlier change had set it to true.
-                NeedReload = (_DateLstBtnFamily != value);
+                if (_DateLstBtnFamily != value) NeedReload = true;
                 _DateLstBtnFamily = value;
             }
         }
@@ -299,10 +297,10 @@ namespace _renriZo
         
         static public void ReloadLstBtnFamily(bool Force = false)
         {
-            if (NeedReload || Force)
+            if (NeedReloadFamily || Force)
             {
                 // The list is cleared before the query runs, so if it fails the families are left
-                // empty and NeedReload is still cleared below.
+                // empty and NeedReloadFamily is still cleared below.
                 _lstBtnFamily.Clear();
                 using (_taltaTiaDataContext dc = GetNewDC())
                 {
@@ -343,10 +341,7 @@ namespace _renriZo
                     }
 
                 }
-                // NeedReload is shared by both button lists, so reloading the families clears the
-                // flag and lstBtnArticles then returns its old contents until ReloadLstBtnArticles
-                // is called with Force.
-                NeedReload = false;
+                NeedReloadFamily = false;
 
             }
         }
@@ -355,7 +350,7 @@ namespace _renriZo
 
         static public void ReloadLstBtnArticles(bool Force = false)
         {
-            if (NeedReload || Force)
+            if (NeedReloadArticles || Force)
             {
                 _lstBtnArticles.Clear();
                 using (_taltaTiaDataContext dc = GetNewDC())
@@ -365,9 +360,7 @@ namespace _renriZo
                     // property names.
                     _lstBtnArticles.AddRange(dc.ExecuteQuery<ButtonVM>(sqlLoadPeca, LojaBL.CurrentLoja.loj_Codigo, CodigoPriceList));
                 }
-                // Clearing the shared flag here also stops lstBtnFamily from reloading on its next
-                // read.
-                NeedReload = false;
+                NeedReloadArticles = false;
             }
         }
 

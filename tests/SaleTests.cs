@@ -50,9 +50,9 @@ namespace _renriZo.Tests
             int oldList = ArticlesBL.CodigoPriceList;
             try
             {
+                // A new price list reloads both lists on their next read, in a screen's order; set again unchanged, it stays pending.
                 ArticlesBL.CodigoPriceList = PriceList;
-                ArticlesBL.ReloadLstBtnFamily(true);
-                ArticlesBL.ReloadLstBtnArticles(true);
+                ArticlesBL.CodigoPriceList = PriceList;
                 var family = Assert.Single(ArticlesBL.lstBtnFamily);
                 Assert.Equal(Family, family.Codigo);
                 Assert.Equal("Chemises 3001", family.Name);
