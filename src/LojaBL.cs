@@ -767,12 +767,10 @@ namespace _renriZo
             System.Drawing.Image img;
             try
             {
-                img = (System.Drawing.Image)_renriZo.Properties.Resources.ResourceManager.GetObject(strImg + paisISO);
+                img = (System.Drawing.Image)(_renriZo.Properties.Resources.ResourceManager.GetObject(strImg + paisISO) ?? _renriZo.Properties.Resources.ResourceManager.GetObject(strImg + "FR"));
             }
             catch
             {
-                // The "FR" fallback applies only when GetObject throws. A missing resource name
-                // returns null, and that null is returned as is.
                 img = (System.Drawing.Image)_renriZo.Properties.Resources.ResourceManager.GetObject(strImg + "FR");
             }
 

@@ -15,7 +15,7 @@ namespace _renriZo.Tests
             Assert.Equal(TestDb.Shop, LojaBL.CurrentLoja.loj_Codigo);
             Assert.Contains("Brand : ", LojaBL.GetLojaAbout());
             Assert.IsAssignableFrom<Image>(LojaBL.GetBrandImage());
-            Assert.IsAssignableFrom<Image>(LojaBL.GetStoreImage(EStoreType.GooglePlay, "ES"));
+            Assert.IsAssignableFrom<Image>(LojaBL.GetStoreImage(EStoreType.GooglePlay, "XX"));
             Assert.False(LojaBL.IsLinkedToCRM);
         }
     }
