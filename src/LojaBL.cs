@@ -456,9 +456,9 @@ namespace _renriZo
                 // so every following week reuses those same hours.
                 List<JourOuvrable> jourOuvres = GetHoraireOuvertureWeek(StartDate).OrderBy(f => f.Jour.DayOfWeek).ToList();
                 jourOuvre = jourOuvres.FirstOrDefault(f => f.Jour.DayOfWeek == StartDate.DayOfWeek);
-                // Hours left before closing on the start day. If StartDate is after closing time,
-                // this is negative and the remaining value grows.
-                subValue = (jourOuvre.FinDeJour.TimeOfDay - StartDate.TimeOfDay).TotalHours;
+                // Hours left before closing on the start day: none after closing time or on a
+                // closed day (its FinDeJour is midnight).
+                subValue = Math.Max(0, (jourOuvre.FinDeJour.TimeOfDay - StartDate.TimeOfDay).TotalHours);
                 value = (double)NombreDHeures;
                 //On verifie si la valeur de l'heure ajouté doit prendre un jour supplementaire
                 while (value - subValue > 0)

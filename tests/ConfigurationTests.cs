@@ -64,6 +64,9 @@ namespace _renriZo.Tests
             {
                 // Friday 17:00 + 8 h: 2 h on Friday, 4 h on Saturday, Sunday closed, 2 h on Monday.
                 Assert.Equal(Friday.AddDays(3).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddHours(17), 8));
+                // After closing (Wednesday 20:00) or on the closed Sunday (10:00) no hours are left that day.
+                Assert.Equal(Friday.AddDays(-1).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddDays(-2).AddHours(20), 2));
+                Assert.Equal(Friday.AddDays(3).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddDays(2).AddHours(10), 2));
                 // Within the day's hours the time is simply added.
                 Assert.Equal(Friday.AddHours(12), LojaBL.GetDateDeLivraison(Friday.AddHours(9), 3));
             });
