@@ -56,11 +56,13 @@ namespace _renriZo
             DateTime now = DateTime.Now;
             try
             {
-                GetListDateLivraison(dt);
-                GetListHoraireOuverture(dt.Date);
-                // The results of both calls above are discarded. The value returned is dt moved
-                // forward by its own hour, so 14:30 becomes 04:30 on the next day.
-                now = dt.AddHours((double) dt.Hour);
+                List<JourOuvrable> jours = GetListDateLivraison(dt);
+                List<DateTime> heures = GetListHoraireOuverture(dt.Date);
+                // dt itself within the day's opening hours, else the first opening hour after it.
+                if (heures.Count > 0 && heures[0].TimeOfDay <= dt.TimeOfDay && dt.TimeOfDay < heures.Last().TimeOfDay.Add(TimeSpan.FromHours(1.0)))
+                    now = dt;
+                else
+                    now = jours.Where(j => j.JourOuvert).Select(j => j.Jour.Date + GetListHoraireOuverture(j.Jour)[0].TimeOfDay).First(d => d > dt);
             }
             catch (Exception exception)
             {

@@ -118,8 +118,12 @@ namespace _renriZo.Tests
                 Assert.Equal(Friday.AddDays(-4), days[0].Jour);
                 Assert.False(days.Single(d => d.Jour == Friday.AddDays(2)).JourOuvert);
                 Assert.Equal(4, days.Count(d => !d.JourOuvert));
-                // GetDateHeureDeLivraison adds the hour of day once more (as its comment says).
-                Assert.Equal(Friday.AddHours(4), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
+                // GetDateHeureDeLivraison keeps a time within opening hours (Wednesday 14:30, Saturday 12:00),
+                // else gives the next opening: Friday 02:00 at 08:00, Sunday (closed) on Monday 08:00.
+                Assert.Equal(Friday.AddDays(-2).AddHours(14.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(-2).AddHours(14.5)));
+                Assert.Equal(Friday.AddDays(1).AddHours(12), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(1).AddHours(12)));
+                Assert.Equal(Friday.AddHours(8), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
+                Assert.Equal(Friday.AddDays(3).AddHours(8), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(2).AddHours(10)));
             });
         }
 
