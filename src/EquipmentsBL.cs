@@ -437,7 +437,7 @@ namespace _renriZo
           g_ImprimanteCliente.Protocolo = oConfig.Equipment("ProtocoloImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteCliente.TempoFechamentoPorta = long.Parse(oConfig.Equipment("TempoFechamentoPortaImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
           g_ImprimanteCliente.TamanhoBuffer = long.Parse(oConfig.Equipment("TamanhoBufferImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
-          g_ImprimanteCliente.ImpressoraCompartilhadaOutroMicroWindowsVista = bool.Parse(oConfig.Equipment("ImpressoraClienteCompartilhadaOutroMicroWidnowsVista", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
+          g_ImprimanteCliente.ImpressoraCompartilhadaOutroMicroWindowsVista = bool.Parse(oConfig.Equipment("ImpressoraClienteCompartilhadaOutroMicroWidnowsVis", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
           g_ImprimanteCliente.NomeImpressoraUSB = oConfig.Equipment("NomeImpressoraClienteUSB", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteCliente.Paridade = oConfig.Equipment("ParidadeImpressoraCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteCliente.AtivaCodigoBarrasTicketPeca = Printer.imp_AtivaCodigoBarrasTicketPeca;
@@ -478,7 +478,7 @@ namespace _renriZo
           g_ImprimanteTicket.Protocolo = oConfig.Equipment("ProtocoloImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteTicket.TempoFechamentoPorta = long.Parse(oConfig.Equipment("TempoFechamentoPortaImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
           g_ImprimanteTicket.TamanhoBuffer = long.Parse(oConfig.Equipment("TamanhoBufferImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
-          g_ImprimanteTicket.ImpressoraCompartilhadaOutroMicroWindowsVista = bool.Parse(oConfig.Equipment("ImpressoraTicketCompartilhadaOutroMicroWidnowsVista", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
+          g_ImprimanteTicket.ImpressoraCompartilhadaOutroMicroWindowsVista = bool.Parse(oConfig.Equipment("ImpressoraTicketCompartilhadaOutroMicroWidnowsVist", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
           g_ImprimanteTicket.NomeImpressoraUSB = oConfig.Equipment("NomeImpressoraTicketUSB", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteTicket.Paridade = oConfig.Equipment("ParidadeImpressoraTicket", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteTicket.AtivaCodigoBarrasTicketPeca = Printer.imp_AtivaCodigoBarrasTicketPeca;

@@ -399,10 +399,13 @@ namespace _renriZo.Tests
                 Assert.Equal(0, t.TamanhoBuffer);
                 Assert.Equal("TM1002", t.NomeImpressoraUSB);
                 Assert.True(t.EnviaImpressoraArrayByte);
+                // The shared-printer keys, under the 50 characters the field holds.
+                Assert.True(c.ImpressoraCompartilhadaOutroMicroWindowsVista && t.ImpressoraCompartilhadaOutroMicroWindowsVista);
             }, "ImpressoraCliente", "1001", "PortaImpressoraCliente", "LPT1", "VelocidadeImpressoraCliente", "19200",
                "NomeImpressoraClienteUSB", "TM1001", "ImpressoraClienteUtilizaArrayByte", "False",
                "ImpressoraTicket", "1002", "PortaImpressoraTicket", "COM3", "VelocidadeImpressoraTicket", "9600",
-               "NomeImpressoraTicketUSB", "TM1002", "ImpressoraTicketUtilizaArrayByte", "True");
+               "NomeImpressoraTicketUSB", "TM1002", "ImpressoraTicketUtilizaArrayByte", "True",
+               "ImpressoraClienteCompartilhadaOutroMicroWidnowsVis", "True", "ImpressoraTicketCompartilhadaOutroMicroWidnowsVist", "True");
         }
 
         [Fact]
