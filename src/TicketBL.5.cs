@@ -45,6 +45,10 @@ namespace _renriZo
                 CreditNote.tck_ValorTotalImpostoVAT = -CreditNote.tck_ValorTotalImpostoVAT;
                 CreditNote.tck_ValorTotalServicos = -CreditNote.tck_ValorTotalServicos;
                 CreditNote.tck_ValorTotalProdutos = -CreditNote.tck_ValorTotalProdutos;
+                CreditNote.tck_DescontoTotalServicos = -CreditNote.tck_DescontoTotalServicos;
+                CreditNote.tck_DescontoTotalProdutos = -CreditNote.tck_DescontoTotalProdutos;
+                CreditNote.tck_TurnoverTicket = -CreditNote.tck_TurnoverTicket;
+                CreditNote.tck_ValorTaxaAdicional = -CreditNote.tck_ValorTaxaAdicional;
                 // Every item counts as delivered on the credit note, so the delivered count equals
                 // the original item count and the last delivery date is the issue date.
                 CreditNote.tck_TotalPecasEntregues = t.tck_TotalPecas;
@@ -99,9 +103,9 @@ namespace _renriZo
                         // Atribuição de variáveis não alteradas automaticamente
                         tks.tps_NumeroSerie = CreditNote.tck_Serie;
                         tks.tps_NumeroTicket = CreditNote.tck_Numero;
-                        // Each monetary field of the service is negated one by one; a field added
-                        // to the entity later keeps its sign unless it is also negated here.
                         tks.tps_PrecoUnitario = -tks.tps_PrecoUnitario;
+                        tks.tps_DescontoUnitario = -tks.tps_DescontoUnitario;
+                        tks.tps_ValorDescontoSobreValorOriginal = -tks.tps_ValorDescontoSobreValorOriginal;
                         tks.tps_Status = 'E';
                         tks.tps_DataDisponibilizacao = now;
                         tks.tps_ValorOriginalTabela = -tks.tps_ValorOriginalTabela;

@@ -63,7 +63,7 @@ namespace _renriZo.Tests
 
         static void Delete(int serie, int numero)
         {
-            foreach (string sql in new[] { "delete from TicketPecaServico where tps_NumeroSerie = @s and tps_NumeroTicket = @n", "delete from TicketPeca where tkp_NumeroSerie = @s and tkp_NumeroTicket = @n",
+            foreach (string sql in new[] { "delete from TicketProduto where tpr_NumeroSerie = @s and tpr_NumeroTicket = @n", "delete from TicketPecaServico where tps_NumeroSerie = @s and tps_NumeroTicket = @n", "delete from TicketPeca where tkp_NumeroSerie = @s and tkp_NumeroTicket = @n",
                 "delete from TicketPecaObservacaoDefeito where tpo_NumeroSerie = @s and tpo_NumeroTicket = @n", "delete from Ticket where tck_Serie = @s and tck_Numero = @n" })
                 MyBL.ExecSQL(sql, new[] { new System.Data.SqlClient.SqlParameter("@s", serie), new System.Data.SqlClient.SqlParameter("@n", numero) });
         }
@@ -241,7 +241,17 @@ namespace _renriZo.Tests
         [Fact]
         public void CreditNoteCopiesTheTicketUnderANewNumberWithNegatedAmounts()
         {
-            AddTicket(4007, 2, 6m);
+            // 9.60 less 0.96 on the service, plus 2 products at 4.00: 16.64.
+            AddTicket(4007, 2, 4.8m);
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                Ticket t = dc.Ticket.Single(f => f.tck_Serie == Serie && f.tck_Numero == 4007);
+                t.tck_DescontoTotalServicos = 0.96m; t.tck_ValorTotalProdutos = 8m; t.tck_TurnoverTicket = 16.64m;
+                TicketPecaServico s = t.TicketPeca.Single().TicketPecaServico.Single();
+                s.tps_DescontoUnitario = 0.48m; s.tps_ValorDescontoSobreValorOriginal = 0.96m;
+                t.TicketProduto.Add(new TicketProduto { tpr_NumeroItem = 1, tpr_CodigoLoja = TestDb.Shop, tpr_CodigoProduto = 4000, tpr_PrecoUnitario = 4m, tpr_Quantidade = 2m });
+                dc.SubmitChanges();
+            }
             Operador op = OperatorBL.CurrentOperator;
             Ticket cn = null;
             try
@@ -251,8 +261,9 @@ namespace _renriZo.Tests
                 Ticket stored = TicketBL.GetTicket(TestDb.Shop, cn.tck_Serie, cn.tck_Numero);
                 Assert.NotEqual(4007, stored.tck_Numero);
                 Assert.Equal('N', stored.tck_TipoTicket);
-                Assert.Equal(-12m, stored.tck_ValorTotalServicos);
-                Assert.Equal(-2m, stored.tck_ValorTotalImpostoVAT);
+                Assert.Equal(-16.64m, stored.tck_ValorTotalServicos - stored.tck_DescontoTotalServicos + stored.tck_ValorTotalProdutos - stored.tck_DescontoTotalProdutos + stored.tck_ValorTaxaAdicional);
+                Assert.Equal(-16.64m, stored.tck_TurnoverTicket);
+                Assert.Equal(-1.6m, stored.tck_ValorTotalImpostoVAT);
                 Assert.Equal(2, stored.tck_TotalPecasEntregues);
                 Assert.NotNull(stored.tck_DataEntregaUltimaPeca);
                 Assert.Equal(Client, stored.tck_CodigoCliente);
@@ -260,11 +271,13 @@ namespace _renriZo.Tests
                 Assert.Equal('E', tp.tkp_Status);
                 Assert.Equal(Operator, tp.tkp_CodigoOperadorEntregou);
                 var tps = tp.TicketPecaServico.Single();
-                Assert.Equal(-6m, tps.tps_PrecoUnitario);
-                Assert.Equal(-6m, tps.tps_ValorOriginalTabela);
+                Assert.Equal(-4.8m, tps.tps_PrecoUnitario);
+                Assert.Equal(-4.8m, tps.tps_ValorOriginalTabela);
+                Assert.Equal(-0.48m, tps.tps_DescontoUnitario);
+                Assert.Equal(-0.96m, tps.tps_ValorDescontoSobreValorOriginal);
                 Assert.Equal('E', tps.tps_Status);
                 // The original stays as it was.
-                Assert.Equal(12m, TicketBL.GetTicket(TestDb.Shop, Serie, 4007).tck_ValorTotalServicos);
+                Assert.Equal(9.6m, TicketBL.GetTicket(TestDb.Shop, Serie, 4007).tck_ValorTotalServicos);
                 Assert.Null(TicketBL.CreateCreditNoteFromTicket(null));
             }
             finally
