@@ -169,7 +169,8 @@ namespace _renriZo
             if ((ESubLotLoadWith.TKP & ELoadOpts) > 0)
             {
                 // Ticket-level loads only take effect on ticket rows that are actually loaded;
-                // without the Ticket flag, SubLot.Ticket is not eager-loaded.
+                // the sub-lot items' pieces load with the items.
+                dlo.LoadWith<SubLotItem>(e => e.TicketPeca);
                 dlo.LoadWith<Ticket>(e => e.TicketPeca);
                 dlo.LoadWith<TicketPeca>(e => e.Peca);
                 dlo.LoadWith<TicketPeca>(e => e.TicketPecaServico);

@@ -31,8 +31,7 @@ namespace _renriZo.Tests
             Assert.False(before.NotPayed);
             Assert.Equal(DeliverySeed.Client, before.CodigoCliente);
 
-            using (var dc = MyBL.GetNewDC(true))
-                TicketBL.DeliverSubLot(dc.SubLot.Single(s => s.sbl_ID == sbl), DeliverySeed.Operator);
+            TicketBL.DeliverSubLot(TicketBL.GetSubLot(TestDb.Shop, DeliverySeed.Serie, 5001), DeliverySeed.Operator);
 
             Assert.Equal(2L, Convert.ToInt64(Db("select count(*) from TicketPeca where tkp_NumeroSerie=@s and tkp_NumeroTicket=@n and tkp_Status='E' and tkp_CodigoOperadorEntregou=@o", "s", DeliverySeed.Serie, "n", nr, "o", DeliverySeed.Operator)));
             Assert.True(Convert.ToBoolean(Db("select sbl_IsDelivered from SubLot where sbl_ID=@id", "id", sbl)));
