@@ -64,6 +64,9 @@ namespace _renriZo.Tests
             {
                 // Friday 17:00 + 8 h: 2 h on Friday, 4 h on Saturday, Sunday closed, 2 h on Monday.
                 Assert.Equal(Friday.AddDays(3).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddHours(17), 8));
+                // After closing (Wednesday 20:00) or on the closed Sunday (10:00) no hours are left that day.
+                Assert.Equal(Friday.AddDays(-1).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddDays(-2).AddHours(20), 2));
+                Assert.Equal(Friday.AddDays(3).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddDays(2).AddHours(10), 2));
                 // Within the day's hours the time is simply added.
                 Assert.Equal(Friday.AddHours(12), LojaBL.GetDateDeLivraison(Friday.AddHours(9), 3));
             });
@@ -115,8 +118,12 @@ namespace _renriZo.Tests
                 Assert.Equal(Friday.AddDays(-4), days[0].Jour);
                 Assert.False(days.Single(d => d.Jour == Friday.AddDays(2)).JourOuvert);
                 Assert.Equal(4, days.Count(d => !d.JourOuvert));
-                // GetDateHeureDeLivraison adds the hour of day once more (as its comment says).
-                Assert.Equal(Friday.AddHours(4), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
+                // GetDateHeureDeLivraison keeps a time within opening hours (Wednesday 14:30, Saturday 12:00),
+                // else gives the next opening: Friday 02:00 at 08:00, Sunday (closed) on Monday 08:00.
+                Assert.Equal(Friday.AddDays(-2).AddHours(14.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(-2).AddHours(14.5)));
+                Assert.Equal(Friday.AddDays(1).AddHours(12), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(1).AddHours(12)));
+                Assert.Equal(Friday.AddHours(8), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
+                Assert.Equal(Friday.AddDays(3).AddHours(8), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(2).AddHours(10)));
             });
         }
 
@@ -392,10 +399,13 @@ namespace _renriZo.Tests
                 Assert.Equal(0, t.TamanhoBuffer);
                 Assert.Equal("TM1002", t.NomeImpressoraUSB);
                 Assert.True(t.EnviaImpressoraArrayByte);
+                // The shared-printer keys, under the 50 characters the field holds.
+                Assert.True(c.ImpressoraCompartilhadaOutroMicroWindowsVista && t.ImpressoraCompartilhadaOutroMicroWindowsVista);
             }, "ImpressoraCliente", "1001", "PortaImpressoraCliente", "LPT1", "VelocidadeImpressoraCliente", "19200",
                "NomeImpressoraClienteUSB", "TM1001", "ImpressoraClienteUtilizaArrayByte", "False",
                "ImpressoraTicket", "1002", "PortaImpressoraTicket", "COM3", "VelocidadeImpressoraTicket", "9600",
-               "NomeImpressoraTicketUSB", "TM1002", "ImpressoraTicketUtilizaArrayByte", "True");
+               "NomeImpressoraTicketUSB", "TM1002", "ImpressoraTicketUtilizaArrayByte", "True",
+               "ImpressoraClienteCompartilhadaOutroMicroWidnowsVis", "True", "ImpressoraTicketCompartilhadaOutroMicroWidnowsVist", "True");
         }
 
         [Fact]
