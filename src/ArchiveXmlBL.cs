@@ -47,6 +47,7 @@ namespace _renriZo
                     arc_ID = Guid.NewGuid(),
                     arc_PeriodCode = GTNumero,
                     arc_TvaTable = VM.Serialize<List<TckTvaTablePrVM>>(archivePeriod.GTTPeriod.TVATable),
+                    arc_MontantTotal = archivePeriod.GTTPeriod.gtt_CumulGrandTotal,
                     arc_FirstSignature = (apLast == null),
                     arc_SignaturePrecedente = apLast?.arc_Signature
                 };

@@ -108,6 +108,8 @@ namespace _renriZo.Tests
 
             var ap = ArchiveXmlBL.GetLastArchivePeriod();
             Assert.Equal("20250614", ap.arc_PeriodCode);
+            // The period's total is stored and signed (SLIPS 36).
+            Assert.Equal(40m, ap.arc_MontantTotal);
             Assert.Equal(last?.arc_Signature, ap.arc_SignaturePrecedente);
             string xmlFile = Path.Combine(dir, ap.arc_FileName);
             string xml = File.ReadAllText(xmlFile);
