@@ -190,6 +190,7 @@ namespace _renriZo
                                 var clientEntree = dc.Cliente.FirstOrDefault(c => c.cli_Codigo == customerFromLocalDb.cli_Codigo);
                                 if (clientEntree != null)
                                 {
+                                    customerFromCentral.cli_Codigo = clientEntree.cli_Codigo;
                                     // Same date rule as for the list: central must have a date,
                                     // and a later local date blocks the update.
                                     if (customerFromCentral.cli_DateUpdatedLocal != null)

@@ -33,6 +33,7 @@ namespace _renriZo
 							Log5NetLocal.log.Debug("acl.customer != null");
 							abbos = GetAbbosFromApiClientResp(aclResp);
 							cli = GetClientFromApiClientResp(aclResp);
+							cli.cli_Codigo = cliente.cli_Codigo;
 							Log5NetLocal.log.Debug("get client/abos OK ");
 						}
 						//enregistrement customer si date API supérieure a date locale

@@ -137,6 +137,8 @@ namespace _renriZo.Tests
                 AppB2CResponse r = ClientBL.GetClientFromCentralByIdCliente(ClientBL.GetClientByCodigo(8002));
                 Assert.Equal(EApiError.NoError, r.errorCode);
                 Assert.Equal("Durand", lastname());
+                // Central's card goes to the local customer (SLIPS 37).
+                Assert.Equal(8002, (int)MyBL.GetDBValue("select ccl_CodigoClienteLojaAtual from CartaoCliente where ccl_CodigoBarras = '8000000002'"));
             }
             finally { DeleteLocal(p.idprivilege, "8000000002"); }
         }
