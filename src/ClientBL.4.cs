@@ -55,6 +55,8 @@ namespace _renriZo
 
                             CartaoCliente cc = null;
                             Cliente customerFromLocalDb = GetClientByCardPrivilege(cardBarCode);
+                            if (customerFromLocalDb == null && customerFromCentral != null)
+                                customerFromLocalDb = dc.Cliente.FirstOrDefault(c => c.cli_IDCliente == customerFromCentral.cli_IDCliente);
 
                             if (customerFromLocalDb == null)
                             {

@@ -59,7 +59,7 @@ namespace _renriZo.Tests
 
         static void DeleteLocal(string idCliente, string card)
         {
-            MyBL.ExecSQL("delete from CartaoCliente where ccl_CodigoBarras = @card", new[] { new System.Data.SqlClient.SqlParameter("@card", card) });
+            MyBL.ExecSQL("delete from CartaoCliente where ccl_CodigoBarras = @card or ccl_IDCliente = @id", new[] { new System.Data.SqlClient.SqlParameter("@card", card), new System.Data.SqlClient.SqlParameter("@id", idCliente) });
             MyBL.ExecSQL("delete from Cliente where cli_IDCliente = @id", new[] { new System.Data.SqlClient.SqlParameter("@id", idCliente) });
         }
 
@@ -86,13 +86,19 @@ namespace _renriZo.Tests
                     Assert.Equal(25m, card.ccl_SaldoAtualCartao);
                 }
 
-                // Fetched again once central has newer data: the same local customer is updated.
+                // Fetched again by its "shop_id" code once central has newer data and a new card: the same
+                // local customer is updated and the new card is his (SLIPS 37, 38).
                 p.lastname = "Martin-Roux";
                 p.updatelocal_date = new DateTime(2024, 7, 1);
+                p.card.card_number = "8000000011";
                 PutInCentral(p);
-                Assert.Equal(EApiError.NoError, ClientBL.GetClientFromCentralByCardOrAppB2C("8000000001", false).errorCode);
+                Assert.Equal(EApiError.NoError, ClientBL.GetClientFromCentralByCardOrAppB2C(TestDb.Shop + "_8001", false).errorCode);
                 using (var dc = MyBL.GetNewDC(true))
-                    Assert.Equal("Martin-Roux", dc.Cliente.Single(x => x.cli_IDCliente == p.idprivilege).cli_Sobrenome);
+                {
+                    Cliente c = dc.Cliente.Single(x => x.cli_IDCliente == p.idprivilege);
+                    Assert.Equal("Martin-Roux", c.cli_Sobrenome);
+                    Assert.Equal(c.cli_Codigo, dc.CartaoCliente.Single(x => x.ccl_CodigoBarras == "8000000011").ccl_CodigoClienteLojaAtual);
+                }
             }
             finally { DeleteLocal(p.idprivilege, "8000000001"); }
         }
