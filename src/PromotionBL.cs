@@ -224,15 +224,11 @@ namespace _renriZo
                                         extra.Value = extra.Value - ITckBenefice.Value;
                                         ctk.Items.Add(extra);
 
-                                        // When a line is split, the benefit cap is reached here;
-                                        // qtc is set to the per-rule quantity, which equals
-                                        // pb.ppb_Quantidade * max only when max is 1, so the break
-                                        // below relies on that.
-                                        qtc = pb.ppb_Quantidade.Value;
+                                        qtc = pb.ppb_Quantidade.Value * max;
                                         AddDiscountToService(ITvBenefice, pb.ppb_Valor.Value, ETvDiscountType.Promotion, pb.ppb_TipoDesconto.Value.ToString());
                                     }
 
-                                    if (qtc == pb.ppb_Quantidade)
+                                    if (qtc == pb.ppb_Quantidade * max)
                                         break;
                                 }
                             }

@@ -130,16 +130,18 @@ namespace _renriZo.Tests
         public void PromotionDiscountsItsBenefitUpToTheCapThenPrivilegeTheRest()
         {
             var tck = new TvTicketVM();
+            tck.Items.Add(Line(Shirt, 1, Tuple.Create(Cleaning, 10.0), Tuple.Create(Ironing, 4.0)));
             tck.Items.Add(Line(Shirt, 3, Tuple.Create(Cleaning, 10.0), Tuple.Create(Ironing, 4.0)));
             TvTicketVM res = PromotionBL.CalculPromos(tck, 10);
-            // 3 shirts meet the rule once: one shirt is split off with ironing at -50 %, the two
-            // others and the unpromoted cleaning get the 10 % privilege discount.
-            Assert.Equal(new[] { 1.0, 2.0 }, res.Items.Select(i => i.Value).ToArray());
-            Assert.Equal(-2.0, res.Items[0].Items[1].Items.Single().Value, 6);
-            Assert.Equal(ETvDiscountType.Promotion, ((TvDiscount)res.Items[0].Items[1].Items.Single()).DiscountType);
+            // 4 shirts meet the rule twice: the first line and one shirt split off the second get
+            // ironing at -50 %, the two others and the unpromoted cleanings get the 10 % privilege
+            // discount (SLIPS 39).
+            Assert.Equal(new[] { 1.0, 1.0, 2.0 }, res.Items.Select(i => i.Value).ToArray());
+            Assert.Equal(-2.0, res.Items[1].Items[1].Items.Single().Value, 6);
+            Assert.Equal(ETvDiscountType.Promotion, ((TvDiscount)res.Items[1].Items[1].Items.Single()).DiscountType);
             Assert.Equal(-1.0, res.Items[0].Items[0].Items.Single().Value, 6);
-            Assert.Equal(-5.8, res.DiscountsValue, 6);
-            Assert.Equal(36.2, res.TotalValue, 6);
+            Assert.Equal(-8.8, res.DiscountsValue, 6);
+            Assert.Equal(47.2, res.TotalValue, 6);
             Assert.Empty(tck.Items[0].Items[0].Items);
         }
 
