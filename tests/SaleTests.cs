@@ -195,6 +195,8 @@ namespace _renriZo.Tests
             Assert.Equal(13m, Conversion.Rounding(e_ArredondaValorTicket.CentavosParaCima, 12.01m));
             Assert.Equal(12m, Conversion.Rounding(e_ArredondaValorTicket.CentavosParaBaixo, 12.99m));
             Assert.Equal(20m, Conversion.Rounding(e_ArredondaValorTicket.Between0and4to0_5and9to10, 15m));
+            Assert.Equal(1250m, Conversion.Rounding(e_ArredondaValorTicket.Ate50_00Fica_50_00AcimaFica100_00, 1234m));
+            Assert.Equal(1300m, Conversion.Rounding(e_ArredondaValorTicket.Ate50_00Fica_50_00AcimaFica100_00, 1280m));
             Assert.Equal(12.35m, Conversion.Rounding(e_ArredondaValorTicket.Sem, 12.346m));
         }
 

@@ -31,17 +31,7 @@ namespace _renriZo.Helpers
                     val = Math.Round(val, 2);
             }
 
-            // With this mode, values whose last five characters parse to exactly 0 or 50 are
-            // returned unchanged.
-            if (round == e_ArredondaValorTicket.Ate50_00Fica_50_00AcimaFica100_00)
-            {
-                centavos = centavos.Right(5);
-                if (double.Parse(centavos) == 0.0 || double.Parse(centavos) == 50.0)
-                {
-                    return val;
-                }
-            }
-            else if (round == e_ArredondaValorTicket.Ate49FicaZeroAcimaFica50)
+            if (round == e_ArredondaValorTicket.Ate49FicaZeroAcimaFica50)
             {
                 // Integers and zero are left as they are. An exact .5 fraction matches neither
                 // branch and stays unchanged, e.g. 10.50 stays 10.50 while 10.49 becomes 10.
@@ -131,12 +121,7 @@ namespace _renriZo.Helpers
             }
             else if (round == e_ArredondaValorTicket.Ate50_00Fica_50_00AcimaFica100_00) // round for 0 to 50 and staying into 50 and for 51 to 100 and stay in 100
             {
-                // Only reached when round is not the mode tested in the first branch.
-                var centavosInt = decimal.Parse(centavos);
-                if (int.Parse(centavos) < 50)
-                    val = Math.Round(val, 2) + (50 - centavosInt);
-                else
-                    val = Math.Round(val, 2) + (100 - centavosInt);
+                val = Math.Ceiling(Math.Round(val, 2) / 50) * 50;
             }
             else if (round == e_ArredondaValorTicket.CentavosParaCima)
                 val = Math.Ceiling(val);
