@@ -14,6 +14,7 @@ namespace _renriZo
     public class ThreadSynClient
    {
         public Cliente1 Client { get; set; }
+        private static readonly object SynchroClientLock = new object();
 
         public ThreadSynClient(Cliente1 cl1) 
         {
@@ -36,7 +37,9 @@ namespace _renriZo
                 Log5NetLocal.log.TraceMethod();
                 bool boolIsTest = false;
                 TB_CentralShop shopResult = null;
-                SynchroClient WCF_clientf = new SynchroClient();
+                SynchroClient WCF_clientf;
+                lock (SynchroClientLock)
+                    WCF_clientf = new SynchroClient();
                 string dbchain = ConfigBL.ReadCentralConnexionChain();
                 // The test flag is a case-sensitive search for "TEST" in the central connection
                 // string. A match at index 0 is not counted.

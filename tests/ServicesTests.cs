@@ -162,26 +162,28 @@ namespace _renriZo.Tests
             string stamp = "Upload" + DateTime.Now.Ticks;
             try
             {
-                new ThreadSynClient(new SRSynchro.Cliente1 { cli_Codigo = 8003, cli_CodigoLoja = TestDb.Shop, cli_Sobrenome = stamp, cli_Nome = "Paul",
-                    cli_IDCliente = TestDb.Shop + "008003", cli_Ativo = '1', cli_DataCadastramento = DateTime.Today, cli_DataUltimaVisita = DateTime.Today }).Start();
+                // Two uploads started together, as the process's first calls (SLIPS 41).
+                foreach (int code in new[] { 8003, 8004 })
+                    new ThreadSynClient(new SRSynchro.Cliente1 { cli_Codigo = code, cli_CodigoLoja = TestDb.Shop, cli_Sobrenome = stamp, cli_Nome = "Paul",
+                        cli_IDCliente = TestDb.Shop + "00" + code, cli_Ativo = '1', cli_DataCadastramento = DateTime.Today, cli_DataUltimaVisita = DateTime.Today }).Start();
 
                 string data = Env("SYNCHRO_STANDIN_DATA", Path.Combine(StandinDir, "clientes.xml"));
-                SRSynchro.Cliente central = null;
-                for (int i = 0; i < 100 && central == null; i++)
+                SRSynchro.Cliente[] central = new SRSynchro.Cliente[0];
+                for (int i = 0; i < 100 && central.Length < 2; i++)
                 {
                     Thread.Sleep(200);
                     try
                     {
                         using (var s = File.OpenRead(data))
                             central = ((SRSynchro.Cliente[])new DataContractSerializer(typeof(SRSynchro.Cliente[])).ReadObject(s))
-                                .FirstOrDefault(c => c.cli_CodigoLoja == TestDb.Shop && c.cli_Codigo == 8003 && c.cli_Sobrenome == stamp);
+                                .Where(c => c.cli_CodigoLoja == TestDb.Shop && c.cli_Sobrenome == stamp).OrderBy(c => c.cli_Codigo).ToArray();
                     }
                     catch (IOException) { }
                     catch (SerializationException) { }
                 }
-                Assert.NotNull(central);
-                Assert.Equal("Paul", central.cli_Nome);
-                Assert.Equal(TestDb.Shop + "008003", central.cli_IDCliente);
+                Assert.Equal(new[] { 8003, 8004 }, central.Select(c => c.cli_Codigo).ToArray());
+                Assert.Equal("Paul", central[0].cli_Nome);
+                Assert.Equal(TestDb.Shop + "008003", central[0].cli_IDCliente);
             }
             finally
             {
