@@ -59,7 +59,7 @@ namespace _renriZo.Tests
 
         static void DeleteLocal(string idCliente, string card)
         {
-            MyBL.ExecSQL("delete from CartaoCliente where ccl_CodigoBarras = @card", new[] { new System.Data.SqlClient.SqlParameter("@card", card) });
+            MyBL.ExecSQL("delete from CartaoCliente where ccl_CodigoBarras = @card or ccl_IDCliente = @id", new[] { new System.Data.SqlClient.SqlParameter("@card", card), new System.Data.SqlClient.SqlParameter("@id", idCliente) });
             MyBL.ExecSQL("delete from Cliente where cli_IDCliente = @id", new[] { new System.Data.SqlClient.SqlParameter("@id", idCliente) });
         }
 
@@ -86,13 +86,19 @@ namespace _renriZo.Tests
                     Assert.Equal(25m, card.ccl_SaldoAtualCartao);
                 }
 
-                // Fetched again once central has newer data: the same local customer is updated.
+                // Fetched again by its "shop_id" code once central has newer data and a new card: the same
+                // local customer is updated and the new card is his (SLIPS 37, 38).
                 p.lastname = "Martin-Roux";
                 p.updatelocal_date = new DateTime(2024, 7, 1);
+                p.card.card_number = "8000000011";
                 PutInCentral(p);
-                Assert.Equal(EApiError.NoError, ClientBL.GetClientFromCentralByCardOrAppB2C("8000000001", false).errorCode);
+                Assert.Equal(EApiError.NoError, ClientBL.GetClientFromCentralByCardOrAppB2C(TestDb.Shop + "_8001", false).errorCode);
                 using (var dc = MyBL.GetNewDC(true))
-                    Assert.Equal("Martin-Roux", dc.Cliente.Single(x => x.cli_IDCliente == p.idprivilege).cli_Sobrenome);
+                {
+                    Cliente c = dc.Cliente.Single(x => x.cli_IDCliente == p.idprivilege);
+                    Assert.Equal("Martin-Roux", c.cli_Sobrenome);
+                    Assert.Equal(c.cli_Codigo, dc.CartaoCliente.Single(x => x.ccl_CodigoBarras == "8000000011").ccl_CodigoClienteLojaAtual);
+                }
             }
             finally { DeleteLocal(p.idprivilege, "8000000001"); }
         }
@@ -137,6 +143,8 @@ namespace _renriZo.Tests
                 AppB2CResponse r = ClientBL.GetClientFromCentralByIdCliente(ClientBL.GetClientByCodigo(8002));
                 Assert.Equal(EApiError.NoError, r.errorCode);
                 Assert.Equal("Durand", lastname());
+                // Central's card goes to the local customer (SLIPS 37).
+                Assert.Equal(8002, (int)MyBL.GetDBValue("select ccl_CodigoClienteLojaAtual from CartaoCliente where ccl_CodigoBarras = '8000000002'"));
             }
             finally { DeleteLocal(p.idprivilege, "8000000002"); }
         }
@@ -154,26 +162,28 @@ namespace _renriZo.Tests
             string stamp = "Upload" + DateTime.Now.Ticks;
             try
             {
-                new ThreadSynClient(new SRSynchro.Cliente1 { cli_Codigo = 8003, cli_CodigoLoja = TestDb.Shop, cli_Sobrenome = stamp, cli_Nome = "Paul",
-                    cli_IDCliente = TestDb.Shop + "008003", cli_Ativo = '1', cli_DataCadastramento = DateTime.Today, cli_DataUltimaVisita = DateTime.Today }).Start();
+                // Two uploads started together, as the process's first calls (SLIPS 41).
+                foreach (int code in new[] { 8003, 8004 })
+                    new ThreadSynClient(new SRSynchro.Cliente1 { cli_Codigo = code, cli_CodigoLoja = TestDb.Shop, cli_Sobrenome = stamp, cli_Nome = "Paul",
+                        cli_IDCliente = TestDb.Shop + "00" + code, cli_Ativo = '1', cli_DataCadastramento = DateTime.Today, cli_DataUltimaVisita = DateTime.Today }).Start();
 
                 string data = Env("SYNCHRO_STANDIN_DATA", Path.Combine(StandinDir, "clientes.xml"));
-                SRSynchro.Cliente central = null;
-                for (int i = 0; i < 100 && central == null; i++)
+                SRSynchro.Cliente[] central = new SRSynchro.Cliente[0];
+                for (int i = 0; i < 100 && central.Length < 2; i++)
                 {
                     Thread.Sleep(200);
                     try
                     {
                         using (var s = File.OpenRead(data))
                             central = ((SRSynchro.Cliente[])new DataContractSerializer(typeof(SRSynchro.Cliente[])).ReadObject(s))
-                                .FirstOrDefault(c => c.cli_CodigoLoja == TestDb.Shop && c.cli_Codigo == 8003 && c.cli_Sobrenome == stamp);
+                                .Where(c => c.cli_CodigoLoja == TestDb.Shop && c.cli_Sobrenome == stamp).OrderBy(c => c.cli_Codigo).ToArray();
                     }
                     catch (IOException) { }
                     catch (SerializationException) { }
                 }
-                Assert.NotNull(central);
-                Assert.Equal("Paul", central.cli_Nome);
-                Assert.Equal(TestDb.Shop + "008003", central.cli_IDCliente);
+                Assert.Equal(new[] { 8003, 8004 }, central.Select(c => c.cli_Codigo).ToArray());
+                Assert.Equal("Paul", central[0].cli_Nome);
+                Assert.Equal(TestDb.Shop + "008003", central[0].cli_IDCliente);
             }
             finally
             {
