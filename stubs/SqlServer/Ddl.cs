@@ -246,6 +246,7 @@ public static class Ddl
             if (notNull) sb.Append(" NOT NULL");
             if (dflt != null) sb.Append(" DEFAULT ").Append(ConstDefault(dflt));
             if (type.IsString) sb.Append(" COLLATE NOCASE");
+            if (type.Name.EndsWith("char") && type.Length > 0) sb.Append($" CHECK (length(rtrim({Q(col)})) <= {type.Length})"); // longer: error 8152
             cols.Add(sb.ToString());
         }
         if (pk != null && identity != null && !(pk.Count == 1 && pk[0].Equals(identity, StringComparison.OrdinalIgnoreCase))) cons.Insert(0, $"UNIQUE ({string.Join(", ", pk.Select(Q))})");
@@ -306,6 +307,7 @@ public static class Ddl
                 var sb = new System.Text.StringBuilder($"ALTER TABLE {sc}.{Q(name)} ADD COLUMN {Q(col)} {type}");
                 if (dflt != null) { sb.Append(" DEFAULT ").Append(ConstDefault(dflt)); if (notNull) sb.Append(" NOT NULL"); }
                 if (type.IsString) sb.Append(" COLLATE NOCASE");
+                if (type.Name.EndsWith("char") && type.Length > 0) sb.Append($" CHECK (length(rtrim({Q(col)})) <= {type.Length})");
                 try { s.Raw(sb.ToString()); }
                 catch (SqliteException ex) when (ex.Message.Contains("non-constant default"))
                 {

@@ -130,6 +130,7 @@ public static class Server
             if (m.StartsWith("no such table: ")) return new SqlError(208, $"Invalid object name '{m.Substring(15).Replace("main.", "")}'.");
             if (m.StartsWith("no such column: ")) return new SqlError(207, $"Invalid column name '{m.Substring(16)}'.");
             if (m.StartsWith("UNIQUE constraint failed")) return new SqlError(2627, $"Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key ({m.Substring(25)}).", 14);
+            if (m.StartsWith("CHECK constraint failed")) return new SqlError(8152, "String or binary data would be truncated.");
             if (m.StartsWith("NOT NULL constraint failed")) return new SqlError(515, $"Cannot insert the value NULL into column '{m.Substring(28)}'; column does not allow nulls. INSERT fails.");
             if (m.StartsWith("table") && m.Contains("already exists")) return new SqlError(2714, $"There is already an object named '{m.Split(' ')[1].Replace("\"", "")}' in the database.");
             if (m.Contains("database is locked")) return new SqlError(1222, "Lock request time out period exceeded.");
