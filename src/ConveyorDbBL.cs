@@ -96,8 +96,6 @@ order by tck_Serie, tck_Numero, sbl_serie, sbl_Numero, sbl_NumeroItem, sli_ItemN
         public System.Text.StringBuilder GetMapResetSB()
         {
             
-            // The builder is returned as it was created, because the loop below never appends to
-            // it.
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             ExportMapVM vm = new ExportMapVM();
             // The query runs again on every call, so each map reflects the rows as they stand at
@@ -105,6 +103,8 @@ order by tck_Serie, tck_Numero, sbl_serie, sbl_Numero, sbl_NumeroItem, sli_ItemN
             List<ArtResetBam> vmApp = ConveyorDbBL.GetArtForReset();
             foreach (ArtResetBam art in vmApp)
             {
+                vm.LoadArtFromArtResetBam(art);
+                sb.AppendLine(vm.ToString());
             }
             return sb;
         }

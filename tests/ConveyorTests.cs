@@ -316,10 +316,10 @@ namespace _renriZo.Tests
             Assert.Equal(2, art.EnProd);
             Assert.Equal("Chemise", art.Article);
             Assert.Equal(7006, art.Position);
-            var vm = new ExportMapVM();
-            vm.LoadArtFromArtResetBam(art);
-            string line = vm.ToString();
-            Assert.Equal($"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20) + "0201", line.Substring(0, 24));
+            // SLIPS 42: the reset map has a line for it.
+            string order = $"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20);
+            string line = Assert.Single(new ConveyorDbBL().GetMapResetSB().ToString().Split('\n'), f => f.StartsWith(order));
+            Assert.Equal(order + "0201", line.Substring(0, 24));
             // Hung at a slot of the conveyor: status L, magazine 01, its slot.
             Assert.Equal("Chemise".PadRight(30) + "060SL0107006", line.Substring(44, 42));
         }
