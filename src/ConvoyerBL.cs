@@ -1137,6 +1137,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                 if (pp != null)
                                 {
                                     res.Numero = pp.tck_Numero;
+                                    res.Serie = pp.tck_Serie;
                                     int intratarticle = 0;
                                     int.TryParse(LineFile.Substring(7, LineFile.Length - 7), out intratarticle);
                                     IdArtEntryPartial = intratarticle;
