@@ -1357,12 +1357,13 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
             }
         }
         /// <summary>
-        /// Builds fixed-width lines for one item of the ticket. The layout is: 000, 5-digit ticket,
+        /// Builds fixed-width lines for one item of the ticket (every item for item 0) and writes
+        /// them as the door's next batch file in PathDir\METAL. The layout is: 000, 5-digit ticket,
         /// 2-digit piece count, 2-digit item, 5-digit hanger id, 30-character name, 3-digit
         /// occupancy, S/N, status, 12 spaces. Pieces of measure type S or E, unprinted pieces and
         /// pieces that do not go to production are counted but not written.
         /// </summary>
-        public void Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(int CodeShop, int Serie, int Ticket, Int16 ItensPeca_EntregaParcial, string Status, string TelaOperacao, NTLog log, bool ForcouEntrega_EntregaSemProducao = false)
+        public void Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(int CodeShop, string PathDir, int Serie, int Ticket, Int16 ItensPeca_EntregaParcial, string Status, string TelaOperacao, NTLog log, bool ForcouEntrega_EntregaSemProducao = false)
         {
             try
             {
@@ -1371,7 +1372,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 int ContaLINHA900Negado = 0;
 
                 var GetTicketNumber = DataManager5netProduction.GetTicketTicketByNum(CodeShop, Serie, Ticket);
-                GetTicketNumber = GetTicketNumber.Where(l => l.tkp_NumeroItem == ItensPeca_EntregaParcial).ToList();
+                GetTicketNumber = GetTicketNumber.Where(l => ItensPeca_EntregaParcial == 0 || l.tkp_NumeroItem == ItensPeca_EntregaParcial).ToList();
 
                 //Monta A string a ser Criada
                 foreach (var l in GetTicketNumber)
@@ -1476,6 +1477,12 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 {
                     log.Debug("*** TICKET:" + Ticket);
                     log.Debug(strItensPeca.ToString());
+                    // Written as the next numbered batch file, which becomes AUTOMAT.AP once the
+                    // door has taken the one before.
+                    string pathroot = Path.Combine(PathDir, "METAL");
+                    int nr = Directory.GetFiles(pathroot, "AUTOMAT.IDE_*").Select(f => int.Parse(Path.GetFileName(f).Replace("AUTOMAT.IDE_", ""))).DefaultIfEmpty(0).Max() + 1;
+                    File.WriteAllText(Path.Combine(pathroot, "AUTOMAT.IDE_" + nr.ToString().PadLeft(3, '0')), strItensPeca.ToString());
+                    Battista_RenameSequentialFile("AUTOMAT", pathroot, "AP", log);
                 }
             }
             catch (Exception er)
@@ -1864,10 +1871,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                         if (res.State)//info de saida
                                         {
                                             res.TypOpe = "ENTREGA_SOLICITADA_PC";
-                                            Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(CodeShop, res.Serie, res.Numero, Item2_EntregarPartialDelivery, "U", "ENTREGA_SOLICITADA_PC", log);
-                                            // The item argument is fixed at 48 here, not the item
-                                            // found by the card check.
-                                            Battista_PartialDeliveryByItem(CodeShop, res.Serie, res.Numero, 48, oconf.CodigoOperadorInternoDeliveryDoor, log, oconf);
+                                            Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(CodeShop, Directory, res.Serie, res.Numero, Item2_EntregarPartialDelivery, "U", "ENTREGA_SOLICITADA_PC", log);
+                                            Battista_PartialDeliveryByItem(CodeShop, res.Serie, res.Numero, Item2_EntregarPartialDelivery, oconf.CodigoOperadorInternoDeliveryDoor, log, oconf);
                                             break;
                                         }
                                         else

@@ -95,14 +95,14 @@ namespace _renriZo.Tests
         static void WithConveyorSettings(Action body)
         {
             var c = ConfigBL.Configuracao;
-            var saved = (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone);
+            var saved = (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone, c.TicketPecaCodigoBarrasCom5DigitosIDUnico);
             c.TotalPosicoesFixas = Slots;
             c.NumeroCiclosMaximoTentativaExecucaoComandoCascon = 2000;
             c.CabideiroTempoMilisegundosEntreComandos = 50;
             c.DistanciaSensorEmbaladoraPosicoes = -8;
             c.DistanceSensorDeliveryZone = 0;
             try { body(); }
-            finally { (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone) = saved; }
+            finally { (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone, c.TicketPecaCodigoBarrasCom5DigitosIDUnico) = saved; }
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace _renriZo.Tests
             string dir = Path.Combine(Path.GetTempPath(), "battista-7031");
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
             Directory.CreateDirectory(Path.Combine(dir, "METAL"));
-            ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50);
+            ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50, 50);
             MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7031");
             File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=7031\r\n");
             DeliveryDoor res = null;
@@ -251,6 +251,13 @@ namespace _renriZo.Tests
             Assert.Contains("7031DELIVERY IN PROGRESS", screen);
             Assert.Contains("CARDIN", screen);
             Assert.False(File.Exists(Path.Combine(dir, "METAL", "CARDREAD.AM")));
+            // SLIPS 43: the ticket's unload lines reach the door; a piece read unloads and delivers it.
+            string line = "00007031020{0}7031{0}" + "Chemise".PadRight(30) + "050SU" + new string(' ', 12);
+            Assert.Equal(new[] { string.Format(line, 1), string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.AP")));
+            File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=70312\r\n");
+            WithConveyorSettings(() => { ConfigBL.Configuracao.TicketPecaCodigoBarrasCom5DigitosIDUnico = true; new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""); });
+            Assert.Equal(new[] { string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.IDE_001")));
+            Assert.Equal(new[] { 'D', 'E' }, ProdSeed.Articles(7031).Select(f => f.tkp_Status));
             Directory.Delete(dir, true);
         }
 
