@@ -834,8 +834,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         DateLimite = q.tck_DataEmissao;
                         if (q.tps_DataDisponibilizacao != null)
                             DataEmissao = q.tps_DataDisponibilizacao.Value;
-                        // Minuto is reset each time the item or sequence changes. Only the last
-                        // group's Item, Sequencia and Minuto reach UpdateProdcutionTime below.
+                        // Minuto is reset each time the item or sequence changes.
                         if (Item != q.tps_NumeroItem || Sequencia != q.tps_Sequencia)
                         {
                             Item = q.tps_NumeroItem;
@@ -897,9 +896,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
 
                                 }
                             }
+                            DataManager5netProduction.UpdateProdcutionTime(CodeShop, NumeroSerie, NumeroTicket, Item, Sequencia, Minuto, Operador);
                         }
                     }
-                    DataManager5netProduction.UpdateProdcutionTime(CodeShop, NumeroSerie, NumeroTicket, Item, Sequencia, Minuto, Operador);
                 }
             }
             catch (Exception ex)
@@ -989,9 +988,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                     DataEmissao = DataEmissao.AddDays(1);
                                 }
                             }
+                            DataManager5netProduction.UpdateProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket, Item, Sequencia, Minuto, Operador);
                         }
                     }
-                    DataManager5netProduction.UpdateProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket, Item, Sequencia, Minuto, Operador);
                 }
             }
             catch (Exception ex)

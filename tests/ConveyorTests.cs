@@ -370,7 +370,8 @@ namespace _renriZo.Tests
             Assert.All(a, f => Assert.Equal('D', f.tkp_Status));
             Assert.All(a, f => Assert.Equal("7004", f.tkp_Posicao));
             int expected = (int)(DateTime.Now - issued).TotalMinutes;
-            Assert.InRange(ProdSeed.Services(7021).Last().tps_TempoProducaoDisponibilizacaoMinutos.Value, expected - 2, expected);
+            // SLIPS 44: every article's service, not only the last.
+            Assert.All(ProdSeed.Services(7021), f => Assert.InRange(f.tps_TempoProducaoDisponibilizacaoMinutos.Value, expected - 2, expected));
         }
     }
 }
