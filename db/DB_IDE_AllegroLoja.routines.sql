@@ -380,13 +380,16 @@ BEGIN
         SET @Voltas = @Voltas + 1
     END
 
-    -- Free slots in a row, counted from the last slot down so each one adds to the next.
+    -- Free slots in a row, counted from the last slot down so each one adds to the next; the
+    -- last slot's run goes on round the ring into the run from slot 1.
     SET @Livres = 0
+    WHILE @Livres < @MaxPos AND EXISTS (SELECT 1 FROM PosicaoFixa WHERE pfx_Posicao = @Livres + 1 AND pfx_NumeroTicket IS NULL)
+        SET @Livres = @Livres + 1
     SET @Pos = @MaxPos
     WHILE @Pos >= 1
     BEGIN
         IF EXISTS (SELECT 1 FROM PosicaoFixa WHERE pfx_Posicao = @Pos AND pfx_NumeroTicket IS NULL)
-            SET @Livres = @Livres + 1
+            SET @Livres = CASE WHEN @Livres < @MaxPos THEN @Livres + 1 ELSE @MaxPos END
         ELSE
             SET @Livres = 0
         UPDATE PosicaoFixa SET pfx_Livres = @Livres WHERE pfx_Posicao = @Pos

@@ -338,11 +338,12 @@ namespace _renriZo.Tests
             FreeSlots();
             WithOnlyOurSlots(() => WithConveyorSettings(() =>
             {
-                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7020, Slot1, 3);
+                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7020, 7004, 3);
                 var rows = SlotRows();
-                Assert.Equal(new int?[] { 7020, 7020, 7020, null }, rows.Take(4).Select(f => f.pfx_NumeroTicket).ToArray());
-                Assert.Equal(7, rows[3].pfx_Livres);
-                Assert.Equal(7004, ConvoyerBL.GetBestPositionOnConveyor(1, 4));
+                Assert.Equal(new int?[] { null, 7020, 7020, 7020, null }, rows.Skip(2).Take(5).Select(f => f.pfx_NumeroTicket).ToArray());
+                // The free run from 7007 goes on round the ring's end: 7007-7010 and 7001-7003.
+                Assert.Equal(7, rows[6].pfx_Livres);
+                Assert.Equal(7007, ConvoyerBL.GetBestPositionOnConveyor(1, 4));
                 Assert.Equal(-1, ConvoyerBL.GetBestPositionOnConveyor(1, 8));
 
                 ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);

@@ -76,13 +76,14 @@ namespace _taltaTiaDataLayer
         }
 
         // pfx_Livres: free slots in a row from each slot on (0 on a held one), counted from the
-        // last slot down, which ConvoyerBL.GetBestPositionOnConveyor reads.
+        // last slot down and on round the ring into the first slots' run, which
+        // ConvoyerBL.GetBestPositionOnConveyor reads.
         private static void RecontaLivres(List<PosicaoFixa> slots)
         {
-            int livres = 0;
+            int livres = slots.TakeWhile(f => f.pfx_NumeroTicket == null).Count();
             for (int i = slots.Count - 1; i >= 0; i--)
             {
-                livres = slots[i].pfx_NumeroTicket == null ? livres + 1 : 0;
+                livres = slots[i].pfx_NumeroTicket == null ? Math.Min(livres + 1, slots.Count) : 0;
                 if (slots[i].pfx_Livres != livres) slots[i].pfx_Livres = livres;
             }
         }
