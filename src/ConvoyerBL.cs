@@ -288,6 +288,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
 ";
                 dc.ExecuteCommand(SQL, CodeShop, Serie, Ticket);
             }
+            // Recounts the free runs (pfx_Livres) of the whole ring.
+            DataManager5netProduction.PosicaoFixa_LiberaTicket(CodeShop, Serie, Ticket);
         }
         public static void BlankSubLotOnpPosicaoFixa(int CodeShop, int SerieSublot, int NumSubLot)
         {

@@ -348,6 +348,8 @@ namespace _renriZo.Tests
 
                 ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);
                 Assert.DoesNotContain(SlotRows(), f => f.pfx_NumeroTicket != null);
+                // SLIPS 45: the free runs are recounted, the whole ring is free.
+                Assert.Equal(7001, ConvoyerBL.GetBestPositionOnConveyor(1, Slots));
 
                 // Past the last slot the reservation goes on from the first.
                 ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7022, 7009, 3);
