@@ -282,14 +282,15 @@ namespace _renriZo.Tests
         {
             DateTime day = new DateTime(2031, 7, 10, 9, 0, 0);
             ProdSeed.Ticket(7009, day, 50, 50, 50);
-            ProdSeed.TicketWith(ProdSeed.OutsideService, 7010, day, 50);
+            ProdSeed.TicketWith(ProdSeed.OutsideService, 7010, day, 50, 50);
             int before = InventarBL.GetNrPiecesRemaining();
             ProdSeed.WithOpeningHours(() =>
             {
                 ProductionBL.ProduceTicketArticle(day.AddHours(1), 17, 7009, 1);
-                ProductionBL.ProduceTicketArticle(day.AddHours(1), 17, 7010, 1);
+                ProductionBL.ProduceTicketArticle(day.AddHours(1), 17, 7010);
             });
-            Assert.Equal(before - 2, InventarBL.GetNrPiecesRemaining());
+            Assert.Equal(before - 3, InventarBL.GetNrPiecesRemaining());
+            // SLIPS 46: the piece made on site, not the two sent out.
             Assert.Equal(1, InventarBL.GetNrPiecesProducedOnSite(day));
 
             var rows = MyBL.GetDataTableBySQL(InventarBL.CreateQueryForInventarPiecesInProd(day, TestDb.Shop, true, new[] { "A" })).Select("Tck = 7009");
