@@ -175,7 +175,7 @@ namespace _renriZo
                     int minute = -1;
                     int nbPos = BestPosition;
 
-                    foreach (SubLotItem sli in subLot.SubLotItem)
+                    foreach (SubLotItem sli in subLot.SubLotItem.OrderBy(f => f.sli_ItemNr))
                     {
                         // By default only articles still in production (status 'A') are marked
                         // produced; other articles of the sub-lot keep their data.
@@ -197,12 +197,12 @@ namespace _renriZo
                                 places += tp.tkp_PctOcupacaoCabideiro.Value;
 
                                 // Occupancy is accumulated in percent of one position. Once it
-                                // passes 100, the counter restarts at 0 and later articles move to
-                                // the next position. Example: 60 + 50 = 110 moves the second
-                                // article to BestPosition + 1.
+                                // passes 100, the article moves to the next position and the
+                                // counter restarts at its share. Example: 60 + 50 = 110 moves the
+                                // second article to BestPosition + 1, which then holds 50.
                                 if (places > 100)
                                 {
-                                    places = 0;
+                                    places = tp.tkp_PctOcupacaoCabideiro.Value;
                                     nbPos++;
                                 }
 
@@ -223,14 +223,13 @@ namespace _renriZo
                         }
                     }
 
-                    // The minimum is taken over position strings, so it is an ordinal text
-                    // minimum: "10" sorts before "9". Blank and "0" positions are excluded, and
+                    // The lowest position, as a number. Blank and "0" positions are excluded, and
                     // with none left the sub-lot position becomes 0.
-                    subLot.sbl_Position = int.Parse(subLot.SubLotItem.Where(f => f.TicketPeca.tkp_Posicao != null && f.TicketPeca.tkp_Posicao != "0" && f.TicketPeca.tkp_Posicao.Trim() != "").Min(f => f.TicketPeca.tkp_Posicao) ?? "0");
+                    subLot.sbl_Position = subLot.SubLotItem.Where(f => f.TicketPeca.tkp_Posicao != null && f.TicketPeca.tkp_Posicao != "0" && f.TicketPeca.tkp_Posicao.Trim() != "").Min(f => (int?)int.Parse(f.TicketPeca.tkp_Posicao)) ?? 0;
 
-                    // The ticket position is the text minimum over all of the ticket's articles,
-                    // not only those of this sub-lot.
-                    subLot.Ticket.tck_Posicao = subLot.Ticket.TicketPeca.Where(f => f.tkp_Posicao != null && f.tkp_Posicao != "0" && f.tkp_Posicao.Trim() != "").Min(f => f.tkp_Posicao) ?? "0"; 
+                    // The ticket position is the lowest over all of the ticket's articles, not
+                    // only those of this sub-lot.
+                    subLot.Ticket.tck_Posicao = (subLot.Ticket.TicketPeca.Where(f => f.tkp_Posicao != null && f.tkp_Posicao != "0" && f.tkp_Posicao.Trim() != "").Min(f => (int?)int.Parse(f.tkp_Posicao)) ?? 0).ToString(); 
 
                     DCReport.SubmitChanges();
                 }
@@ -257,7 +256,7 @@ namespace _renriZo
                     if (subLot != null)
                     {
                         subLot.sbl_DateProduction = EndProductionTime;
-                        subLot.sbl_Position = int.Parse(subLot.SubLotItem.Where(f => f.TicketPeca.tkp_Posicao != null && f.TicketPeca.tkp_Posicao != "0" && f.TicketPeca.tkp_Posicao.Trim() != "").Min(f => f.TicketPeca.tkp_Posicao) ?? "0");
+                        subLot.sbl_Position = subLot.SubLotItem.Where(f => f.TicketPeca.tkp_Posicao != null && f.TicketPeca.tkp_Posicao != "0" && f.TicketPeca.tkp_Posicao.Trim() != "").Min(f => (int?)int.Parse(f.TicketPeca.tkp_Posicao)) ?? 0;
                         DCReport.SubmitChanges();
                     }
                 }
@@ -347,7 +346,7 @@ namespace _renriZo
 
                         if (occupacion > 100)
                         {
-                            occupacion = 0;
+                            occupacion = sli.TicketPeca.tkp_PctOcupacaoCabideiro.Value;
                             nbPos ++;
                         }
                     }

@@ -213,22 +213,24 @@ namespace _renriZo.Tests
         public void ProducingASubLotHangsArticlesOnTheNextSlotPastAFullOne()
         {
             DateTime monday = new DateTime(2031, 7, 7, 10, 0, 0);
-            ProdSeed.Ticket(7004, monday, 60, 60);
-            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7004, 1, 1, 2) });
+            ProdSeed.Ticket(7004, monday, 60, 60, 60);
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7004, 1, 1, 2, 3) });
             var sbl = ProdSeed.SubLots(7004)[0];
             SubLot produced = null;
-            ProdSeed.WithOpeningHours(() => produced = ProductionBL.ProduceSubLot(monday.AddHours(2), sbl.sbl_Serie, sbl.sbl_Numero, ProdSeed.Operator, true, 7005, 2));
+            ProdSeed.WithOpeningHours(() => produced = ProductionBL.ProduceSubLot(monday.AddHours(2), sbl.sbl_Serie, sbl.sbl_Numero, ProdSeed.Operator, true, 9, 3));
 
             var a = ProdSeed.Articles(7004);
-            // 60 fits slot 7005; 60 + 60 passes 100, so the other article moves to 7006.
-            Assert.Equal(new[] { "7005", "7006" }, a.Select(f => f.tkp_Posicao).OrderBy(f => f).ToArray());
+            // 60 fits slot 9; each further 60 passes 100, so it moves on to the next slot (SLIPS 48).
+            Assert.Equal(new[] { "9", "10", "11" }, a.Select(f => f.tkp_Posicao).ToArray());
             Assert.All(a, f => Assert.Equal(120, f.tkp_TempoProducaoDisponibilizacaoMinutos));
             Assert.All(a, f => Assert.Equal('D', f.tkp_Status));
-            Assert.Equal(7005, ProdSeed.SubLots(7004)[0].sbl_Position);
+            // SLIPS 47: the lowest slot as a number, 9 and not "10".
+            Assert.Equal(9, ProdSeed.SubLots(7004)[0].sbl_Position);
             Assert.Equal(monday.AddHours(2), ProdSeed.SubLots(7004)[0].sbl_DateProduction);
-            Assert.Equal(7005, produced.sbl_Position);
+            Assert.Equal(9, produced.sbl_Position);
+            Assert.Equal(9, ProductionBL.ProduceSubLot(monday.AddHours(2), produced).sbl_Position);
             using (var dc = MyBL.GetNewDC(true))
-                Assert.Equal("7005", dc.Ticket.Single(t => t.tck_Serie == 17 && t.tck_Numero == 7004).tck_Posicao);
+                Assert.Equal("9", dc.Ticket.Single(t => t.tck_Serie == 17 && t.tck_Numero == 7004).tck_Posicao);
         }
 
         [Fact]
@@ -250,12 +252,14 @@ namespace _renriZo.Tests
         [Fact]
         public void SubLotsOfATicketTakeConsecutiveSlotsInItemOrder()
         {
-            ProdSeed.Ticket(7006, DateTime.Now, 60, 50, 30);
-            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7006, 2, 3), ProdSeed.SubLot(7006, 1, 1, 2) });
+            ProdSeed.Ticket(7006, DateTime.Now, 60, 50, 60, 30);
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7006, 2, 3), ProdSeed.SubLot(7006, 1, 1, 2), ProdSeed.SubLot(7006, 3, 4) });
             ProductionBL.UpdateSubLotsPosition(17, 7006, 7010);
             var byItem = ProdSeed.SubLots(7006).OrderBy(f => f.sbl_NumeroItem).ToList();
             Assert.Equal(7010, byItem[0].sbl_Position);
             Assert.Equal(7011, byItem[1].sbl_Position);
+            // SLIPS 48: the 50 that passed 100 starts slot 7011, so the next 60 passes it too.
+            Assert.Equal(7012, byItem[2].sbl_Position);
         }
 
         // Job 42
