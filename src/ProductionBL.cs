@@ -292,10 +292,10 @@ namespace _renriZo
 
             while (datecs.Date <= EndDate.Date)
             {
-                // On every day before the end date, time counts up to that day's closing time; on
-                // the end date it counts up to EndDate itself.
+                // On every open day before the end date, time counts up to that day's closing
+                // time; on the end date it counts up to EndDate itself. Closed days count nothing.
                 DateTime dateToUse = j.FinDeJour.Date < EndDate.Date ? j.FinDeJour : EndDate;
-                ret += (int)(dateToUse - datecs).TotalMinutes;
+                if (j.JourOuvert) ret += (int)(dateToUse - datecs).TotalMinutes;
 
 
                 datecs = datecs.AddDays(1);
