@@ -169,9 +169,12 @@ namespace _renriZo.Tests
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.SynchronizeConveyor());
                     // Slot 5 is 8 slots past the loading sensor (distance -8): 13 wraps to 3.
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Load(5));
+                    // SLIPS 50: status and position reads are answered.
+                    Assert.Equal(Conveyor.EConveyorStatus.Available, z.GetStatus());
+                    Assert.Equal(3, z.GetPosition());
                     Assert.Equal(Conveyor.EConveyorResult.BadReturn, z.GoPosition(11));
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Unload(9));
-                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Posx0011", "/Posx0009" }, dev.Received);
+                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Lpos", "/Lpos", "/Posx0011", "/Posx0009" }, dev.Received);
                 });
         }
 

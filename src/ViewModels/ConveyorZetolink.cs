@@ -20,7 +20,7 @@ namespace _renriZo.ViewModels
 			{
 				OpenConveyor();
 				//Clean serial buffer
-				string sAux = SP.ReadExisting();
+				SP.DiscardInBuffer();
 				// The trailing CRLF is part of the Zetolink command framing.
 				Write("/Lpos" + "\r\n");
 				// The base default ConsiderEOL=true applies here; CRLF is stripped from the reply
@@ -53,7 +53,7 @@ namespace _renriZo.ViewModels
             {
                 OpenConveyor();
                 //Clean serial buffer
-                string sAux = SP.ReadExisting();
+                SP.DiscardInBuffer();
                 Write("/Lpos" + "\r\n");
                 string resp = ReadCommandsAnswer();
                 // Only the NACK reply means NotAvailable; an empty or unrelated reply still counts
