@@ -288,6 +288,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
 ";
                 dc.ExecuteCommand(SQL, CodeShop, Serie, Ticket);
             }
+            // Recounts the free runs (pfx_Livres) of the whole ring.
+            DataManager5netProduction.PosicaoFixa_LiberaTicket(CodeShop, Serie, Ticket);
         }
         public static void BlankSubLotOnpPosicaoFixa(int CodeShop, int SerieSublot, int NumSubLot)
         {
@@ -834,8 +836,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         DateLimite = q.tck_DataEmissao;
                         if (q.tps_DataDisponibilizacao != null)
                             DataEmissao = q.tps_DataDisponibilizacao.Value;
-                        // Minuto is reset each time the item or sequence changes. Only the last
-                        // group's Item, Sequencia and Minuto reach UpdateProdcutionTime below.
+                        // Minuto is reset each time the item or sequence changes.
                         if (Item != q.tps_NumeroItem || Sequencia != q.tps_Sequencia)
                         {
                             Item = q.tps_NumeroItem;
@@ -897,9 +898,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
 
                                 }
                             }
+                            DataManager5netProduction.UpdateProdcutionTime(CodeShop, NumeroSerie, NumeroTicket, Item, Sequencia, Minuto, Operador);
                         }
                     }
-                    DataManager5netProduction.UpdateProdcutionTime(CodeShop, NumeroSerie, NumeroTicket, Item, Sequencia, Minuto, Operador);
                 }
             }
             catch (Exception ex)
@@ -989,9 +990,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                     DataEmissao = DataEmissao.AddDays(1);
                                 }
                             }
+                            DataManager5netProduction.UpdateProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket, Item, Sequencia, Minuto, Operador);
                         }
                     }
-                    DataManager5netProduction.UpdateProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket, Item, Sequencia, Minuto, Operador);
                 }
             }
             catch (Exception ex)
@@ -1137,6 +1138,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                 if (pp != null)
                                 {
                                     res.Numero = pp.tck_Numero;
+                                    res.Serie = pp.tck_Serie;
                                     int intratarticle = 0;
                                     int.TryParse(LineFile.Substring(7, LineFile.Length - 7), out intratarticle);
                                     IdArtEntryPartial = intratarticle;
@@ -1356,12 +1358,13 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
             }
         }
         /// <summary>
-        /// Builds fixed-width lines for one item of the ticket. The layout is: 000, 5-digit ticket,
+        /// Builds fixed-width lines for one item of the ticket (every item for item 0) and writes
+        /// them as the door's next batch file in PathDir\METAL. The layout is: 000, 5-digit ticket,
         /// 2-digit piece count, 2-digit item, 5-digit hanger id, 30-character name, 3-digit
         /// occupancy, S/N, status, 12 spaces. Pieces of measure type S or E, unprinted pieces and
         /// pieces that do not go to production are counted but not written.
         /// </summary>
-        public void Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(int CodeShop, int Serie, int Ticket, Int16 ItensPeca_EntregaParcial, string Status, string TelaOperacao, NTLog log, bool ForcouEntrega_EntregaSemProducao = false)
+        public void Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(int CodeShop, string PathDir, int Serie, int Ticket, Int16 ItensPeca_EntregaParcial, string Status, string TelaOperacao, NTLog log, bool ForcouEntrega_EntregaSemProducao = false)
         {
             try
             {
@@ -1370,7 +1373,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 int ContaLINHA900Negado = 0;
 
                 var GetTicketNumber = DataManager5netProduction.GetTicketTicketByNum(CodeShop, Serie, Ticket);
-                GetTicketNumber = GetTicketNumber.Where(l => l.tkp_NumeroItem == ItensPeca_EntregaParcial).ToList();
+                GetTicketNumber = GetTicketNumber.Where(l => ItensPeca_EntregaParcial == 0 || l.tkp_NumeroItem == ItensPeca_EntregaParcial).ToList();
 
                 //Monta A string a ser Criada
                 foreach (var l in GetTicketNumber)
@@ -1475,6 +1478,12 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 {
                     log.Debug("*** TICKET:" + Ticket);
                     log.Debug(strItensPeca.ToString());
+                    // Written as the next numbered batch file, which becomes AUTOMAT.AP once the
+                    // door has taken the one before.
+                    string pathroot = Path.Combine(PathDir, "METAL");
+                    int nr = Directory.GetFiles(pathroot, "AUTOMAT.IDE_*").Select(f => int.Parse(Path.GetFileName(f).Replace("AUTOMAT.IDE_", ""))).DefaultIfEmpty(0).Max() + 1;
+                    File.WriteAllText(Path.Combine(pathroot, "AUTOMAT.IDE_" + nr.ToString().PadLeft(3, '0')), strItensPeca.ToString());
+                    Battista_RenameSequentialFile("AUTOMAT", pathroot, "AP", log);
                 }
             }
             catch (Exception er)
@@ -1863,10 +1872,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                         if (res.State)//info de saida
                                         {
                                             res.TypOpe = "ENTREGA_SOLICITADA_PC";
-                                            Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(CodeShop, res.Serie, res.Numero, Item2_EntregarPartialDelivery, "U", "ENTREGA_SOLICITADA_PC", log);
-                                            // The item argument is fixed at 48 here, not the item
-                                            // found by the card check.
-                                            Battista_PartialDeliveryByItem(CodeShop, res.Serie, res.Numero, 48, oconf.CodigoOperadorInternoDeliveryDoor, log, oconf);
+                                            Battista_CreateBatchFile_Emission_Canceled_RequestDeliveryDownloadConvoyer(CodeShop, Directory, res.Serie, res.Numero, Item2_EntregarPartialDelivery, "U", "ENTREGA_SOLICITADA_PC", log);
+                                            Battista_PartialDeliveryByItem(CodeShop, res.Serie, res.Numero, Item2_EntregarPartialDelivery, oconf.CodigoOperadorInternoDeliveryDoor, log, oconf);
                                             break;
                                         }
                                         else

@@ -95,14 +95,14 @@ namespace _renriZo.Tests
         static void WithConveyorSettings(Action body)
         {
             var c = ConfigBL.Configuracao;
-            var saved = (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone);
+            var saved = (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone, c.TicketPecaCodigoBarrasCom5DigitosIDUnico);
             c.TotalPosicoesFixas = Slots;
             c.NumeroCiclosMaximoTentativaExecucaoComandoCascon = 2000;
             c.CabideiroTempoMilisegundosEntreComandos = 50;
             c.DistanciaSensorEmbaladoraPosicoes = -8;
             c.DistanceSensorDeliveryZone = 0;
             try { body(); }
-            finally { (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone) = saved; }
+            finally { (c.TotalPosicoesFixas, c.NumeroCiclosMaximoTentativaExecucaoComandoCascon, c.CabideiroTempoMilisegundosEntreComandos, c.DistanciaSensorEmbaladoraPosicoes, c.DistanceSensorDeliveryZone, c.TicketPecaCodigoBarrasCom5DigitosIDUnico) = saved; }
         }
 
         /// <summary>
@@ -169,9 +169,12 @@ namespace _renriZo.Tests
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.SynchronizeConveyor());
                     // Slot 5 is 8 slots past the loading sensor (distance -8): 13 wraps to 3.
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Load(5));
+                    // SLIPS 50: status and position reads are answered.
+                    Assert.Equal(Conveyor.EConveyorStatus.Available, z.GetStatus());
+                    Assert.Equal(3, z.GetPosition());
                     Assert.Equal(Conveyor.EConveyorResult.BadReturn, z.GoPosition(11));
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Unload(9));
-                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Posx0011", "/Posx0009" }, dev.Received);
+                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Lpos", "/Lpos", "/Posx0011", "/Posx0009" }, dev.Received);
                 });
         }
 
@@ -239,7 +242,7 @@ namespace _renriZo.Tests
             string dir = Path.Combine(Path.GetTempPath(), "battista-7031");
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
             Directory.CreateDirectory(Path.Combine(dir, "METAL"));
-            ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50);
+            ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50, 50);
             MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7031");
             File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=7031\r\n");
             DeliveryDoor res = null;
@@ -251,6 +254,13 @@ namespace _renriZo.Tests
             Assert.Contains("7031DELIVERY IN PROGRESS", screen);
             Assert.Contains("CARDIN", screen);
             Assert.False(File.Exists(Path.Combine(dir, "METAL", "CARDREAD.AM")));
+            // SLIPS 43: the ticket's unload lines reach the door; a piece read unloads and delivers it.
+            string line = "00007031020{0}7031{0}" + "Chemise".PadRight(30) + "050SU" + new string(' ', 12);
+            Assert.Equal(new[] { string.Format(line, 1), string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.AP")));
+            File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=70312\r\n");
+            WithConveyorSettings(() => { ConfigBL.Configuracao.TicketPecaCodigoBarrasCom5DigitosIDUnico = true; new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""); });
+            Assert.Equal(new[] { string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.IDE_001")));
+            Assert.Equal(new[] { 'D', 'E' }, ProdSeed.Articles(7031).Select(f => f.tkp_Status));
             Directory.Delete(dir, true);
         }
 
@@ -316,10 +326,10 @@ namespace _renriZo.Tests
             Assert.Equal(2, art.EnProd);
             Assert.Equal("Chemise", art.Article);
             Assert.Equal(7006, art.Position);
-            var vm = new ExportMapVM();
-            vm.LoadArtFromArtResetBam(art);
-            string line = vm.ToString();
-            Assert.Equal($"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20) + "0201", line.Substring(0, 24));
+            // SLIPS 42: the reset map has a line for it.
+            string order = $"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20);
+            string line = Assert.Single(new ConveyorDbBL().GetMapResetSB().ToString().Split('\n'), f => f.StartsWith(order));
+            Assert.Equal(order + "0201", line.Substring(0, 24));
             // Hung at a slot of the conveyor: status L, magazine 01, its slot.
             Assert.Equal("Chemise".PadRight(30) + "060SL0107006", line.Substring(44, 42));
         }
@@ -331,15 +341,18 @@ namespace _renriZo.Tests
             FreeSlots();
             WithOnlyOurSlots(() => WithConveyorSettings(() =>
             {
-                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7020, Slot1, 3);
+                ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7020, 7004, 3);
                 var rows = SlotRows();
-                Assert.Equal(new int?[] { 7020, 7020, 7020, null }, rows.Take(4).Select(f => f.pfx_NumeroTicket).ToArray());
-                Assert.Equal(7, rows[3].pfx_Livres);
-                Assert.Equal(7004, ConvoyerBL.GetBestPositionOnConveyor(1, 4));
+                Assert.Equal(new int?[] { null, 7020, 7020, 7020, null }, rows.Skip(2).Take(5).Select(f => f.pfx_NumeroTicket).ToArray());
+                // The free run from 7007 goes on round the ring's end: 7007-7010 and 7001-7003.
+                Assert.Equal(7, rows[6].pfx_Livres);
+                Assert.Equal(7007, ConvoyerBL.GetBestPositionOnConveyor(1, 4));
                 Assert.Equal(-1, ConvoyerBL.GetBestPositionOnConveyor(1, 8));
 
                 ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);
                 Assert.DoesNotContain(SlotRows(), f => f.pfx_NumeroTicket != null);
+                // SLIPS 45: the free runs are recounted, the whole ring is free.
+                Assert.Equal(7001, ConvoyerBL.GetBestPositionOnConveyor(1, Slots));
 
                 // Past the last slot the reservation goes on from the first.
                 ConvoyerBL.ReservePosicaoFixa(TestDb.Shop, 17, 7022, 7009, 3);
@@ -363,7 +376,8 @@ namespace _renriZo.Tests
             Assert.All(a, f => Assert.Equal('D', f.tkp_Status));
             Assert.All(a, f => Assert.Equal("7004", f.tkp_Posicao));
             int expected = (int)(DateTime.Now - issued).TotalMinutes;
-            Assert.InRange(ProdSeed.Services(7021).Last().tps_TempoProducaoDisponibilizacaoMinutos.Value, expected - 2, expected);
+            // SLIPS 44: every article's service, not only the last.
+            Assert.All(ProdSeed.Services(7021), f => Assert.InRange(f.tps_TempoProducaoDisponibilizacaoMinutos.Value, expected - 2, expected));
         }
     }
 }
