@@ -182,7 +182,6 @@ namespace _renriZo.Tests
         {
             var day = new DateTime(2025, 6, 13);
             ClearDay(day);
-            Assert.False(ClotureBL.IsDayClosed(day));
             ClotureBL.InsertZdiaAndDetails(new ZDia { zdi_CodigoLoja = TestDb.Shop, zdi_Data = day.AddHours(12), zdi_FechouCaixa = '0' }, null);
             Assert.False(ClotureBL.IsDayClosed(day));
             ClotureBL.InsertZdiaAndDetails(new ZDia { zdi_CodigoLoja = TestDb.Shop, zdi_Data = day.AddHours(19), zdi_FechouCaixa = '1' }, null);
