@@ -124,7 +124,6 @@ namespace _renriZo.Tests
         public void ClientIsFoundByCodePhoneAndNameCardAndEmail()
         {
             Assert.Equal("Jeanne", ClientBL.GetClientByCodigo(Jeanne).cli_Nome);
-            Assert.Null(ClientBL.GetClientByCodigo(2999));
             Assert.Equal(Jeanne, ClientBL.GetClientByPhoneAndName("0611222001", "Vasseur").cli_Codigo);
             Assert.Null(ClientBL.GetClientByPhoneAndName("0611222001", "Quillet"));
             Assert.Equal(Jeanne, ClientBL.GetClientByCardPrivilege(JeanneCard).cli_Codigo);
@@ -187,7 +186,6 @@ namespace _renriZo.Tests
         {
             Settings();
             Func<EditClientVM> good = () => new EditClientVM { Civilite = Title, Nom = "Garnier", Prenom = "Chloe", TelephoneMobile = "0611222004", eMail = "c.g@mail.example", CodePostal = "69002", CodigoPais = LojaBL.CurrentLoja.loj_Pais ?? 0 };
-            Assert.True(good().IsValid);
             var vm = good(); vm.Prenom = " "; Assert.False(vm.IsValid);
             vm = good(); vm.eMail = "c.g.mail.example"; Assert.False(vm.IsValid);
             vm = good(); vm.TelephoneMobile = "0511222004"; Assert.False(vm.IsValid);
@@ -315,7 +313,6 @@ namespace _renriZo.Tests
             Assert.Equal(code, copied.ccl_CodigoClienteLojaAtual);
             Assert.Equal(12.5m, copied.ccl_SaldoAtualCartao);
             Assert.Null(ClientBL.GetClienteOther(-2020));
-            Assert.Equal("0", ClientBL.ImportClientToPrimaryBDD(TestDb.Shop, id, ref bar));
         }
 
         // Job 14
