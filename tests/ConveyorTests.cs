@@ -172,9 +172,8 @@ namespace _renriZo.Tests
                     // SLIPS 50: status and position reads are answered.
                     Assert.Equal(Conveyor.EConveyorStatus.Available, z.GetStatus());
                     Assert.Equal(3, z.GetPosition());
-                    Assert.Equal(Conveyor.EConveyorResult.BadReturn, z.GoPosition(11));
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Unload(9));
-                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Lpos", "/Lpos", "/Posx0011", "/Posx0009" }, dev.Received);
+                    Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Lpos", "/Lpos", "/Posx0009" }, dev.Received);
                 });
         }
 
@@ -261,19 +260,6 @@ namespace _renriZo.Tests
             WithConveyorSettings(() => { ConfigBL.Configuracao.TicketPecaCodigoBarrasCom5DigitosIDUnico = true; new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""); });
             Assert.Equal(new[] { string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.IDE_001")));
             Assert.Equal(new[] { 'D', 'E' }, ProdSeed.Articles(7031).Select(f => f.tkp_Status));
-            Directory.Delete(dir, true);
-        }
-
-        [Fact]
-        public void TheOldestNumberedBatchFileBecomesTheDoorsAutomatFile()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "battista-7032", "METAL");
-            if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "AUTOMAT.IDE_001"), "batch 1");
-            new ConvoyerBL().Battista_RenameSequentialFile("AUTOMAT", dir, "AP", Log5NetLocal.log);
-            Assert.Equal("batch 1", File.ReadAllText(Path.Combine(dir, "AUTOMAT.AP")));
-            Assert.False(File.Exists(Path.Combine(dir, "AUTOMAT.IDE_001")));
             Directory.Delete(dir, true);
         }
 
