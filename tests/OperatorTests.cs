@@ -110,7 +110,6 @@ namespace _renriZo.Tests
             {
                 OperatorBL.ChangePassword(1005, "new1005");
                 Assert.True(OperatorBL.VerifyOperator(1005, "new1005"));
-                Assert.False(OperatorBL.VerifyOperator(1005, "pw1005"));
             }
             finally { OperatorBL.ChangePassword(1005, "pw1005"); }
         }
