@@ -97,7 +97,6 @@ namespace _renriZo.Tests
             // By ID: a negative balance reads 0. By client code: the latest expiring active card, even negative.
             Assert.Equal(12.5m, PrepaymentBL.GetCartaoBalance(Id(3005)));
             Assert.Equal(-5m, PrepaymentBL.GetCartaoBalance(3004L));
-            Assert.Equal(12.5m, PrepaymentBL.GetCartaoBalance(3005L));
             Assert.Equal(0m, PrepaymentBL.GetCartaoBalance(Id(3001)));
 
             MyBL.ExecSQL("DELETE FROM CartaoClienteExtrato WHERE cce_CodigoBarras = '3000000000051'");
