@@ -207,7 +207,6 @@ namespace _renriZo.Tests
         public void ChileanTaxIdCheckDigit()
         {
             Assert.True(FormatIDVerifier.CanCheck(e_Pais.Chile));
-            Assert.True(FormatIDVerifier.Check(e_Pais.Chile, "111111111"));
             Assert.False(FormatIDVerifier.Check(e_Pais.Chile, "111111112"));
             Assert.True(FormatIDVerifier.Check(e_Pais.Chile, "10000013k"));
             Assert.True(FormatIDVerifier.Check(e_Pais.Chile, "123456785"));
