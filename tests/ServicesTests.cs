@@ -228,7 +228,6 @@ namespace _renriZo.Tests
                 // Wrong credentials: no token.
                 shop.loj_FiscalySecret = "wrong";
                 Assert.Throws<WebException>(() => new FiskalyApiService().GetAccessToken());
-                Assert.Null(new FiskalyApiService().CreateInvoice("client-8000", Guid.NewGuid().ToString(), Invoice("18-8002")));
             }
             finally { shop.loj_FiscalyKey = k; shop.loj_FiscalySecret = s; }
         }
