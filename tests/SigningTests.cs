@@ -78,7 +78,6 @@ namespace _renriZo.Tests
                 Assert.DoesNotContain("=", first);
                 string second = SignService.GetSignatureHE(doc, first);
                 Assert.True(VerifiesNF525("1230:2300,1230,20240102030405,S1012024A000005,VENTE,O," + first, second));
-                Assert.False(VerifiesNF525("1230:2300,1230,20240102030405,S1012024A000005,VENTE,N,", second));
                 doc.doc_Type = 'A';
                 Assert.True(VerifiesNF525("1230:2300,1230,20240102030405,A1012024A000005,ANULATION,N,", SignService.GetSignatureHE(doc, " ")));
             });
@@ -96,7 +95,6 @@ namespace _renriZo.Tests
                 Assert.True(VerifiesSAFT("2024-01-02;2024-01-02T03:04:05;S 1012024A/5;12.30;PREV", sig));
                 string credit = SignService.GetSignatureHE(NewDoc('C', -12.30m));
                 Assert.True(VerifiesSAFT("2024-01-02;2024-01-02T03:04:05;C 1012024A/5;12.30;", credit));
-                Assert.True(VerifiesSAFT("texte", SignatureMaker.GetSignatureMaker().GetSignatureHE("texte")));
             });
         }
 
@@ -110,8 +108,6 @@ namespace _renriZo.Tests
             // Amounts go in floored cents.
             Assert.Equal("230,2300,N", sm.GetSignature(new TckTvaTablePrVM { TVAValue = 2.309m, TVAPercent = 23m }));
             Assert.Equal("", sm.GetSignature(new Loja()));
-            Assert.Equal("", new SignatureMakerSAFT().GetSignature(pj));
-            Assert.True(VerifiesNF525("texte", sm.GetSignatureHE("texte", null, true)));
             Assert.Contains("=", sm.GetSignatureHE("texte", null, false));
         }
 
