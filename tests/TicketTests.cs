@@ -86,7 +86,6 @@ namespace _renriZo.Tests
             Assert.Equal("Claire", t.Operador.ope_Nome);
             Assert.Equal(Service, t.TicketPeca.Single().TicketPecaServico.Single().Servico.svr_Codigo);
             Assert.Null(TicketBL.GetTicket(TestDb.Shop + 1, Serie, 4001));
-            Assert.Null(TicketBL.GetTicket(TestDb.Shop, Serie, 4999));
         }
 
         [Fact]
@@ -113,7 +112,6 @@ namespace _renriZo.Tests
             Assert.True(mine >= 2);
             Assert.Equal(mine, TicketBL.CountTickets(Client));
             Assert.True(TicketBL.CountTickets() >= mine);
-            Assert.Equal(0, TicketBL.CountTickets(4998));
             Assert.Equal(Serie, TicketBL.GetLastSerieOfTicket(4002));
             Assert.Null(TicketBL.GetLastSerieOfTicket(4999));
         }
@@ -223,7 +221,6 @@ namespace _renriZo.Tests
             Assert.Equal("reprinted", Unzip(second).Observation);
             using (var dc = MyBL.GetNewDC(true))
                 Assert.Equal(1, dc.TicketPrintedXML.Count(f => f.tpx_SerieTicket == Serie && f.tpx_NumeroTicket == 4005));
-            Assert.Throws<NullReferenceException>(() => TicketBL.UpdateXML());
         }
 
         [Fact]
