@@ -472,7 +472,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 {
                     spCascon.Write("?");
                     Thread.Sleep(oconf.CabideiroTempoMilisegundosEntreComandos);
-                    content = spCascon.ReadExisting();
+                    content = spCascon.BytesToRead > 0 ? spCascon.ReadExisting() : "";
                     // The controller echoes "?" only when it is idle, so an exact "?" means the
                     // previous order has finished. Any other text, including an empty read, keeps
                     // the loop polling.
@@ -612,7 +612,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 DateTime ult = DateTime.Now;
                 while (true)
                 {
-                    content = m_PortaSerialCascon.ReadExisting();
+                    content = m_PortaSerialCascon.BytesToRead > 0 ? m_PortaSerialCascon.ReadExisting() : "";
                     if (content == "?") //se recebeu o caracter ?.. acabou
                     {
                         break;
@@ -682,7 +682,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 while (true)
                 {
                     System.Threading.Thread.Sleep(oconf.CabideiroTempoMilisegundosEntreComandos);
-                    content = spCascon.ReadExisting();
+                    content = spCascon.BytesToRead > 0 ? spCascon.ReadExisting() : "";
                     log.Debug("CAS " + content);
                     if (content != "" && content != "N")
                     {
@@ -1020,8 +1020,6 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 }
                 if (!File.Exists(Path.Combine(Diretory, NomeArquivoSeraCriado + "." + ExtensaoArquivoSeraCriado)))
                 {
-                    // Directory.GetFiles gives no order guarantee, so "first" and "last" follow
-                    // whatever order the file system returns.
                     Battista_DiscoverSequentialArchive(Diretory, NomeArquivoSeraCriado + ".IDE", ref Menor, ref Maior, log);
                     if ((!File.Exists(Path.Combine(Diretory, NomeArquivoSeraCriado + "." + ExtensaoArquivoSeraCriado))) & !string.IsNullOrEmpty(Menor))
                     {
@@ -1056,7 +1054,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 Menor = "";
                 Maior = "";
 
-                var ArchsFind = Directory.GetFiles(Diretory, archSearch).ToList();
+                var ArchsFind = Directory.GetFiles(Diretory, archSearch).OrderBy(ff => ff).ToList();
                 if (ArchsFind.Count > 0)
                 {
                     Menor = ArchsFind.First();

@@ -24,11 +24,11 @@ namespace _renriZo
                 DateTime time2 = FirstDayOfWeekUtility.GetFirstDayOfWeek(dt.Date);
                 for (int i = 0; i <= (num2 * 2); i++)
                 {
-                    // A Saturday or Sunday counts as closed only when the store's opening time for
-                    // that day is "00:00". Weekdays are always open.
+                    // A Saturday or Sunday counts as closed when the store's opening time for that
+                    // day is "00:00", NULL or "", as in LojaBL. Weekdays are always open.
                     first.Add(new JourOuvrable { 
                         Jour = time2,
-                        JourOuvert = ((time2.DayOfWeek != DayOfWeek.Saturday) || (LojaBL.CurrentLoja.loj_AberturaSabado != "00:00")) && ((time2.DayOfWeek != DayOfWeek.Sunday) || (LojaBL.CurrentLoja.loj_AberturaDomingo != "00:00"))
+                        JourOuvert = ((time2.DayOfWeek != DayOfWeek.Saturday) || (LojaBL.CurrentLoja.loj_AberturaSabado != "00:00" && !string.IsNullOrEmpty(LojaBL.CurrentLoja.loj_AberturaSabado))) && ((time2.DayOfWeek != DayOfWeek.Sunday) || (LojaBL.CurrentLoja.loj_AberturaDomingo != "00:00" && !string.IsNullOrEmpty(LojaBL.CurrentLoja.loj_AberturaDomingo)))
                     });
                     time2 = time2.AddDays(1.0);
                     // Only open days strictly after dt advance the counter. Days from earlier in
@@ -58,8 +58,8 @@ namespace _renriZo
             {
                 List<JourOuvrable> jours = GetListDateLivraison(dt);
                 List<DateTime> heures = GetListHoraireOuverture(dt.Date);
-                // dt itself within the day's opening hours, else the first opening hour after it.
-                if (heures.Count > 0 && heures[0].TimeOfDay <= dt.TimeOfDay && dt.TimeOfDay < heures.Last().TimeOfDay.Add(TimeSpan.FromHours(1.0)))
+                // dt itself between the day's opening and closing, else the first opening hour after it.
+                if (heures.Count > 0 && heures[0].TimeOfDay <= dt.TimeOfDay && dt < LojaBL.GetHoraireOuvertureWeek(dt).First(j => j.Jour.Date == dt.Date).FinDeJour)
                     now = dt;
                 else
                     now = jours.Where(j => j.JourOuvert).Select(j => j.Jour.Date + GetListHoraireOuverture(j.Jour)[0].TimeOfDay).First(d => d > dt);

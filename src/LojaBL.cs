@@ -455,6 +455,9 @@ namespace _renriZo
                 // so every following week reuses those same hours.
                 List<JourOuvrable> jourOuvres = GetHoraireOuvertureWeek(StartDate).OrderBy(f => f.Jour.DayOfWeek).ToList();
                 jourOuvre = jourOuvres.FirstOrDefault(f => f.Jour.DayOfWeek == StartDate.DayOfWeek);
+                // A start before opening counts from the opening (a closed day's Jour is midnight).
+                if (StartDate.TimeOfDay < jourOuvre.Jour.TimeOfDay)
+                    StartDate = StartDate.Date + jourOuvre.Jour.TimeOfDay;
                 // Hours left before closing on the start day: none after closing time or on a
                 // closed day (its FinDeJour is midnight).
                 subValue = Math.Max(0, (jourOuvre.FinDeJour.TimeOfDay - StartDate.TimeOfDay).TotalHours);

@@ -275,7 +275,7 @@ namespace _renriZo
                             vlOperadorEntradaSaidaFechamento.esf_Saida4 = OpeES.DateSortie4;
                             vlOperadorEntradaSaidaFechamento.esf_Observacao = OpeES.Observations;
                             vlOperadorEntradaSaidaFechamento.esf_Status = 'A';
-                            vlOperadorEntradaSaidaFechamento.esf_Saldo =(short) OpeES.TotalMinutes.Value;
+                            vlOperadorEntradaSaidaFechamento.esf_Saldo = OpeES.TotalMinutes.HasValue ? (short)OpeES.TotalMinutes.Value : (short)0;
                             dc.SubmitChanges();
                         }
                     }

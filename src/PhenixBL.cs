@@ -78,7 +78,7 @@ namespace _renriZo{
                         tck_CodigoTabelaPrecoProduto = LojaBL.CurrentLoja.loj_CodigoTabelaPrecoProdutoPadrao,
                         tck_Ativo = '1',
                         tck_PctImpostoVATTaxaDelivery = pct,
-                        tck_ValorTotalImpostoVAT = valVAT,
+                        tck_ValorTotalImpostoVAT = -valVAT,
                         tck_TurnoverTicket = -ValRest,
                         tck_Phenix = false,
                         tck_DepotExpress = false
@@ -96,7 +96,7 @@ namespace _renriZo{
                         tpr_ValorOriginalTabela = -ValRest,
                         tpr_PctImpostoVAT = pct,
                         tpr_VATInclusoValorOriginal = PrivilegeCardProduto.pro_ImpostoInclusoPreco,
-                        tpr_ValorVATSobreValorOriginalDesconto = valVAT,
+                        tpr_ValorVATSobreValorOriginalDesconto = -valVAT,
                         tpr_TurnoverProduct = -ValRest,
                     };
                     dc.TicketProduto.InsertOnSubmit(tTKProduto);

@@ -292,10 +292,11 @@ namespace _renriZo
 
             while (datecs.Date <= EndDate.Date)
             {
-                // On every open day before the end date, time counts up to that day's closing
-                // time; on the end date it counts up to EndDate itself. Closed days count nothing.
-                DateTime dateToUse = j.FinDeJour.Date < EndDate.Date ? j.FinDeJour : EndDate;
-                if (j.JourOuvert) ret += (int)(dateToUse - datecs).TotalMinutes;
+                // On every open day time counts from the later of the start and the opening to the
+                // earlier of the end and the closing, and nothing when that is negative. Closed
+                // days count nothing.
+                DateTime dateToUse = j.FinDeJour < EndDate ? j.FinDeJour : EndDate;
+                if (j.JourOuvert) ret += Math.Max(0, (int)(dateToUse - (datecs > j.Jour ? datecs : j.Jour)).TotalMinutes);
 
 
                 datecs = datecs.AddDays(1);

@@ -131,6 +131,7 @@ namespace _renriZo
                     tkpr.tpr_ValorOriginalTabela = -tkpr.tpr_ValorOriginalTabela;
                     tkpr.tpr_ValorDescontoSobreValorOriginal = -tkpr.tpr_ValorDescontoSobreValorOriginal;
                     tkpr.tpr_ValorVATSobreValorOriginalDesconto = -tkpr.tpr_ValorVATSobreValorOriginalDesconto;
+                    tkpr.tpr_RoundDiff = -tkpr.tpr_RoundDiff;
                     CreditNote.TicketProduto.Add(tkpr);
                 }
                 // Ticket Observação

@@ -21,12 +21,12 @@ namespace _renriZo.Tests
         static readonly DateTime Friday = new DateTime(2031, 10, 17);
 
         /// <summary>
-        /// Runs with the shop open 08:00-19:00 on weekdays, 09:00-13:00 on Saturday and closed on
-        /// Sunday, weeks starting on Monday; the shop row and culture are put back afterwards.
+        /// Runs with the shop open 08:30-19:00 on weekdays, 09:00-13:00 on Saturday and closed on
+        /// Sunday (no hours), weeks starting on Monday; the shop row and culture are put back afterwards.
         /// </summary>
         static void WithHours(Action test)
         {
-            string[] hours = { "08:00", "19:00", "09:00", "13:00", "00:00", "00:00" };
+            string[] hours = { "08:30", "19:00", "09:00", "13:00", null, null };
             string[] saved = SetHours(hours);
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             try
@@ -63,10 +63,12 @@ namespace _renriZo.Tests
             WithHours(() =>
             {
                 // Friday 17:00 + 8 h: 2 h on Friday, 4 h on Saturday, Sunday closed, 2 h on Monday.
-                Assert.Equal(Friday.AddDays(3).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddHours(17), 8));
+                Assert.Equal(Friday.AddDays(3).AddHours(10.5), LojaBL.GetDateDeLivraison(Friday.AddHours(17), 8));
                 // After closing (Wednesday 20:00) or on the closed Sunday (10:00) no hours are left that day.
-                Assert.Equal(Friday.AddDays(-1).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddDays(-2).AddHours(20), 2));
-                Assert.Equal(Friday.AddDays(3).AddHours(10), LojaBL.GetDateDeLivraison(Friday.AddDays(2).AddHours(10), 2));
+                Assert.Equal(Friday.AddDays(-1).AddHours(10.5), LojaBL.GetDateDeLivraison(Friday.AddDays(-2).AddHours(20), 2));
+                Assert.Equal(Friday.AddDays(3).AddHours(10.5), LojaBL.GetDateDeLivraison(Friday.AddDays(2).AddHours(10), 2));
+                // Before opening (Wednesday 07:00) the hours count from the opening.
+                Assert.Equal(Friday.AddDays(-2).AddHours(10.5), LojaBL.GetDateDeLivraison(Friday.AddDays(-2).AddHours(7), 2));
                 // Within the day's hours the time is simply added.
                 Assert.Equal(Friday.AddHours(12), LojaBL.GetDateDeLivraison(Friday.AddHours(9), 3));
             });
@@ -81,7 +83,7 @@ namespace _renriZo.Tests
                 // then Monday ends the list of 4.
                 var days = LojaBL.GetListDatesJoursOuvrables(Friday.AddDays(-2).AddHours(7), 4);
                 Assert.Equal(8, days.Count);
-                Assert.Equal(Friday.AddDays(-4).AddHours(8), days[0].Jour);
+                Assert.Equal(Friday.AddDays(-4).AddHours(8.5), days[0].Jour);
                 Assert.Equal(Friday.AddDays(-4).AddHours(19), days[0].FinDeJour);
                 Assert.Equal(Friday.AddDays(1).AddHours(9), days[5].Jour);
                 Assert.Equal(Friday.AddDays(1).AddHours(13), days[5].FinDeJour);
@@ -118,11 +120,14 @@ namespace _renriZo.Tests
                 Assert.False(days.Single(d => d.Jour == Friday.AddDays(2)).JourOuvert);
                 Assert.Equal(4, days.Count(d => !d.JourOuvert));
                 // GetDateHeureDeLivraison keeps a time within opening hours (Wednesday 14:30, Saturday 12:00),
-                // else gives the next opening: Friday 02:00 at 08:00, Sunday (closed) on Monday 08:00.
+                // else gives the next opening: Friday 02:00 at 08:30, Sunday (closed) on Monday 08:30,
+                // after closing (Wednesday 19:15) on Thursday 08:30, Saturday 13:30 on Monday 08:30.
                 Assert.Equal(Friday.AddDays(-2).AddHours(14.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(-2).AddHours(14.5)));
                 Assert.Equal(Friday.AddDays(1).AddHours(12), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(1).AddHours(12)));
-                Assert.Equal(Friday.AddHours(8), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
-                Assert.Equal(Friday.AddDays(3).AddHours(8), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(2).AddHours(10)));
+                Assert.Equal(Friday.AddHours(8.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddHours(2)));
+                Assert.Equal(Friday.AddDays(3).AddHours(8.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(2).AddHours(10)));
+                Assert.Equal(Friday.AddDays(-1).AddHours(8.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(-2).AddHours(19.25)));
+                Assert.Equal(Friday.AddDays(3).AddHours(8.5), DateLivraisonBL.GetDateHeureDeLivraison(Friday.AddDays(1).AddHours(13.5)));
             });
         }
 

@@ -198,8 +198,13 @@ namespace _renriZo.Tests
                     var oconf = ConfigBL.Configuracao;
                     Assert.True(bl.ConnectionConvoyerCascon(oconf, "COM7", 9600, "NONE", "NONE").State);
                     // SLIPS 13: slot 7 goes out as 0007.
-                    Assert.True(bl.WriteCascon(oconf, 7, 1, 0, true));
+                    Assert.True(bl.WriteCascon(oconf, 7, 1, 0, false));
                     Assert.Contains("O10007", dev.Received);
+                    // SLIPS 58: the position read returns the device's slot.
+                    Cascon pos = bl.DiscoverPositionConvoyerCascon(Log5NetLocal.log, oconf);
+                    bl.ClosingConnectionConvoyerCascon();
+                    Assert.True(pos.State);
+                    Assert.Equal("0007", pos.Where);
                 });
         }
 
@@ -232,6 +237,18 @@ namespace _renriZo.Tests
             string head = sl.sbl_Serie.ToString().PadLeft(3, '0') + sl.sbl_Numero.ToString().PadLeft(4, '0') + "02";
             Assert.Equal(new[] { head + "0170301" + "Chemise".PadRight(30) + "060S1", head + "0270302" + "Chemise".PadRight(30) + "040S1" },
                 File.ReadAllLines(Path.Combine(dir, "AUTOMAT.IDE_002")));
+            // SLIPS 59: three batches waiting in the door's folder reach it in their numbers' order.
+            string metal = Directory.CreateDirectory(Path.Combine(dir, "METAL")).FullName;
+            for (int i = 1; i <= 3; i++)
+                File.WriteAllText(Path.Combine(metal, "AUTOMAT.IDE_00" + i), "batch " + i);
+            var taken = new List<string>();
+            for (int i = 1; i <= 3; i++)
+            {
+                new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, "");
+                taken.Add(File.ReadAllText(Path.Combine(metal, "AUTOMAT.AP")));
+                File.Delete(Path.Combine(metal, "AUTOMAT.AP"));
+            }
+            Assert.Equal(new[] { "batch 1", "batch 2", "batch 3" }, taken);
             Directory.Delete(dir, true);
         }
 

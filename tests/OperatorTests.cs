@@ -171,6 +171,13 @@ namespace _renriZo.Tests
                     Assert.Equal(day, zoe.DateSortie);
                     Assert.Equal("00:00", zoe.sTotalHeures);
                     Assert.True(zoe.SaisieObligatoire);
+                    // Updated with no total, the row keeps 0 minutes.
+                    zoe.TotalMinutes = null;
+                    zoe.Observations = "sick 1001, all day";
+                    Assert.True(OperatorBL.InsertOrUpdateOperadorEntradaSaida(zoe, day));
+                    zoe = OperatorBL.GetListOperatorsMovementsBydate(day).Single(o => o.id == 1001);
+                    Assert.Equal("sick 1001, all day", zoe.Observations);
+                    Assert.Equal("00:00", zoe.sTotalHeures);
                 }
                 finally { MyBL.ExecSQL("DELETE FROM FluxoCaixa WHERE fcx_Codigo=1001"); }
             });

@@ -176,7 +176,11 @@ namespace _renriZo.Tests
                 Ticket t = dc.Ticket.Where(f => f.tck_CodigoCliente == 3002).OrderByDescending(f => f.tck_DataEmissao).First();
                 Assert.Equal(-30m, t.tck_ValorTotalProdutos);
                 Assert.Equal("3000000000021", t.tck_CodigoCartaoFidelidadeDCI);
-                Assert.Equal(-30m, dc.TicketProduto.Single(f => f.tpr_NumeroSerie == t.tck_Serie && f.tpr_NumeroTicket == t.tck_Numero).tpr_PrecoUnitario);
+                TicketProduto line = dc.TicketProduto.Single(f => f.tpr_NumeroSerie == t.tck_Serie && f.tpr_NumeroTicket == t.tck_Numero);
+                Assert.Equal(-30m, line.tpr_PrecoUnitario);
+                // Its VAT (20 % within the price) is negative too: a net of -25.
+                Assert.Equal(-25m, t.tck_ValorTotalProdutos - t.tck_ValorTotalImpostoVAT);
+                Assert.Equal(-5m, line.tpr_ValorVATSobreValorOriginalDesconto);
                 FluxoCaixa avoir = dc.FluxoCaixa.Single(f => f.fcx_NumeroSerieTicket == t.tck_Serie && f.fcx_NumeroTicket == t.tck_Numero);
                 Assert.Equal(-30m, avoir.fcx_ValorOriginal);
                 Assert.Equal(3001, avoir.fcx_CodigoFormaPagamento);

@@ -206,6 +206,10 @@ namespace _renriZo.Tests
             {
                 Assert.Equal(0, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 8, 10, 0, 0), new DateTime(2031, 7, 8, 9, 0, 0)));
                 Assert.Equal(95, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 8, 10, 0, 0), new DateTime(2031, 7, 8, 11, 35, 0)));
+                // Time after closing or before opening counts nothing: Tuesday 19:30 to Wednesday
+                // 10:00 is 60, Tuesday 10:15 to Wednesday 08:00 is 525.
+                Assert.Equal(60, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 8, 19, 30, 0), new DateTime(2031, 7, 9, 10, 0, 0)));
+                Assert.Equal(525, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 8, 10, 15, 0), new DateTime(2031, 7, 9, 8, 0, 0)));
                 // SLIPS 49: Sunday closed counts nothing, whether the start or the end falls on it.
                 LojaBL.CurrentLoja.loj_AberturaDomingo = "00:00";
                 Assert.Equal(60, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 6, 10, 0, 0), new DateTime(2031, 7, 7, 10, 0, 0)));

@@ -246,7 +246,7 @@ namespace _renriZo.Tests
                 t.tck_DescontoTotalServicos = 0.96m; t.tck_ValorTotalProdutos = 8m; t.tck_TurnoverTicket = 16.64m;
                 TicketPecaServico s = t.TicketPeca.Single().TicketPecaServico.Single();
                 s.tps_DescontoUnitario = 0.48m; s.tps_ValorDescontoSobreValorOriginal = 0.96m;
-                t.TicketProduto.Add(new TicketProduto { tpr_NumeroItem = 1, tpr_CodigoLoja = TestDb.Shop, tpr_CodigoProduto = 4000, tpr_PrecoUnitario = 4m, tpr_Quantidade = 2m });
+                t.TicketProduto.Add(new TicketProduto { tpr_NumeroItem = 1, tpr_CodigoLoja = TestDb.Shop, tpr_CodigoProduto = 4000, tpr_PrecoUnitario = 4m, tpr_Quantidade = 2m, tpr_RoundDiff = 0.01m });
                 dc.SubmitChanges();
             }
             Operador op = OperatorBL.CurrentOperator;
@@ -273,6 +273,8 @@ namespace _renriZo.Tests
                 Assert.Equal(-0.48m, tps.tps_DescontoUnitario);
                 Assert.Equal(-0.96m, tps.tps_ValorDescontoSobreValorOriginal);
                 Assert.Equal('E', tps.tps_Status);
+                // The product line's round difference, added to its unit price for the VAT table, turns too.
+                Assert.Equal(-0.01m, stored.TicketProduto.Single().tpr_RoundDiff);
                 // The original stays as it was.
                 Assert.Equal(9.6m, TicketBL.GetTicket(TestDb.Shop, Serie, 4007).tck_ValorTotalServicos);
                 Assert.Null(TicketBL.CreateCreditNoteFromTicket(null));

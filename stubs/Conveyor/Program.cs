@@ -21,8 +21,10 @@ namespace ConveyorStandIn
         int Wrap(int p) => ((p - 1) % Total + Total) % Total + 1;
 
         // Cascon: one-letter commands; "O" + side (0 load, 1 unload) + 4-digit slot; "T" + 4-digit
-        // total. Answers: "?" ready / "W" not synchronised to "?", the position on 4 digits and an
-        // EOL to "P", the total on 4 digits to "Z"; the other commands are not answered.
+        // total. Answers: "?" ready / "W" not synchronised to "?", the position on 4 digits and two
+        // non-blank characters ("OK") to "P", as ConvoyerBL.DiscoverPositionConvoyerCascon and
+        // ConveyorCascon.GetPosition read six characters, the total on 4 digits to "Z"; the other
+        // commands are not answered.
         public string Cascon(string cmd)
         {
             switch (cmd[0])
@@ -31,7 +33,7 @@ namespace ConveyorStandIn
                 case 'S': Synchronised = true; Position = 1; return "";
                 case 'F': Position = Wrap(Position + 1); return "";
                 case 'B': Position = Wrap(Position - 1); return "";
-                case 'P': return Position.ToString("0000") + "\r\n";
+                case 'P': return Position.ToString("0000") + "OK";
                 case 'Z': return Total.ToString("0000");
                 case 'T': Total = int.Parse(cmd.Substring(1)); Position = Wrap(Position); return "";
                 case 'O':
