@@ -400,8 +400,9 @@ END
 GO
 
 -- A sub-lot is produced (TicketBL.ProduceSubLot): its articles and their services become available
--- ('D') now, by the operator, with their production time in minutes since the ticket was issued;
--- the sub-lot gets its production date and, when one was found (not -1), its conveyor position.
+-- ('D') now, by the operator (their production time in minutes is left to the library, which
+-- counts the shop's opening hours); the sub-lot gets its production date and, when one was found
+-- (not -1), its conveyor position.
 CREATE PROCEDURE dbo.pUpdateProduceSubLot
     @CodigoLoja int,
     @SerieSubLot int,
@@ -422,8 +423,6 @@ BEGIN
     SET tkp_Status = 'D',
         tkp_DataDisponibilizacao = @Agora,
         tkp_CodigoOperadorDisponibilizou = @Ope,
-        tkp_TempoProducaoDisponibilizacaoMinutos = DATEDIFF(minute,
-            (SELECT tck_DataEmissao FROM Ticket WHERE tck_Serie = TicketPeca.tkp_NumeroSerie AND tck_Numero = TicketPeca.tkp_NumeroTicket), @Agora),
         tkp_Posicao = CASE WHEN @BestPos <> -1 THEN CAST(@BestPos AS varchar(50)) ELSE tkp_Posicao END
     WHERE tkp_Status = 'A'
       AND EXISTS (SELECT 1 FROM SubLotItem WHERE sli_IDSubLot = @IDSubLot AND sli_NumeroSerieTicket = TicketPeca.tkp_NumeroSerie
@@ -432,9 +431,7 @@ BEGIN
     UPDATE TicketPecaServico
     SET tps_Status = 'D',
         tps_DataDisponibilizacao = @Agora,
-        tps_CodigoOperadorDisponibilizou = @Ope,
-        tps_TempoProducaoDisponibilizacaoMinutos = DATEDIFF(minute,
-            (SELECT tck_DataEmissao FROM Ticket WHERE tck_Serie = TicketPecaServico.tps_NumeroSerie AND tck_Numero = TicketPecaServico.tps_NumeroTicket), @Agora)
+        tps_CodigoOperadorDisponibilizou = @Ope
     WHERE tps_Status = 'A'
       AND EXISTS (SELECT 1 FROM SubLotItem WHERE sli_IDSubLot = @IDSubLot AND sli_NumeroSerieTicket = TicketPecaServico.tps_NumeroSerie
                   AND sli_NumeroTicket = TicketPecaServico.tps_NumeroTicket AND sli_NumeroItemTicket = TicketPecaServico.tps_NumeroItem)

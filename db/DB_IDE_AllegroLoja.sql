@@ -242,7 +242,7 @@ CREATE TABLE dbo.ClienteValidationState (
 GO
 
 CREATE TABLE dbo.Configuracao (
-    cfg_Campo varchar(50) NOT NULL,
+    cfg_Campo varchar(100) NOT NULL,
     cfg_Conteudo varchar(500) NULL,
     CONSTRAINT PK_Configuracao PRIMARY KEY (cfg_Campo)
 )
@@ -250,7 +250,7 @@ GO
 
 CREATE TABLE dbo.Customizacao (
     cst_CodigoLoja int NOT NULL,
-    cst_Campo varchar(50) NOT NULL,
+    cst_Campo varchar(100) NOT NULL,
     cst_Conteudo varchar(500) NULL,
     CONSTRAINT PK_Customizacao PRIMARY KEY (cst_CodigoLoja, cst_Campo)
 )

@@ -171,8 +171,8 @@ namespace _renriZo.Tests
         public void ReloadAllTypesEachSettingFromItsRow()
         {
             string machine = Environment.MachineName;
-            MyBL.ExecSQL("DELETE FROM Customizacao WHERE cst_CodigoLoja=@l AND cst_Campo IN ('PhenixPctDiscount','ValorMinimoMetaIndividual','PhenixNrMonthsLastActivity')", new SqlParameter("l", TestDb.Shop));
-            MyBL.ExecSQL("INSERT INTO Customizacao VALUES (@l,'PhenixPctDiscount','15'),(@l,'ValorMinimoMetaIndividual','1000.5'),(@l,'PhenixNrMonthsLastActivity','abc')", new SqlParameter("l", TestDb.Shop));
+            MyBL.ExecSQL("DELETE FROM Customizacao WHERE cst_CodigoLoja=@l AND cst_Campo IN ('PhenixPctDiscount','ValorMinimoMetaIndividual','PhenixNrMonthsLastActivity','SMSAtivaProcessoAutomaticoEnvioDisponibilizacaoPeca')", new SqlParameter("l", TestDb.Shop));
+            MyBL.ExecSQL("INSERT INTO Customizacao VALUES (@l,'PhenixPctDiscount','15'),(@l,'ValorMinimoMetaIndividual','1000.5'),(@l,'PhenixNrMonthsLastActivity','abc'),(@l,'SMSAtivaProcessoAutomaticoEnvioDisponibilizacaoPeca','True')", new SqlParameter("l", TestDb.Shop));
             EquipmentsBL.SetEquipementValue("PortaImpressoraTicket", "COM7", machine);
             WithConfig(() =>
             {
@@ -188,17 +188,20 @@ namespace _renriZo.Tests
                     Assert.Equal(15, ConfigBL.Customizacao.PhenixPctDiscount);
                     Assert.Equal(1000.5m, ConfigBL.Customizacao.ValorMinimoMetaIndividual);
                     Assert.Equal(0, ConfigBL.Customizacao.PhenixNrMonthsLastActivity);
+                    // Settings whose names pass 50 characters are stored and read back.
+                    Assert.True(ConfigBL.Customizacao.SMSAtivaProcessoAutomaticoEnvioDisponibilizacaoPeca);
+                    Assert.True(ConfigBL.Configuracao.PossuiPortaEntregaAutomaticaIdentificaSomenteCartao);
                     Assert.Equal("COM7", ConfigBL.INI.PortaImpressoraTicket);
                     Assert.True(ConfigBL.IsTestMode);
                 }
                 finally
                 {
-                    MyBL.ExecSQL("DELETE FROM Customizacao WHERE cst_CodigoLoja=@l AND cst_Campo IN ('PhenixPctDiscount','ValorMinimoMetaIndividual','PhenixNrMonthsLastActivity')", new SqlParameter("l", TestDb.Shop));
+                    MyBL.ExecSQL("DELETE FROM Customizacao WHERE cst_CodigoLoja=@l AND cst_Campo IN ('PhenixPctDiscount','ValorMinimoMetaIndividual','PhenixNrMonthsLastActivity','SMSAtivaProcessoAutomaticoEnvioDisponibilizacaoPeca')", new SqlParameter("l", TestDb.Shop));
                     MyBL.ExecSQL("DELETE FROM INI WHERE ini_Computador=@m AND ini_Campo='PORTAIMPRESSORATICKET'", new SqlParameter("m", machine));
                     ConfigBL.Customizacao = null;
                     ConfigBL.INI = null;
                 }
-            }, "SerieSAFT", "B", "SerieAtual", "1011", "TipoSegurancaAtendimento", "2", "TEFDEdicadoServicoNaoUtilizaFiscal", "True", "TestMode", "active");
+            }, "SerieSAFT", "B", "SerieAtual", "1011", "TipoSegurancaAtendimento", "2", "TEFDEdicadoServicoNaoUtilizaFiscal", "True", "TestMode", "active", "PossuiPortaEntregaAutomaticaIdentificaSomenteCartao", "True");
         }
 
         [Fact]

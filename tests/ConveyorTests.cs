@@ -270,13 +270,21 @@ namespace _renriZo.Tests
             Assert.Contains("7031DELIVERY IN PROGRESS", screen);
             Assert.Contains("CARDIN", screen);
             Assert.False(File.Exists(Path.Combine(dir, "METAL", "CARDREAD.AM")));
-            // SLIPS 43: the ticket's unload lines reach the door; a piece read unloads and delivers it.
+            // SLIPS 43: the ticket's unload lines reach the door, and all its pieces are delivered.
             string line = "00007031020{0}7031{0}" + "Chemise".PadRight(30) + "050SU" + new string(' ', 12);
             Assert.Equal(new[] { string.Format(line, 1), string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.AP")));
-            File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=70312\r\n");
-            WithConveyorSettings(() => { ConfigBL.Configuracao.TicketPecaCodigoBarrasCom5DigitosIDUnico = true; new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""); });
-            Assert.Equal(new[] { string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.IDE_001")));
-            Assert.Equal(new[] { 'D', 'E' }, ProdSeed.Articles(7031).Select(f => f.tkp_Status));
+            Assert.Equal(new[] { 'E', 'E' }, ProdSeed.Articles(7031).Select(f => f.tkp_Status));
+            // A piece read unloads and delivers that piece; read again, it is not counted twice.
+            ProdSeed.Ticket(7032, DateTime.Now.AddHours(-3), 50, 50, 50);
+            MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7032");
+            for (int i = 0; i < 2; i++)
+            {
+                File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=70322\r\n");
+                WithConveyorSettings(() => { ConfigBL.Configuracao.TicketPecaCodigoBarrasCom5DigitosIDUnico = true; new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""); });
+            }
+            Assert.Equal(new[] { "00007032030270322" + "Chemise".PadRight(30) + "050SU" + new string(' ', 12) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.IDE_001")));
+            Assert.Equal(new[] { 'D', 'E', 'D' }, ProdSeed.Articles(7032).Select(f => f.tkp_Status));
+            Assert.Equal(1, TicketBL.GetTicket(TestDb.Shop, 17, 7032).tck_TotalPecasEntregues);
             Directory.Delete(dir, true);
         }
 

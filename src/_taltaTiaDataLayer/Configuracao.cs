@@ -16,7 +16,7 @@ namespace _taltaTiaDataLayer
         {
         }
 
-        [Column(Storage = "_cfg_Campo", DbType = "VarChar(50) NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_cfg_Campo", DbType = "VarChar(100) NOT NULL", IsPrimaryKey = true)]
         public string cfg_Campo
         {
             get { return this._cfg_Campo; }

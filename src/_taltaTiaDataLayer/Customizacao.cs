@@ -24,7 +24,7 @@ namespace _taltaTiaDataLayer
             set { this._cst_CodigoLoja = value; }
         }
 
-        [Column(Storage = "_cst_Campo", DbType = "VarChar(50) NOT NULL", IsPrimaryKey = true)]
+        [Column(Storage = "_cst_Campo", DbType = "VarChar(100) NOT NULL", IsPrimaryKey = true)]
         public string cst_Campo
         {
             get { return this._cst_Campo; }

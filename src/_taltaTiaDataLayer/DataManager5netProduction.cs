@@ -315,31 +315,33 @@ namespace _taltaTiaDataLayer
         }
 
         /// <summary>
-        /// Number of pieces of an article (1 when its quantity is not set).
+        /// Number of pieces not yet delivered of an article, or of the whole ticket for item 0 (an
+        /// article whose quantity is not set counts 1).
         /// </summary>
         public static int GetQuantidadeTicketPeca(int CodeShop, int Serie, int Ticket, int Item)
         {
             using (var dc = GetDC())
             {
-                return Pecas(dc, CodeShop, Serie, Ticket).Where(f => f.tkp_NumeroItem == Item).Select(f => (int)(f.tkp_Quantidade ?? 1)).FirstOrDefault();
+                return Pecas(dc, CodeShop, Serie, Ticket).Where(f => (Item == 0 || f.tkp_NumeroItem == Item) && f.tkp_Status != 'E').Select(f => (int)(f.tkp_Quantidade ?? 1)).ToList().Sum();
             }
         }
 
         /// <summary>
-        /// One article is handed over now by the operator, with its services.
+        /// One article, or every article of the ticket for item 0, not yet delivered is handed over
+        /// now by the operator, with its services.
         /// </summary>
         public static void UpdateTicketPecaPartielDelivery(int CodeShop, int Serie, int Ticket, int Item, int CodigoOperador)
         {
             using (var dc = GetDC())
             {
-                TicketPeca tkp = Pecas(dc, CodeShop, Serie, Ticket).FirstOrDefault(f => f.tkp_NumeroItem == Item && f.tkp_Status != 'E');
-                if (tkp == null)
-                    return;
-                tkp.tkp_Status = 'E';
-                tkp.tkp_DataEntrega = DateTime.Now;
-                tkp.tkp_CodigoOperadorEntregou = CodigoOperador;
-                foreach (TicketPecaServico tps in dc.GetTable<TicketPecaServico>().Where(f => f.tps_NumeroSerie == Serie && f.tps_NumeroTicket == Ticket && f.tps_NumeroItem == Item))
-                    tps.tps_Status = 'E';
+                foreach (TicketPeca tkp in Pecas(dc, CodeShop, Serie, Ticket).Where(f => (Item == 0 || f.tkp_NumeroItem == Item) && f.tkp_Status != 'E').ToList())
+                {
+                    tkp.tkp_Status = 'E';
+                    tkp.tkp_DataEntrega = DateTime.Now;
+                    tkp.tkp_CodigoOperadorEntregou = CodigoOperador;
+                    foreach (TicketPecaServico tps in dc.GetTable<TicketPecaServico>().Where(f => f.tps_NumeroSerie == Serie && f.tps_NumeroTicket == Ticket && f.tps_NumeroItem == tkp.tkp_NumeroItem))
+                        tps.tps_Status = 'E';
+                }
                 dc.SubmitChanges();
             }
         }
