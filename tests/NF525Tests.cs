@@ -40,10 +40,21 @@ namespace _renriZo.Tests
                 }
             }
             OperatorBL.CurrentOperator = new Operador { ope_Codigo = CashTests.Cashier, ope_Nome = "CAISSE 6001" };
-            // The style sheet and the description PDF live in c:\taltaTia, here a relative name in a folder of its own.
+            // The style sheet and the description PDF live in c:\taltaTia, here a relative name in a
+            // folder of its own, holding the PDF shipped in src/Resources.
             Directory.CreateDirectory(Path.Combine(dir, @"c:\taltaTia"));
+            File.Copy(ShippedPdf, Path.Combine(dir, @"c:\taltaTia", "Description_contenu_Archive_Fiscale_NF525.pdf"));
             Environment.CurrentDirectory = dir;
-            File.WriteAllText(Path.Combine(@"c:\taltaTia", "Description_contenu_Archive_Fiscale_NF525.pdf"), "%PDF-1.4 description");
+        }
+
+        static string ShippedPdf
+        {
+            get
+            {
+                string top = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(top, "src"))) top = Path.GetDirectoryName(top);
+                return Path.Combine(top, "src", "Resources", "Description_contenu_Archive_Fiscale_NF525.pdf");
+            }
         }
 
         public void Dispose()
@@ -120,7 +131,7 @@ namespace _renriZo.Tests
             // A ticket without stored VAT: its HT is its TTC (SLIPS 17).
             Assert.Contains("<TotalHT>40", xml);
             string zip = xmlFile + ".zip";
-            Assert.Equal("%PDF-1.4 description", NTZip.GetFileFromZip(zip, "Description_contenu_Archive_Fiscale_NF525.pdf"));
+            Assert.Equal(File.ReadAllText(ShippedPdf), NTZip.GetFileFromZip(zip, "Description_contenu_Archive_Fiscale_NF525.pdf"));
             Assert.Equal(xml, NTZip.GetFileFromZip(zip, ap.arc_FileName));
             Assert.Equal(ap.arc_Signature, NTZip.GetFileFromZip(zip, ap.arc_FileName.Replace(".XML", ".sgn")));
             Assert.NotNull(NTZip.GetFileFromZip(zip, "Archive-Period.xslt"));
