@@ -405,6 +405,17 @@ public class Translator
             if (ps[i].Op == "unary" && i + 1 < ps.Count) { m.Add(new Piece { Text = ps[i].Text + ps[i + 1].Text, Operand = true, At = ps[i].At }); i++; continue; }
             m.Add(ps[i]);
         }
+        // a string literal compared with a date or datetime is converted to it, as SQL Server does ('20260310' is that day's midnight)
+        SqlType DateAt(int p) { var x = t.GetRange(m[p].At, (p + 1 < m.Count ? m[p + 1].At : e) - m[p].At); var ty = Typing.ExprType(S, x) ?? (x.Count == 1 && x[0].IsName ? Typing.ColumnType(S, x[0].T) : null); return ty != null && ty.IsDate ? ty : null; }
+        bool Lit(int p) => p < m.Count && t[m[p].At] is var x && x.K == TK.Str && x.T.Length >= 8 && char.IsDigit(x.T[0]);
+        void ToDate(int p, SqlType ty) { if (Lit(p)) m[p].Text = "'" + Conv.To(ty, t[m[p].At].T) + "'"; }
+        for (int i = 1; i + 1 < m.Count; i++)
+        {
+            bool between = m[i].Text.Equals("BETWEEN", StringComparison.OrdinalIgnoreCase); SqlType ty;
+            if (!between && m[i].Op is not ("=" or "<>" or "!=" or "<" or "<=" or ">" or ">=")) continue;
+            if (Lit(i + 1) && (ty = DateAt(i - 1)) != null) { ToDate(i + 1, ty); if (between) ToDate(i + 3, ty); }
+            else if (!between && Lit(i - 1) && (ty = DateAt(i + 1)) != null) ToDate(i - 1, ty);
+        }
         var sb = new StringBuilder();
         for (int i = 0; i < m.Count; i++)
         {

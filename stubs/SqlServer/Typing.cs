@@ -141,7 +141,7 @@ public static class Typing
     }
     static bool Keyword(Tok t) => t.Is("CASE") || t.Is("DISTINCT") || t.Is("AS") || t.Is("ELSE") || t.Is("THEN");
 
-    static SqlType ExprType(Session s, List<Tok> e)
+    internal static SqlType ExprType(Session s, List<Tok> e)
     {
         if (e.Count == 0) return null;
         while (e.Count >= 2 && e[0].K == TK.LP && Translator.MatchParen(e, 0) == e.Count - 1) e = e.GetRange(1, e.Count - 2);
@@ -226,7 +226,7 @@ public static class Typing
         return best;
     }
 
-    static SqlType ColumnType(Session s, string col)
+    internal static SqlType ColumnType(Session s, string col)
     {
         using var c = s.Conn.CreateCommand();
         c.CommandText = "SELECT p.type, m.name, p.name FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table' AND p.name = @c COLLATE NOCASE LIMIT 1";
