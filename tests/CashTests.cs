@@ -8,12 +8,13 @@ namespace _renriZo.Tests
 {
     /// <summary>
     /// Cash drawer and end-of-day closing (jobs 35-36). Rows of this group: operators, payment
-    /// modes and categories 6001-6003, tickets of series 16 numbered 6001-6999, closings in June 2025.
+    /// modes and categories 6001-6003, the courtesy mode 99, tickets of series 16 numbered 6001-6999,
+    /// closings in June 2025.
     /// </summary>
     public class CashTests
     {
         internal const int Cashier = 6001, Clerk = 6002;
-        internal const int Cash = 6001, Card = 6002;
+        internal const int Cash = 6001, Card = 6002, Courtesy = 99;
         internal const int Opening = 6001, OwnOpening = 6003;
         internal const int Serie = 16;
         static readonly DateTime ClosingDay = new DateTime(2025, 6, 12);
@@ -35,6 +36,8 @@ namespace _renriZo.Tests
                     dc.FormaPagamento.InsertOnSubmit(new FormaPagamento { fpg_Codigo = Cash, fpg_Nome = "ESPECES", fpg_Ativo = '1', fpg_AtivoMatriz = 1, fpg_TEF = '0' });
                 if (!dc.FormaPagamento.Any(f => f.fpg_Codigo == Card))
                     dc.FormaPagamento.InsertOnSubmit(new FormaPagamento { fpg_Codigo = Card, fpg_Nome = "CARTE BANCAIRE", fpg_Ativo = '1', fpg_AtivoMatriz = 1, fpg_TEF = '1' });
+                if (!dc.FormaPagamento.Any(f => f.fpg_Codigo == Courtesy))
+                    dc.FormaPagamento.InsertOnSubmit(new FormaPagamento { fpg_Codigo = Courtesy, fpg_Nome = "COURTOISIE", fpg_Ativo = '1', fpg_AtivoMatriz = 1, fpg_TEF = '0' });
                 if (!dc.Categoria.Any(c => c.cat_Codigo == Opening))
                     dc.Categoria.InsertOnSubmit(new Categoria { cat_Codigo = Opening, cat_Nome = "FOND DE CAISSE", cat_Ativo = '1', cat_DisponivelMovimentacaoCaixa = '1', cat_TipoAS = 'A', cat_TipoCD = 'C' });
                 dc.SubmitChanges();
@@ -135,6 +138,33 @@ namespace _renriZo.Tests
             byClerk = ClotureBL.GetClotureResult(ClosingDay, Clerk);
             Assert.Equal(0m, byClerk.MntCash.MntDeclaredCash_C);
             Assert.Equal(0m, byClerk.MntGapTotal_G);
+        }
+
+        [Fact]
+        public void DailyClosingSqlTakesTheDaysPaymentsByMode()
+        {
+            var day = new DateTime(2025, 6, 14);
+            ClearDay(day);
+            ClearDay(day.AddDays(1));
+            Movement('A', 'C', null, 6003, 45m, day, Cashier, Cash);
+            Movement('A', 'C', null, 6004, 32m, day, Cashier, Card);
+            Movement('A', 'C', null, 6005, 5m, day.AddHours(10), Cashier, Courtesy);
+            Movement('A', 'C', null, 6006, 7m, day.AddDays(1), Cashier, Card);
+            // the SQL names its table after the session's id: it runs on the connection that read it
+            using (var conn = new SqlConnection(MyBL.ConnectionString))
+            {
+                conn.Open();
+                MyBL.idbConnection = conn;
+                try
+                {
+                    MyBL.ExecSQL(ClotureBL.GetSqlClotureJournaliere(day, Cashier));
+                    string sql = "select [Valor Recebido] from tmpRecebidoFormaPagamento" + MyBL.GetDBValue("select @@spid") + " where fpg_Codigo = @f";
+                    Assert.Equal(45m, MyBL.GetDBValue(sql, new SqlParameter("f", Cash)));
+                    Assert.Equal(32m, MyBL.GetDBValue(sql, new SqlParameter("f", Card)));
+                    Assert.Equal(5m, MyBL.GetDBValue(sql, new SqlParameter("f", Courtesy)));
+                }
+                finally { MyBL.idbConnection = null; }
+            }
         }
 
         [Fact]
