@@ -889,10 +889,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                             DataEmissao = q.tps_DataDisponibilizacao.Value;
                                         }
                                     }
-                                    if (DataEmissao.Hour != 0 && DataEmissao.Minute != 0)
-                                    {
-                                        Minuto = Minuto + (DataEmissao.Minute - DateLimite.Minute);
-                                    }
+                                    // Across days only the shop's opening hours count (the
+                                    // whole hours parsed above have no minutes to add).
+                                    Minuto = ProductionBL.GetProductiononMinutes(q.tck_DataEmissao, q.tps_DataDisponibilizacao.Value);
                                     DateLimite = DateLimite.AddDays(1);
                                     DataEmissao = DataEmissao.AddDays(1);
 
@@ -982,10 +981,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                             DataEmissao = q.tps_DataDisponibilizacao.Value;
                                         }
                                     }
-                                    if (DataEmissao.Hour != 0 && DataEmissao.Minute != 0)
-                                    {
-                                        Minuto = Minuto + (DataEmissao.Minute - DateLimite.Minute);
-                                    }
+                                    // Across days only the shop's opening hours count (the
+                                    // whole hours parsed above have no minutes to add).
+                                    Minuto = ProductionBL.GetProductiononMinutes(q.tck_DataEmissao, q.tps_DataDisponibilizacao.Value);
                                     DateLimite = DateLimite.AddDays(1);
                                     DataEmissao = DataEmissao.AddDays(1);
                                 }

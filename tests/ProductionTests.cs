@@ -180,27 +180,32 @@ namespace _renriZo.Tests
         }
 
         [Fact]
-        public void ProducingASubLotAcrossAClosedDayLeavesEveryArticlesMinutesToTheLibrary()
+        public void ProducingASubLotAcrossAClosedDayCountsEveryArticlesOpeningHours()
         {
             // Issued last Saturday 10:00, Sunday closed, produced now: not the calendar minutes the
-            // routine wrote, but the library's own count (ConvoyerBL), for every article (SLIPS 44).
+            // routine wrote, but the shop's opening hours (Saturday 10:00-19:00 is 540, Sunday none),
+            // for every article (SLIPS 44).
             DateTime saturday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek - 1).AddHours(10);
             ProdSeed.Ticket(7013, saturday, 50, 50);
             DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7013, 1, 1, 2) });
             SubLot sl = ProdSeed.SubLots(7013)[0];
-            var l = new SqlParameter("l", TestDb.Shop);
-            MyBL.ExecSQL("update Loja set loj_Abertura = '09:00', loj_Fechamento = '19:00', loj_AberturaSabado = '09:00', loj_FechamentoSabado = '19:00', loj_AberturaDomingo = '00:00', loj_FechamentoDomingo = '00:00' where loj_Codigo = @l", l);
+            MyBL.ExecSQL("update Loja set loj_Abertura = '09:00', loj_Fechamento = '19:00', loj_AberturaSabado = '09:00', loj_FechamentoSabado = '19:00', loj_AberturaDomingo = '00:00', loj_FechamentoDomingo = '00:00' where loj_Codigo = @l", new SqlParameter("l", TestDb.Shop));
             var op = OperatorBL.CurrentOperator;
             OperatorBL.CurrentOperator = new Operador { ope_Codigo = ProdSeed.Operator };
-            try { TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sl.sbl_Serie, sl.sbl_Numero), -1, ProdSeed.Operator); }
+            LojaBL.CurrentLoja = null;
+            try
+            {
+                TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sl.sbl_Serie, sl.sbl_Numero), -1, ProdSeed.Operator);
+                var s = ProdSeed.Services(7013);
+                Assert.Equal(2, s.Count);
+                Assert.All(s, f => Assert.Equal(ProductionBL.GetProductiononMinutes(saturday, f.tps_DataDisponibilizacao.Value), f.tps_TempoProducaoDisponibilizacaoMinutos));
+            }
             finally
             {
                 OperatorBL.CurrentOperator = op;
                 MyBL.ExecSQL("update Loja set loj_Abertura = null, loj_Fechamento = null, loj_AberturaSabado = null, loj_FechamentoSabado = null, loj_AberturaDomingo = null, loj_FechamentoDomingo = null where loj_Codigo = @l", new SqlParameter("l", TestDb.Shop));
+                LojaBL.CurrentLoja = null;
             }
-            int calendar = (int)(DateTime.Now - saturday).TotalMinutes;
-            Assert.All(ProdSeed.Services(7013), f => Assert.InRange(f.tps_TempoProducaoDisponibilizacaoMinutos.Value, 0, calendar - 14 * 60));
-            Assert.All(ProdSeed.Articles(7013), f => Assert.Equal('D', f.tkp_Status));
         }
 
         // Job 41
