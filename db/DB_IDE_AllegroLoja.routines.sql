@@ -262,8 +262,9 @@ GO
 -- =============================================================================================
 
 -- Next ticket series and number (TicketBL.GetNewTicketNumber: credit notes, prepayments, card
--- refunds). The number follows the highest one used by a ticket or a ticket-bound cash entry of the
--- newest series; past 999999 a new series starts at 1. An empty base gives series 1, number 1.
+-- refunds). The number follows the highest one used by a ticket, a ticket-bound cash entry or a
+-- cash entry's prepaid ticket of the newest series; past 999999 a new series starts at 1. An empty
+-- base gives series 1, number 1.
 CREATE PROCEDURE dbo.GetTicketNumber
     @Serie int OUTPUT,
     @Numero int OUTPUT
@@ -273,11 +274,15 @@ BEGIN
     DECLARE @SerieCaixa int
     DECLARE @NumeroTicket int
     DECLARE @NumeroCaixa int
+    DECLARE @SeriePrePago int
+    DECLARE @NumeroPrePago int
 
     SELECT @SerieTicket = MAX(tck_Serie) FROM Ticket
     SELECT @SerieCaixa = MAX(fcx_NumeroSerieTicket) FROM FluxoCaixa WHERE fcx_NumeroTicket IS NOT NULL
+    SELECT @SeriePrePago = MAX(fcx_NumeroSerieTicketFicticioPrePago) FROM FluxoCaixa
     SET @Serie = ISNULL(@SerieTicket, 0)
     IF ISNULL(@SerieCaixa, 0) > @Serie SET @Serie = @SerieCaixa
+    IF ISNULL(@SeriePrePago, 0) > @Serie SET @Serie = @SeriePrePago
 
     IF @Serie = 0
     BEGIN
@@ -288,8 +293,10 @@ BEGIN
 
     SELECT @NumeroTicket = MAX(tck_Numero) FROM Ticket WHERE tck_Serie = @Serie
     SELECT @NumeroCaixa = MAX(fcx_NumeroTicket) FROM FluxoCaixa WHERE fcx_NumeroSerieTicket = @Serie
+    SELECT @NumeroPrePago = MAX(fcx_NumeroTicketFicticioPrePago) FROM FluxoCaixa WHERE fcx_NumeroSerieTicketFicticioPrePago = @Serie
     SET @Numero = ISNULL(@NumeroTicket, 0)
     IF ISNULL(@NumeroCaixa, 0) > @Numero SET @Numero = @NumeroCaixa
+    IF ISNULL(@NumeroPrePago, 0) > @Numero SET @Numero = @NumeroPrePago
     SET @Numero = @Numero + 1
 
     IF @Numero > 999999

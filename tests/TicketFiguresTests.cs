@@ -90,7 +90,7 @@ namespace _renriZo.Tests
         {
             const int nr = 5301;
             Fresh(nr, "A");
-            Db(@"if not exists (select 1 from Prepayment where pph_id=5000)
+            Db(@"delete from Prepayment where pph_IdCliente='5000'
                  insert into Prepayment (pph_id, pph_Balance, pph_CodigoLojaCreate, pph_CodigoLojaLastChange, pph_DateCreate, pph_DateLastChange, pph_IdCliente,
                                          pph_PrepaimentAmount, pph_TicketNumber, pph_TicketSerie, pph_Type) values (5000, 40, @l, @l, '2019-01-01', '2019-01-01', '5000', 40, 5300, @s, 1)",
                 "l", TestDb.Shop, "s", Serie);
@@ -104,6 +104,11 @@ namespace _renriZo.Tests
                 Assert.Equal(65m, Db("select fcx_ValorAtualSaldoPrePagamento from FluxoCaixa where fcx_Codigo=@c", "c", fc.fcx_Codigo));
                 Assert.Equal(nr, Db("select fcx_NumeroTicketFicticioPrePago from FluxoCaixa where fcx_Codigo=@c", "c", fc.fcx_Codigo));
                 Assert.Equal(1, Convert.ToInt32(Db("select count(*) from SincronizacaoMatriz where szm_Prefixo='FCX' and szm_Codigo=@c", "c", fc.fcx_Codigo)));
+
+                // Two prepaid purchases in a row: each draws its own prepaid ticket, the id of its prepayment.
+                foreach (decimal v in new[] { 30m, 15m })
+                    PrepaymentBL.InsertPrepayment(DeliverySeed.Client, v, TicketBL.InsertTicketPrepayement(DeliverySeed.Client, "5000000001", v, 1, "buy", 'P', "POS1"), EPrepaymentType.BuyPrepayment, "buy");
+                Assert.Equal(85m, PrepaymentBL.GetPrepaymentBalance("5000"));
             }
             finally { OperatorBL.CurrentOperator = op; }
         }
