@@ -641,7 +641,8 @@ GO
 -- movements the operator took. Cash is the payment form of Customizacao
 -- 'CodigoFormaPagamentoDinheiroMoedaPais'; the cash movements (origin 'M', 'C' in / 'D' out) are
 -- told apart by the categories of Customizacao. Declared amounts are those counted into ZDiaDetalhe
--- for the day (with an operator, by the closings that operator recorded in ZdiaDetalheFormatoContagem).
+-- for the day (with an operator, by the closings that operator recorded in ZdiaDetalheFormatoContagem
+-- and by the one under way: a count with no row there yet).
 CREATE PROCEDURE dbo.pResumeClosingByOperator
     @Data datetime,
     @CodigoOperador int
@@ -896,7 +897,8 @@ BEGIN
            @DeclaradoOutros = ISNULL(SUM(CASE WHEN zdd_CodigoFormaPagamento <> ISNULL(@Dinheiro, -2) THEN zdd_Valor ELSE 0 END), 0)
     FROM ZDiaDetalhe INNER JOIN ZDia ON zdi_CodigoLoja = zdd_CodigoLoja AND zdi_Sequencia = zdd_SequenciaZDia
     WHERE zdi_Data >= @Dia AND zdi_Data < @Seguinte
-      AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador))
+      AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador)
+           OR NOT EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia))
     SELECT CAST(@DeclaradoOutros AS decimal(18,4)) AS MntDeclaredNotCash_B,
         CAST(@DeclaradoDinheiro AS decimal(18,4)) AS MntDeclaredCash_C,
         CAST(@DeclaradoOutros - @PagoNaoDinheiro AS decimal(18,4)) AS MntGapNotCash_H,
@@ -904,7 +906,8 @@ BEGIN
                       INNER JOIN ZDia ON zdi_CodigoLoja = zdd_CodigoLoja AND zdi_Sequencia = zdd_SequenciaZDia
                       INNER JOIN FormaPagamento ON fpg_Codigo = zdd_CodigoFormaPagamento
                       WHERE zdi_Data >= @Dia AND zdi_Data < @Seguinte AND UPPER(ISNULL(fpg_CodigoUniversal, '')) = 'CLEAWAY'
-                        AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador))), 0) AS int) AS QtyDeclaredPointsCleaway,
+                        AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador)
+                             OR NOT EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia))), 0) AS int) AS QtyDeclaredPointsCleaway,
         CAST(ISNULL((SELECT SUM(ISNULL(fcx_ValorPagamento, fcx_ValorOriginal)) FROM #Pagamentos
                       INNER JOIN FormaPagamento ON fpg_Codigo = fcx_CodigoFormaPagamento
                       WHERE UPPER(ISNULL(fpg_CodigoUniversal, '')) = 'CLEAWAY'), 0) AS int) AS QtyRealPointsCleaway

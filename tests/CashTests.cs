@@ -125,16 +125,23 @@ namespace _renriZo.Tests
             Assert.Equal(20m, byClerk.MntTotal_A);
             Assert.Equal(0m, byClerk.MntCashOpening_E);
 
-            // The clerk's own closing compares the clerk's count, not the shop's.
+            // The shop's closing is stored by the cashier; the clerk's own closing compares the
+            // clerk's count, not the shop's, and is stored with it (count, result, then its row).
             var op = OperatorBL.CurrentOperator;
-            OperatorBL.CurrentOperator = new Operador { ope_Codigo = Clerk };
-            ClotureBL.InsertZdiaAndDetails(new ZDia { zdi_CodigoLoja = TestDb.Shop, zdi_Data = ClosingDay.AddHours(18), zdi_FechouCaixa = '0' },
-                new[] { new ZDiaDetalhe { zdd_CodigoFormaPagamento = Card, zdd_Valor = 20m } }.ToList());
-            try { ClotureBL.InsertZdiaDetalheFormatoContagem(byClerk); }
+            try
+            {
+                OperatorBL.CurrentOperator = new Operador { ope_Codigo = Cashier };
+                ClotureBL.InsertZdiaDetalheFormatoContagem(r);
+                OperatorBL.CurrentOperator = new Operador { ope_Codigo = Clerk };
+                ClotureBL.InsertZdiaAndDetails(new ZDia { zdi_CodigoLoja = TestDb.Shop, zdi_Data = ClosingDay.AddHours(18), zdi_FechouCaixa = '0' },
+                    new[] { new ZDiaDetalhe { zdd_CodigoFormaPagamento = Card, zdd_Valor = 20m } }.ToList());
+                byClerk = ClotureBL.GetClotureResult(ClosingDay, Clerk);
+                ClotureBL.InsertZdiaDetalheFormatoContagem(byClerk);
+            }
             finally { OperatorBL.CurrentOperator = op; }
-            byClerk = ClotureBL.GetClotureResult(ClosingDay, Clerk);
             Assert.Equal(0m, byClerk.MntCash.MntDeclaredCash_C);
-            Assert.Equal(0m, byClerk.MntGapTotal_G);
+            var stored = new SqlParameter("o", Clerk);
+            Assert.Equal(0m, MyBL.GetDBValue("select zdr_ValorTotalRecebidoDiferencaContado from ZdiaDetalheFormatoContagem where zdr_CodigoOperadorFechou = @o", stored));
         }
 
         [Fact]
