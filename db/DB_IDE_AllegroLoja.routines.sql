@@ -262,8 +262,9 @@ GO
 -- =============================================================================================
 
 -- Next ticket series and number (TicketBL.GetNewTicketNumber: credit notes, prepayments, card
--- refunds). The number follows the highest one used by a ticket or a ticket-bound cash entry of the
--- newest series; past 999999 a new series starts at 1. An empty base gives series 1, number 1.
+-- refunds). The number follows the highest one used by a ticket, a ticket-bound cash entry or a
+-- cash entry's prepaid ticket of the newest series; past 999999 a new series starts at 1. An empty
+-- base gives series 1, number 1.
 CREATE PROCEDURE dbo.GetTicketNumber
     @Serie int OUTPUT,
     @Numero int OUTPUT
@@ -273,11 +274,15 @@ BEGIN
     DECLARE @SerieCaixa int
     DECLARE @NumeroTicket int
     DECLARE @NumeroCaixa int
+    DECLARE @SeriePrePago int
+    DECLARE @NumeroPrePago int
 
     SELECT @SerieTicket = MAX(tck_Serie) FROM Ticket
     SELECT @SerieCaixa = MAX(fcx_NumeroSerieTicket) FROM FluxoCaixa WHERE fcx_NumeroTicket IS NOT NULL
+    SELECT @SeriePrePago = MAX(fcx_NumeroSerieTicketFicticioPrePago) FROM FluxoCaixa
     SET @Serie = ISNULL(@SerieTicket, 0)
     IF ISNULL(@SerieCaixa, 0) > @Serie SET @Serie = @SerieCaixa
+    IF ISNULL(@SeriePrePago, 0) > @Serie SET @Serie = @SeriePrePago
 
     IF @Serie = 0
     BEGIN
@@ -288,8 +293,10 @@ BEGIN
 
     SELECT @NumeroTicket = MAX(tck_Numero) FROM Ticket WHERE tck_Serie = @Serie
     SELECT @NumeroCaixa = MAX(fcx_NumeroTicket) FROM FluxoCaixa WHERE fcx_NumeroSerieTicket = @Serie
+    SELECT @NumeroPrePago = MAX(fcx_NumeroTicketFicticioPrePago) FROM FluxoCaixa WHERE fcx_NumeroSerieTicketFicticioPrePago = @Serie
     SET @Numero = ISNULL(@NumeroTicket, 0)
     IF ISNULL(@NumeroCaixa, 0) > @Numero SET @Numero = @NumeroCaixa
+    IF ISNULL(@NumeroPrePago, 0) > @Numero SET @Numero = @NumeroPrePago
     SET @Numero = @Numero + 1
 
     IF @Numero > 999999
@@ -631,7 +638,8 @@ GO
 -- movements the operator took. Cash is the payment form of Customizacao
 -- 'CodigoFormaPagamentoDinheiroMoedaPais'; the cash movements (origin 'M', 'C' in / 'D' out) are
 -- told apart by the categories of Customizacao. Declared amounts are those counted into ZDiaDetalhe
--- for the day (with an operator, by the closings that operator recorded in ZdiaDetalheFormatoContagem).
+-- for the day (with an operator, by the closings that operator recorded in ZdiaDetalheFormatoContagem
+-- and by the one under way: a count with no row there yet).
 CREATE PROCEDURE dbo.pResumeClosingByOperator
     @Data datetime,
     @CodigoOperador int
@@ -886,7 +894,8 @@ BEGIN
            @DeclaradoOutros = ISNULL(SUM(CASE WHEN zdd_CodigoFormaPagamento <> ISNULL(@Dinheiro, -2) THEN zdd_Valor ELSE 0 END), 0)
     FROM ZDiaDetalhe INNER JOIN ZDia ON zdi_CodigoLoja = zdd_CodigoLoja AND zdi_Sequencia = zdd_SequenciaZDia
     WHERE zdi_Data >= @Dia AND zdi_Data < @Seguinte
-      AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador))
+      AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador)
+           OR NOT EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia))
     SELECT CAST(@DeclaradoOutros AS decimal(18,4)) AS MntDeclaredNotCash_B,
         CAST(@DeclaradoDinheiro AS decimal(18,4)) AS MntDeclaredCash_C,
         CAST(@DeclaradoOutros - @PagoNaoDinheiro AS decimal(18,4)) AS MntGapNotCash_H,
@@ -894,7 +903,8 @@ BEGIN
                       INNER JOIN ZDia ON zdi_CodigoLoja = zdd_CodigoLoja AND zdi_Sequencia = zdd_SequenciaZDia
                       INNER JOIN FormaPagamento ON fpg_Codigo = zdd_CodigoFormaPagamento
                       WHERE zdi_Data >= @Dia AND zdi_Data < @Seguinte AND UPPER(ISNULL(fpg_CodigoUniversal, '')) = 'CLEAWAY'
-                        AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador))), 0) AS int) AS QtyDeclaredPointsCleaway,
+                        AND (@CodigoOperador IS NULL OR EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia AND zdr_CodigoOperadorFechou = @CodigoOperador)
+                             OR NOT EXISTS (SELECT 1 FROM ZdiaDetalheFormatoContagem WHERE zdr_CodigoLoja = zdi_CodigoLoja AND zdr_Sequencia = zdi_Sequencia))), 0) AS int) AS QtyDeclaredPointsCleaway,
         CAST(ISNULL((SELECT SUM(ISNULL(fcx_ValorPagamento, fcx_ValorOriginal)) FROM #Pagamentos
                       INNER JOIN FormaPagamento ON fpg_Codigo = fcx_CodigoFormaPagamento
                       WHERE UPPER(ISNULL(fpg_CodigoUniversal, '')) = 'CLEAWAY'), 0) AS int) AS QtyRealPointsCleaway
