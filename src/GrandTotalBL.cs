@@ -117,9 +117,12 @@ namespace _renriZo
         }
 
         /// <summary>
-        /// Period total: the tickets issued in [start, end[ that are not cancelled; perpetual
-        /// total: the same up to end. The row is saved, then signed as it reads back from the
-        /// base, so a later check of the chain finds the same signature.
+        /// The figures at end. Perpetual total: the tickets issued before end and not cancelled
+        /// before it; period total: those issued in [start, end[ and not cancelled before end, less
+        /// those issued before start and cancelled in [start, end[ (so the previous period's
+        /// perpetual total plus this total gives this perpetual total). The row is saved, then
+        /// signed as it reads back from the base, so a later check of the chain finds the same
+        /// signature.
         /// </summary>
         private static GrandTotal CreateGrandTotal(int type, string numero, DateTime start, DateTime end)
         {
@@ -131,20 +134,25 @@ namespace _renriZo
                 if (gt != null)
                     return gt;
 
-                var tickets = dc.Ticket.Where(t => t.tck_DataEmissao < end && t.tck_DataAnulacao == null);
-                decimal periodo = tickets.Where(t => t.tck_DataEmissao >= start)
-                    .Sum(t => (decimal?)(t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional)) ?? 0;
+                var tickets = dc.Ticket.Where(t => t.tck_DataEmissao < end && (t.tck_DataAnulacao == null || t.tck_DataAnulacao >= end));
+                // The period's tickets: those above issued in it, then those issued before it and cancelled in it, taken off.
+                var periode = tickets.Where(t => t.tck_DataEmissao >= start).Concat(dc.Ticket.Where(t => t.tck_DataEmissao < start && t.tck_DataAnulacao >= start && t.tck_DataAnulacao < end));
+                decimal periodo = periode
+                    .Sum(t => (t.tck_DataEmissao < start ? -1 : 1) * (decimal?)(t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional)) ?? 0;
                 decimal perpetuel = tickets
                     .Sum(t => (decimal?)(t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional)) ?? 0;
 
-                // VAT lines of the documents of the period's tickets above, one line per rate.
+                // VAT lines of the documents of the period's tickets above, with their ticket's sign, one line per rate.
                 List<TckTvaTablePrVM> tva = new List<TckTvaTablePrVM>();
                 // A text column can't be compared in the query (Mono's LINQ to SQL refuses it), so the
                 // documents without a VAT table are left out after reading.
-                foreach (string xml in dc.Document.Where(f => tickets.Any(t => t.tck_DataEmissao >= start && t.tck_Serie == f.doc_SerieTicket && t.tck_Numero == f.doc_NumeroTicket)).Select(f => f.doc_TVATable).ToList().Where(x => x != null))
+                foreach (var doc in periode.SelectMany(t => dc.Document.Where(f => t.tck_Serie == f.doc_SerieTicket && t.tck_Numero == f.doc_NumeroTicket), (t, f) => new { f.doc_TVATable, Signe = t.tck_DataEmissao < start ? -1 : 1 }).ToList().Where(x => x.doc_TVATable != null))
                 {
-                    foreach (TckTvaTablePrVM line in VM.Deserialize<List<TckTvaTablePrVM>>(xml) ?? new List<TckTvaTablePrVM>())
+                    foreach (TckTvaTablePrVM line in VM.Deserialize<List<TckTvaTablePrVM>>(doc.doc_TVATable) ?? new List<TckTvaTablePrVM>())
                     {
+                        line.TVAValue *= doc.Signe;
+                        line.Gross *= doc.Signe;
+                        line.Net *= doc.Signe;
                         TckTvaTablePrVM vm = tva.FirstOrDefault(f => f.TVAPercent == line.TVAPercent);
                         if (vm == null)
                             tva.Add(new TckTvaTablePrVM { Code = tva.Count + 1, TVAPercent = line.TVAPercent, TVAValue = line.TVAValue, Gross = line.Gross, Net = line.Net });

@@ -135,6 +135,8 @@ namespace _renriZo.Tests
             var day = new DateTime(2025, 6, 16);
             Sale(6102, day.AddHours(9), "forged");
             Sale(6103, day.AddHours(10), "forged", day.AddHours(11));
+            // Cancelled the next day: counted on the day of its issue, taken off the next day.
+            Sale(6104, day.AddHours(12), "forged", day.AddDays(1).AddHours(10));
             // The yearly total of 2024 is made again so that its audit entries are written (SLIPS 29).
             MyBL.ExecSQL("delete from GrandTotal where gtt_Type = 30 and gtt_Numero = '2024'");
             DateTime start = DateTime.Now.AddSeconds(-1);
@@ -147,8 +149,12 @@ namespace _renriZo.Tests
             Assert.True(finished);
             Assert.False(NF525Tests.IsCloturing);
             var gtt = GrandTotalBL.GetGrandTotals(GrandTotalBL.TypeDay, day).Single();
-            Assert.Equal(40m, gtt.gtt_CumulGrandTotal);
-            Assert.Equal(40m, VM.Deserialize<List<TckTvaTablePrVM>>(gtt.gtt_TVATable).Sum(l => l.Gross));
+            Assert.Equal(80m, gtt.gtt_CumulGrandTotal);
+            Assert.Equal(80m, VM.Deserialize<List<TckTvaTablePrVM>>(gtt.gtt_TVATable).Sum(l => l.Gross));
+            var next = GrandTotalBL.CreateGrandTotal(day.AddDays(1));
+            Assert.Equal(-40m, next.gtt_CumulGrandTotal);
+            Assert.Equal(gtt.gtt_PerpetuelReel + next.gtt_CumulGrandTotal, next.gtt_PerpetuelReel);
+            Assert.Equal(-40m, VM.Deserialize<List<TckTvaTablePrVM>>(next.gtt_TVATable).Sum(l => l.Gross));
             Assert.True(GrandTotalBL.GrandTotalExists(2024));
             Assert.True(GrandTotalBL.GrandTotalExists(2025, 5));
             Assert.True(File.Exists(Path.Combine(dir, LojaBL.CurrentLoja.loj_CodigoExterno + "_Archive-Period-20250616.XML.zip")));
