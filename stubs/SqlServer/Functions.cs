@@ -10,6 +10,8 @@ public static class Functions
     static object N(object v) => v is DBNull ? null : v;
     static bool Null(params object[] a) => a.Any(x => x == null || x is DBNull);
     static string D(DateTime d) => d.ToString(Conv.DateFmt, Inv);
+    /// <summary>The clock as a datetime holds it, in 1/300 s, so that it reads back as it was stored.</summary>
+    static DateTime Now(DateTime d) => d.Date.AddTicks((long)Math.Round(Math.Round(d.TimeOfDay.Ticks / (TimeSpan.TicksPerMillisecond * 10 / 3.0)) * (TimeSpan.TicksPerMillisecond * 10 / 3.0)));
 
     /// <summary>T-SQL "+": numbers add, strings join, a date plus a number moves by days.</summary>
     public static object Plus(object a, object b)
@@ -66,8 +68,8 @@ public static class Functions
     {
         var c = s.Conn;
         c.CreateFunction("tplus", (object a, object b) => Plus(a, b));
-        c.CreateFunction("tgetdate", () => D(DateTime.Now));
-        c.CreateFunction("tgetutcdate", () => D(DateTime.UtcNow));
+        c.CreateFunction("tgetdate", () => D(Now(DateTime.Now)));
+        c.CreateFunction("tgetutcdate", () => D(Now(DateTime.UtcNow)));
         c.CreateFunction("tconvert", (string type, object v, object style) =>
         {
             v = N(v); if (v == null) return null;
