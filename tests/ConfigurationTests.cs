@@ -43,7 +43,7 @@ namespace _renriZo.Tests
             }
         }
 
-        static string[] SetHours(string[] h)
+        internal static string[] SetHours(string[] h)
         {
             using (var dc = MyBL.GetNewDC(true))
             {

@@ -189,7 +189,7 @@ namespace _renriZo.Tests
             ProdSeed.Ticket(7013, saturday, 50, 50);
             DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7013, 1, 1, 2) });
             SubLot sl = ProdSeed.SubLots(7013)[0];
-            MyBL.ExecSQL("update Loja set loj_Abertura = '09:00', loj_Fechamento = '19:00', loj_AberturaSabado = '09:00', loj_FechamentoSabado = '19:00', loj_AberturaDomingo = '00:00', loj_FechamentoDomingo = '00:00' where loj_Codigo = @l", new SqlParameter("l", TestDb.Shop));
+            string[] hours = ConfigurationTests.SetHours(new[] { "09:00", "19:00", "09:00", "19:00", "00:00", "00:00" });
             var op = OperatorBL.CurrentOperator;
             OperatorBL.CurrentOperator = new Operador { ope_Codigo = ProdSeed.Operator };
             LojaBL.CurrentLoja = null;
@@ -203,7 +203,7 @@ namespace _renriZo.Tests
             finally
             {
                 OperatorBL.CurrentOperator = op;
-                MyBL.ExecSQL("update Loja set loj_Abertura = null, loj_Fechamento = null, loj_AberturaSabado = null, loj_FechamentoSabado = null, loj_AberturaDomingo = null, loj_FechamentoDomingo = null where loj_Codigo = @l", new SqlParameter("l", TestDb.Shop));
+                ConfigurationTests.SetHours(hours);
                 LojaBL.CurrentLoja = null;
             }
         }
