@@ -909,8 +909,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
         }
         /// <summary>
         /// Same calculation as CalculateTimeProductionArticleAsRunningShop, driven by a sublot. The
-        /// existence check and the stored result use the sale ticket linked to the sublot, while
-        /// the rows come from the sublot's own series and number.
+        /// stored result uses the sale ticket linked to the sublot, while the rows come from the
+        /// sublot's own series and number; the existence check looks only at the sublot's own
+        /// items, so each sublot of a ticket gets its count once.
         /// </summary>
         public void CalculateTimeProductionArticleAsRunningShopSubLot(int CodeShop, int NumeroSerie, int NumeroSubLot, int? Operador = null)
         {
@@ -922,10 +923,10 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 DateTime DataEmissao;
                 DateTime DateLimite;
                 var mete = TicketBL.GetSubLot(CodeShop, NumeroSerie, NumeroSubLot, ESubLotLoadWith.Ticket);
-                var GetServices = DataManager5netProduction.GetServicesProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket);//Só pega uma vez que não ó a séria de vendas. Mais onde entra é na serie de sublotes como foi criada.
+                var query = DataManager5netProduction.GetShopProductionSubLot(CodeShop, mete.sbl_Serie, mete.sbl_Numero);
+                var GetServices = DataManager5netProduction.GetServicesProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket).Where(f => query.Any(q => q.tps_NumeroItem == f.tps_NumeroItem)).ToList();//Só pega uma vez que não ó a séria de vendas. Mais onde entra é na serie de sublotes como foi criada.
                 if (GetServices.Count == 0)
                 {
-                    var query = DataManager5netProduction.GetShopProductionSubLot(CodeShop, mete.sbl_Serie, mete.sbl_Numero);
                     foreach (var q in query)
                     {
                         DateLimite = q.tck_DataEmissao;

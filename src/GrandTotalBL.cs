@@ -143,10 +143,11 @@ namespace _renriZo
                     .Sum(t => (decimal?)(t.tck_ValorTotalServicos - t.tck_DescontoTotalServicos + t.tck_ValorTotalProdutos - t.tck_DescontoTotalProdutos + t.tck_ValorTaxaAdicional)) ?? 0;
 
                 // VAT lines of the documents of the period's tickets above, with their ticket's sign, one line per rate.
+                // A cancellation's own document ('A') is left out: the ticket's sign already stands for it.
                 List<TckTvaTablePrVM> tva = new List<TckTvaTablePrVM>();
                 // A text column can't be compared in the query (Mono's LINQ to SQL refuses it), so the
                 // documents without a VAT table are left out after reading.
-                foreach (var doc in periode.SelectMany(t => dc.Document.Where(f => t.tck_Serie == f.doc_SerieTicket && t.tck_Numero == f.doc_NumeroTicket), (t, f) => new { f.doc_TVATable, Signe = t.tck_DataEmissao < start ? -1 : 1 }).ToList().Where(x => x.doc_TVATable != null))
+                foreach (var doc in periode.SelectMany(t => dc.Document.Where(f => t.tck_Serie == f.doc_SerieTicket && t.tck_Numero == f.doc_NumeroTicket && f.doc_Type != 'A'), (t, f) => new { f.doc_TVATable, Signe = t.tck_DataEmissao < start ? -1 : 1 }).ToList().Where(x => x.doc_TVATable != null))
                 {
                     foreach (TckTvaTablePrVM line in VM.Deserialize<List<TckTvaTablePrVM>>(doc.doc_TVATable) ?? new List<TckTvaTablePrVM>())
                     {

@@ -64,7 +64,7 @@ namespace _renriZo.Tests
             try { Directory.Delete(dir, true); } catch { }
         }
 
-        /// <summary>A signed-looking sale of 40 (VAT not stored on the ticket) with its document, cancelled when given a date.</summary>
+        /// <summary>A signed-looking sale of 40 (VAT not stored on the ticket) with its document, cancelled when given a date (with its cancellation document).</summary>
         static void Sale(int numero, DateTime date, string signature = null, DateTime? cancelled = null)
         {
             using (var dc = MyBL.GetNewDC(true))
@@ -84,6 +84,13 @@ namespace _renriZo.Tests
                     doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = 'S', doc_TotalValue = 40m, doc_Year = "2025",
                     doc_TVATable = VM.Serialize(tva), doc_Signature = signature
                 });
+                if (cancelled != null)
+                    dc.Document.InsertOnSubmit(new Document
+                    {
+                        doc_ID = Guid.NewGuid(), doc_CodigoCliente = Client, doc_Date = cancelled.Value, doc_DateTicket = date, doc_Number = numero, doc_NumeroTicket = numero,
+                        doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = 'A', doc_TotalValue = 40m, doc_Year = "2025",
+                        doc_TVATable = VM.Serialize(tva), doc_Signature = signature
+                    });
                 dc.SubmitChanges();
             }
         }

@@ -180,25 +180,31 @@ namespace _renriZo.Tests
         }
 
         [Fact]
-        public void ProducingASubLotAcrossAClosedDayCountsEveryArticlesOpeningHours()
+        public void EachSubLotOfATicketProducedAcrossAClosedDayCountsItsArticlesOpeningHoursOnce()
         {
             // Issued last Saturday 10:00, Sunday closed, produced now: not the calendar minutes the
             // routine wrote, but the shop's opening hours (Saturday 10:00-19:00 is 540, Sunday none),
-            // for every article (SLIPS 44).
+            // for every article (SLIPS 44), of the second sub-lot too, once.
             DateTime saturday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek - 1).AddHours(10);
-            ProdSeed.Ticket(7013, saturday, 50, 50);
-            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7013, 1, 1, 2) });
-            SubLot sl = ProdSeed.SubLots(7013)[0];
+            ProdSeed.Ticket(7013, saturday, 50, 50, 50);
+            DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7013, 1, 1, 2), ProdSeed.SubLot(7013, 2, 3) });
+            var sls = ProdSeed.SubLots(7013);
             string[] hours = ConfigurationTests.SetHours(new[] { "09:00", "19:00", "09:00", "19:00", "00:00", "00:00" });
             var op = OperatorBL.CurrentOperator;
             OperatorBL.CurrentOperator = new Operador { ope_Codigo = ProdSeed.Operator };
             LojaBL.CurrentLoja = null;
             try
             {
-                TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sl.sbl_Serie, sl.sbl_Numero), -1, ProdSeed.Operator);
+                foreach (SubLot sl in sls)
+                    TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sl.sbl_Serie, sl.sbl_Numero), -1, ProdSeed.Operator);
+                // Produced again by another operator: no new count, which would record that operator.
+                OperatorBL.CurrentOperator = new Operador { ope_Codigo = CashTests.Cashier };
+                TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sls[0].sbl_Serie, sls[0].sbl_Numero), -1, ProdSeed.Operator);
                 var s = ProdSeed.Services(7013);
-                Assert.Equal(2, s.Count);
+                Assert.Equal(3, s.Count);
                 Assert.All(s, f => Assert.Equal(ProductionBL.GetProductiononMinutes(saturday, f.tps_DataDisponibilizacao.Value), f.tps_TempoProducaoDisponibilizacaoMinutos));
+                Assert.All(s, f => Assert.Equal(ProdSeed.Operator, f.tps_CodigoOperadorDisponibilizou));
+                Assert.Equal(s.Select(f => f.tps_TempoProducaoDisponibilizacaoMinutos), ProdSeed.Articles(7013).Select(f => f.tkp_TempoProducaoDisponibilizacaoMinutos));
             }
             finally
             {
