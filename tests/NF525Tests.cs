@@ -78,17 +78,11 @@ namespace _renriZo.Tests
                     tck_PagamentoAntecipado = '0', tck_ValorTotalServicos = 40m, tck_TotalPecas = 1, tck_TotalServicos = 1, tck_TurnoverTicket = 40m, tck_DataAnulacao = cancelled
                 });
                 var tva = new List<TckTvaTablePrVM> { new TckTvaTablePrVM { Code = 1, TVAPercent = 20m, TVAValue = 6.67m, Gross = 40m, Net = 33.33m } };
-                dc.Document.InsertOnSubmit(new Document
-                {
-                    doc_ID = Guid.NewGuid(), doc_CodigoCliente = Client, doc_Date = date, doc_DateTicket = date, doc_Number = numero, doc_NumeroTicket = numero,
-                    doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = 'S', doc_TotalValue = 40m, doc_Year = "2025",
-                    doc_TVATable = VM.Serialize(tva), doc_Signature = signature
-                });
-                if (cancelled != null)
+                foreach (char type in cancelled == null ? "S" : "SA")
                     dc.Document.InsertOnSubmit(new Document
                     {
-                        doc_ID = Guid.NewGuid(), doc_CodigoCliente = Client, doc_Date = cancelled.Value, doc_DateTicket = date, doc_Number = numero, doc_NumeroTicket = numero,
-                        doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = 'A', doc_TotalValue = 40m, doc_Year = "2025",
+                        doc_ID = Guid.NewGuid(), doc_CodigoCliente = Client, doc_Date = type == 'A' ? cancelled.Value : date, doc_DateTicket = date, doc_Number = numero, doc_NumeroTicket = numero,
+                        doc_SerieTicket = CashTests.Serie, doc_Serial = 'T', doc_Type = type, doc_TotalValue = 40m, doc_Year = "2025",
                         doc_TVATable = VM.Serialize(tva), doc_Signature = signature
                     });
                 dc.SubmitChanges();
