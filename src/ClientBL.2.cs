@@ -21,7 +21,7 @@ namespace _renriZo
                 cli = dcLoc.Cliente.Where(f => f.cli_Codigo == codeClient).FirstOrDefault();
             }
 
-            if ((cli.cli_CodigoTicketMsgType != null) && (cli.cli_CodigoTicketMsgType.Value == 1))
+            if ((cli != null) && (cli.cli_CodigoTicketMsgType != null) && (cli.cli_CodigoTicketMsgType.Value == 1))
                 return true;
             else
                 return false;
