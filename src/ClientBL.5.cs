@@ -136,23 +136,22 @@ namespace _renriZo
 										{
 											bool Isupd = false;
 											// Only rows of this package, operation, article and
-											// service with units still left count here. Max throws
-											// InvalidOperationException when none are left, and
-											// the outer catch then ends the whole sync with
-											// aclResp as received.
+											// service with units still left count here. When none
+											// are left, the remaining quantity is taken as 0.
 											short qtyMaxUsable = pSPP.TabelaPrecoServicoPacoteItemCartao
 											.Where(f => f.tci_ID_CodigoLojaPacoteOperacao == bo.tci_ID_CodigoLojaPacoteOperacao
 												&& f.tci_CodigoPeca == bo.tci_CodigoPeca && f.tci_CodigoServico == bo.tci_CodigoServico &&
-												(f.tci_QuantidadePecas - f.tci_QuantidadeUtilizada) > 0).Max(q => (short)(q.tci_QuantidadePecas - q.tci_QuantidadeUtilizada));
+												(f.tci_QuantidadePecas - f.tci_QuantidadeUtilizada) > 0).Max(q => (short?)(q.tci_QuantidadePecas - q.tci_QuantidadeUtilizada)) ?? (short)0;
 											int cmpTotal = pSPP.TabelaPrecoServicoPacoteItemCartao.Where(f => f.tci_ID_CodigoLojaPacoteOperacao == bo.tci_ID_CodigoLojaPacoteOperacao
 												&& f.tci_CodigoPeca == bo.tci_CodigoPeca && f.tci_CodigoServico == bo.tci_CodigoServico).Count();
 											// The central usage is applied only when it exceeds
-											// the largest remaining quantity found locally.
-											// Example: local rows with 10 units and 4 used leave
-											// 6, so a central usage of 7 updates and 6 does not.
-											bool upd = cmpTotal == 0 || bo.tci_QuantidadeUtilizada > qtyMaxUsable ? true:false;
+											// the usage implied by the largest remaining quantity
+											// found locally. Example: local rows with 10 units and
+											// 4 used leave 6, so a central usage of 5 updates and
+											// 4 does not.
+											bool upd = cmpTotal == 0 || bo.tci_QuantidadeUtilizada > bo.tci_QuantidadePecas - qtyMaxUsable ? true:false;
 											string maj = upd ? "" :"NOT ";
-											string ltGt = bo.tci_QuantidadeUtilizada > qtyMaxUsable ? ">" :"<=";
+											string ltGt = bo.tci_QuantidadeUtilizada > bo.tci_QuantidadePecas - qtyMaxUsable ? ">" :"<=";
 											Log5NetLocal.log.Debug(string.Format("PacoteBL.UpdateSubcriptions avec id ={0}, nbr sub itms local:{1}", bo.tci_ID_CodigoLojaPacoteOperacao.Value, cmpTotal));
 											Log5NetLocal.log.Debug(string.Format("Subcriptions {0}updated Local({1}) {2} central({3})", maj, bo.tci_QuantidadeUtilizada,ltGt,qtyMaxUsable));
 											if (upd)

@@ -137,7 +137,19 @@ namespace _renriZo.Tests
                 Assert.Equal(EApiError.NoError, ClientBL.GetClientFromCentralByIdCliente(ClientBL.GetClientByCodigo(8002)).errorCode);
                 Assert.Equal("Old", lastname());
 
-                // Central newer: the local customer takes central's data.
+                // Central newer: the local customer takes central's data, and a subscription of 10
+                // used 4 times here and 5 times in all at central takes central's count.
+                MyBL.ExecSQL("delete from TabelaPrecoServicoPacote where tpc_Codigo = 8002");
+                MyBL.ExecSQL("delete from TabelaPrecoServicoPacoteItemCartao where tci_ID_CodigoLojaPacoteOperacao = 80020");
+                MyBL.ExecSQL("insert into TabelaPrecoServicoPacote (tpc_Codigo, tpc_ECommerce, tpc_Nome) values (8002, 0, 'Forfait 8002')");
+                MyBL.ExecSQL(@"insert into TabelaPrecoServicoPacoteItemCartao (tci_CodigoClienteLojaAtual, tci_CodigoEmpresaLoja, tci_CodigoLojaAdquiriuPacote, tci_CodigoPeca,
+                                 tci_CodigoServico, tci_CodigoTabelaPrecoServicoPacote, tci_ID_CodigoLojaPacoteOperacao, tci_NumeroSerieTicketAdquiriuPacote,
+                                 tci_NumeroTicketAdquiriuPacote, tci_QuantidadePecas, tci_QuantidadeUtilizada, tci_ValorOriginal, tci_DataAdquiriuPacote, tci_DataVencimento)
+                               values (8002, @l, @l, 1, 1, 8002, 80020, 1, 1, 10, 4, 20, @start, @end)", new[] { new System.Data.SqlClient.SqlParameter("@l", TestDb.Shop),
+                        new System.Data.SqlClient.SqlParameter("@start", new DateTime(2024, 1, 1)), new System.Data.SqlClient.SqlParameter("@end", new DateTime(2030, 1, 1)) });
+                p.subcriptions.Add(new Subcription { idpricelistsubcription = 8002, idoperation = 80020, card_number = "8000000002", idarticle = 1, idservice = 1,
+                    originalvalue = 20, qtyused = 5, qtyinit = 10, idshopAcquisition = TestDb.Shop, numticketAcquisition = 1, numserieticketAcquisition = 1,
+                    dateAcquisition = new DateTime(2024, 1, 1), dateend = new DateTime(2030, 1, 1), updatecentraldate = new DateTime(2024, 6, 1) });
                 p.updatelocal_date = new DateTime(2024, 6, 1);
                 PutInCentral(p);
                 AppB2CResponse r = ClientBL.GetClientFromCentralByIdCliente(ClientBL.GetClientByCodigo(8002));
@@ -145,6 +157,7 @@ namespace _renriZo.Tests
                 Assert.Equal("Durand", lastname());
                 // Central's card goes to the local customer (SLIPS 37).
                 Assert.Equal(8002, (int)MyBL.GetDBValue("select ccl_CodigoClienteLojaAtual from CartaoCliente where ccl_CodigoBarras = '8000000002'"));
+                Assert.Equal(5, Convert.ToInt32(MyBL.GetDBValue("select tci_QuantidadeUtilizada from TabelaPrecoServicoPacoteItemCartao where tci_ID_CodigoLojaPacoteOperacao = 80020")));
             }
             finally { DeleteLocal(p.idprivilege, "8000000002"); }
         }
