@@ -228,9 +228,12 @@ namespace _renriZo
                             cVM.CardExpirationDate = CartaoCli.cco_DataVencimento;
                             cVM.CardStartDate = CartaoCli.cco_DataAtivacao;
                             cVM.CardNumber = CartaoCli.cco_CodigoBarras;
-                            // For another franchise store's customer, the activation date is
-                            // passed where the local branch passes the end of the savings period.
-                            cVM.CardEconomie = CardBL.GetPrivilegeCardEconomy((int)codigoCliente, cVM.CardStartDate);
+                            // For another franchise store's customer, savings are counted over the
+                            // same period as in the local branch.
+                            DateTime? DateMaxForEconomy = cVM.CardExpirationDate == null ? (DateTime?)cVM.CardStartDate.AddYears(1) : cVM.CardExpirationDate.Value.Date;
+                            if (DateMaxForEconomy > DateTime.Now.Date)
+                                DateMaxForEconomy = DateTime.Now.Date;
+                            cVM.CardEconomie = CardBL.GetPrivilegeCardEconomy((int)codigoCliente, DateMaxForEconomy.Value);
                         }
                         Pais p = ConfigBL.GetPaisByCodigo(c.col_Pais);
                     }
