@@ -45,7 +45,7 @@ namespace _renriZo
                     // ExecuteQuery turns {0} into a SQL parameter, so the code is not spliced into
                     // the text; the appended "_%" makes LIKE match stored values that start with
                     // the code, an underscore and at least one more character.
-                    result = lDC.ExecuteQuery<Cliente>(cmd, AppB2CCode + "_%").FirstOrDefault();
+                    result = lDC.ExecuteQuery<Cliente>(cmd, AppB2CCode + "[_]_%").FirstOrDefault();
                 }
                 catch (Exception ex)
                 {
@@ -276,10 +276,10 @@ namespace _renriZo
                         foreach (MemberChangeConflict mcc in conflict.MemberConflicts)
                         {
                             // CurrentValue, OriginalValue and DatabaseValue can be null, and
-                            // ToString on a null throws here.
-                            Log5NetLocal.log.Error("Current Value = " + mcc.CurrentValue.ToString() + "<br/>");
-                            Log5NetLocal.log.Error("Original Value = " + mcc.OriginalValue.ToString() + "<br/>");
-                            Log5NetLocal.log.Error("Database Value = " + mcc.DatabaseValue.ToString() + "<br/>");
+                            // concatenation writes a null as an empty string.
+                            Log5NetLocal.log.Error("Current Value = " + mcc.CurrentValue + "<br/>");
+                            Log5NetLocal.log.Error("Original Value = " + mcc.OriginalValue + "<br/>");
+                            Log5NetLocal.log.Error("Database Value = " + mcc.DatabaseValue + "<br/>");
                         }
                     }
                     
@@ -289,6 +289,7 @@ namespace _renriZo
                 {
                     Log5NetLocal.log.Error(e.Message);
                     Log5NetLocal.log.TraceException(e);
+                    ret = null;
                 }
             }
 
