@@ -232,8 +232,8 @@ namespace _renriZo
         {
           Equipment = DataManager5netProduction.GetEquipmentByParams("", EquipmentEntity, "");
           g_ImprimanteFiscale.ComunicacaoDllBemaFI32 = Convert.ToBoolean(oConfig.Equipment("ComunicacaoDllBemaFI32", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
-          g_ImprimanteFiscale.Descricao = Equipment.eqp_Nome;
-          g_ImprimanteFiscale.Possui = true;
+          g_ImprimanteFiscale.Descricao = Equipment != null ? Equipment.eqp_Nome : "";
+          g_ImprimanteFiscale.Possui = Equipment != null;
           g_ImprimanteFiscale.Porta = oConfig.Equipment("PortaImpressoraCupomFiscal", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_ImprimanteFiscale.Inicializada = false;
           g_ImprimanteFiscale.PossuiPinPad = Convert.ToBoolean(oConfig.Equipment("PossuiPinPad", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
@@ -285,8 +285,8 @@ namespace _renriZo
         if (EquipmentEntity != "0" & !string.IsNullOrEmpty(EquipmentEntity))
         {
           Equipment = DataManager5netProduction.GetEquipmentByParams("", EquipmentEntity, "");
-          g_SerialDrawer.Descricao = Equipment.eqp_Nome;
-          g_SerialDrawer.Possui = true;
+          g_SerialDrawer.Descricao = Equipment != null ? Equipment.eqp_Nome : "";
+          g_SerialDrawer.Possui = Equipment != null;
           g_SerialDrawer.Porta = oConfig.Equipment("PortaGavetaSerial", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
         }
 
@@ -322,8 +322,8 @@ namespace _renriZo
         if (EquipmentEntity != "0" & !string.IsNullOrEmpty(EquipmentEntity))
         {
           Equipment = DataManager5netProduction.GetEquipmentByParams("", EquipmentEntity, "");
-          g_DisplayDigital.Descricao = Equipment.eqp_Nome;
-          g_DisplayDigital.Possui = true;
+          g_DisplayDigital.Descricao = Equipment != null ? Equipment.eqp_Nome : "";
+          g_DisplayDigital.Possui = Equipment != null;
           g_DisplayDigital.Porta = oConfig.Equipment("PortaDisplayDigital", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
         }
 
@@ -332,10 +332,10 @@ namespace _renriZo
         if (EquipmentEntity != "0" & !string.IsNullOrEmpty(EquipmentEntity))
         {
           Equipment = DataManager5netProduction.GetEquipmentByParams("", EquipmentEntity, "");
-          g_DisplayDigitalConvoyer.Descricao = Equipment.eqp_Nome;
-          g_DisplayDigitalConvoyer.Possui = true;
+          g_DisplayDigitalConvoyer.Descricao = Equipment != null ? Equipment.eqp_Nome : "";
+          g_DisplayDigitalConvoyer.Possui = Equipment != null;
           g_DisplayDigitalConvoyer.Porta = oConfig.Equipment("PortaDisplayCabideiro", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
-          g_DisplayDigitalConvoyer.Velocidade = int.Parse(oConfig.Equipment("VelocidadeDisplayCabideiro", clsBD_Equipements.e_TipoRetorno.Texte, oConf));
+          g_DisplayDigitalConvoyer.Velocidade = int.Parse(oConfig.Equipment("VelocidadeDisplayCabideiro", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
           g_DisplayDigitalConvoyer.Protocolo = oConfig.Equipment("ProtocoloDisplayCabideiro", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_DisplayDigitalConvoyer.Paridade = oConfig.Equipment("ParidadeDisplayCabideiro", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_DisplayDigitalConvoyer.EnviaDisplayCabideiroArrayByte = Convert.ToBoolean(oConfig.Equipment("EnviaDisplayCabideiroArrayByte", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));
@@ -348,10 +348,10 @@ namespace _renriZo
         if (EquipmentEntity != "0" & !string.IsNullOrEmpty(EquipmentEntity))
         {
           Equipment = DataManager5netProduction.GetEquipmentByParams("", EquipmentEntity, "");
-          g_DisplayCliente.Descricao = Equipment.eqp_Nome;
-          g_DisplayCliente.Possui = true;
+          g_DisplayCliente.Descricao = Equipment != null ? Equipment.eqp_Nome : "";
+          g_DisplayCliente.Possui = Equipment != null;
           g_DisplayCliente.Porta = oConfig.Equipment("PortaDisplayCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
-          g_DisplayCliente.Velocidade = int.Parse(oConfig.Equipment("VelocidadeDisplayCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf));
+          g_DisplayCliente.Velocidade = int.Parse(oConfig.Equipment("VelocidadeDisplayCliente", clsBD_Equipements.e_TipoRetorno.Numero, oConf));
           g_DisplayCliente.Protocolo = oConfig.Equipment("ProtocoloDisplayCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_DisplayCliente.Paridade = oConfig.Equipment("ParidadeDisplayCliente", clsBD_Equipements.e_TipoRetorno.Texte, oConf);
           g_DisplayCliente.EnviaDisplayClienteArrayByte = Convert.ToBoolean(oConfig.Equipment("EnviaDisplayClienteArrayByte", clsBD_Equipements.e_TipoRetorno.Boolean, oConf));

@@ -445,6 +445,12 @@ namespace _renriZo.Tests
                 EquipmentsBL.LoadEquipments(TestDb.Shop);
                 Assert.False(EquipmentsBL.g_convoyer.Possui);
                 Assert.Equal("", EquipmentsBL.g_convoyer.Porta);
+                // So does a customer display's, with no speed row: the rest still loads.
+                EquipmentsBL.SetEquipementValue("DisplayCliente", "1999", Environment.MachineName);
+                MyBL.ExecSQL("DELETE FROM INI WHERE ini_Computador=@m AND ini_Campo='VELOCIDADEDISPLAYCLIENTE'", new SqlParameter("m", Environment.MachineName));
+                EquipmentsBL.LoadEquipments(TestDb.Shop);
+                Assert.False(EquipmentsBL.g_DisplayCliente.Possui);
+                Assert.Equal("COM4", EquipmentsBL.g_balance.Porta);
             }, "PortaCabideiroEletronico", "/tmp/tty1001", "VelocidadeCabideiro", "9600", "GeraLogCabideiro", "True",
                "GavetaSerial", "0", "PortaImpressoraEtiqueta", "LPT2", "ImpressoraCupomFiscal", "", "DisplayDigital", "0",
                "DisplayCabideiro", "0", "DisplayCliente", "1002", "PortaDisplayCliente", "COM5",
