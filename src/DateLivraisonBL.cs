@@ -207,7 +207,7 @@ namespace _renriZo
                         context.SubLot.InsertOnSubmit(lot);
                     }
                     // The items are queued separately from their lots. Everything is saved in a
-                    // single SubmitChanges, and a failure is only logged, not rethrown.
+                    // single SubmitChanges, and a failure is logged and passed on to the caller.
                     List<SubLotItem> subLots = lstsubLots.SelectMany<SubLot, SubLotItem>(f => f.SubLotItem).ToList<SubLotItem>();
                     context.SubLotItem.InsertAllOnSubmit(subLots);
                     context.SubmitChanges();
@@ -215,6 +215,7 @@ namespace _renriZo
                 catch (Exception exception)
                 {
                     Log5NetLocal.log.Error(exception.Message);
+                    throw;
                 }
             }
         }

@@ -74,8 +74,9 @@ namespace _renriZo
                 }
                 catch (Exception exc)
                 {
-                    // Failures are only logged; the caller gets no exception and nothing is saved.
+                    // Failures are logged and passed on to the caller; nothing is saved.
                     Log5NetLocal.log.Error(exc.Message);
+                    throw;
                 }
             }
         }
