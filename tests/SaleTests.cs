@@ -195,6 +195,9 @@ namespace _renriZo.Tests
             Assert.Equal(12.35m, Conversion.Rounding(e_ArredondaValorTicket.Ate04FicaZeroAcimaFica05Centavos, 12.38m));
             Assert.Equal(12.35m, Conversion.Rounding(e_ArredondaValorTicket.Ate02FicaZeroDe03a07Fica05Acima08Fica10Centavos, 12.33m));
             Assert.Equal(12.40m, Conversion.Rounding(e_ArredondaValorTicket.Ate02FicaZeroDe03a07Fica05Acima08Fica10Centavos, 12.38m));
+            // An amount held with one decimal (12.3) is already a multiple of ten cents.
+            foreach (var mode in new[] { e_ArredondaValorTicket.Ate04FicaZeroAcimaFica10Centavos, e_ArredondaValorTicket.Ate04FicaZeroAcimaFica05Centavos, e_ArredondaValorTicket.Ate02FicaZeroDe03a07Fica05Acima08Fica10Centavos })
+                Assert.Equal(12.30m, Conversion.Rounding(mode, 12.3m));
             Assert.Equal(13m, Conversion.Rounding(e_ArredondaValorTicket.CentavosParaCima, 12.01m));
             Assert.Equal(12m, Conversion.Rounding(e_ArredondaValorTicket.CentavosParaBaixo, 12.99m));
             Assert.Equal(20m, Conversion.Rounding(e_ArredondaValorTicket.Between0and4to0_5and9to10, 15m));

@@ -66,7 +66,7 @@ namespace _renriZo.Helpers
                 {
                     // nibble is the last digit of the cents, e.g. 12.34 gives 4, so 12.34 becomes
                     // 12.30 and 12.37 becomes 12.40; a last digit of 5 is kept.
-                    var nibble = int.Parse((Math.Round(val - Math.Truncate(val), 2)).ToString().Right(1));
+                    var nibble = int.Parse((Math.Round(val - Math.Truncate(val), 2)).ToString("0.00").Right(1));
                     if (nibble < 5)
                         val -= (decimal)nibble / 100;
                     else if (nibble > 5) //5 passou p/baixo.
@@ -83,7 +83,7 @@ namespace _renriZo.Helpers
                 {
                     // The last cent digit goes down to 0 or 5, e.g. 12.34 becomes 12.30 and 12.38
                     // becomes 12.35.
-                    var nibble = int.Parse((Math.Round(val - Math.Truncate(val), 2)).ToString().Right(1));
+                    var nibble = int.Parse((Math.Round(val - Math.Truncate(val), 2)).ToString("0.00").Right(1));
                     if (nibble < 5)
                         val -= (decimal)nibble / 100;
                     else if (nibble > 5)
@@ -105,7 +105,7 @@ namespace _renriZo.Helpers
                 {
                     // Last cent digit 0-2 goes to 0, 3-7 goes to 5, 8-9 goes up to the next ten
                     // cents, e.g. 12.38 becomes 12.40.
-                    var nibble = int.Parse((Math.Round(val - Math.Truncate(val), 2)).ToString().Right(1));
+                    var nibble = int.Parse((Math.Round(val - Math.Truncate(val), 2)).ToString("0.00").Right(1));
 
                     if (nibble <= 2)
                         val -= (decimal)nibble / 100;
