@@ -174,9 +174,13 @@ namespace _renriZo
                     ObservacaoTamanho otsl = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_Nome == ot.obt_Nome);
                     // A name match whose stored code is zero or negative is not overwritten; its
                     // name gets "_" appended so the incoming row no longer collides with it by
-                    // name. That row is neither inserted nor counted, so the incoming entry is
-                    // lost for this run.
-                    if (null == ots && null != otsl && !(otsl.obt_Codigo > 0)) otsl.obt_Nome += "_";
+                    // name, and the incoming row is then inserted and counted.
+                    if (null == ots && null != otsl && !(otsl.obt_Codigo > 0))
+                    {
+                        otsl.obt_Nome += "_";
+                        dc.ObservacaoTamanho.InsertOnSubmit(ObsMTExt.GetFromOT(ot));
+                        ins++;
+                    }
                     else
                     if (null == ots && null != otsl)
                     {
@@ -217,7 +221,12 @@ namespace _renriZo
                 {
                     ObservacaoCor ots = dc.ObservacaoCor.FirstOrDefault(f => f.obc_Codigo == ot.obc_Codigo);
                     ObservacaoCor otsl = dc.ObservacaoCor.FirstOrDefault(f => f.obc_Nome == ot.obc_Nome);
-                    if (null == ots && null != otsl && !(otsl.obc_Codigo > 0)) otsl.obc_Nome += "_";
+                    if (null == ots && null != otsl && !(otsl.obc_Codigo > 0))
+                    {
+                        otsl.obc_Nome += "_";
+                        dc.ObservacaoCor.InsertOnSubmit(ObsMTExt.GetFromOC(ot));
+                        ins++;
+                    }
                     else
                     if (null == ots && null != otsl)
                     {
@@ -254,7 +263,12 @@ namespace _renriZo
                 {
                     ObservacaoMarca ots = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_Codigo == ot.obm_Codigo);
                     ObservacaoMarca otsl = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_Nome == ot.obm_Nome);
-                    if (null == ots && null != otsl && !(otsl.obm_Codigo > 0)) otsl.obm_Nome+="_";
+                    if (null == ots && null != otsl && !(otsl.obm_Codigo > 0))
+                    {
+                        otsl.obm_Nome+="_";
+                        dc.ObservacaoMarca.InsertOnSubmit(ObsMTExt.GetFromOM(ot));
+                        ins++;
+                    }
                     else
                     if (null == ots && null != otsl) {
                         otsl.UpdateFromOM(ot);

@@ -105,11 +105,13 @@ namespace _renriZo.Tests
             string local = "Taille 3000 " + Guid.NewGuid().ToString("N").Substring(0, 8);
             int localCode = ObservationBL.GetOrInsertNew_ObservacaoTamanho(local).obt_Codigo;
             MyBL.ExecSQL("DELETE FROM ObservacaoMarca WHERE obm_Codigo IN (3001, 3002)");
+            MyBL.ExecSQL("DELETE FROM ObservacaoTamanho WHERE obt_Codigo = 3002");
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3001, obm_Nome = "Marque 3001", obm_Ativo = '1' } });
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3001, obm_Nome = "Marque 3001 bis", obm_Ativo = '0' } });
             // Numbered anew at the central: found by its name, the row takes the new code.
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3002, obm_Nome = "Marque 3001 bis", obm_Ativo = '0' } });
-            // A central row whose name matches a local miscellaneous one renames the local one aside.
+            // A central row whose name matches a local miscellaneous one renames the local one aside
+            // and comes in.
             ObservationBL.InsertOrUpdateObsTamanho(new List<ObservacaoTamanho> { new ObservacaoTamanho { obt_Codigo = 3002, obt_Nome = local, obt_Ativo = '1' } });
             using (var dc = MyBL.GetNewDC(true))
             {
@@ -119,6 +121,7 @@ namespace _renriZo.Tests
                 Assert.Equal('0', brand.obm_Ativo);
                 Assert.Equal(TestDb.Shop, brand.obm_CodigoEmpresaLoja);
                 Assert.Equal(local + "_", dc.ObservacaoTamanho.Single(f => f.obt_Codigo == localCode).obt_Nome);
+                Assert.Equal(local, dc.ObservacaoTamanho.Single(f => f.obt_Codigo == 3002).obt_Nome);
             }
         }
 
