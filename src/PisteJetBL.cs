@@ -167,7 +167,8 @@ namespace _renriZo
         {
             // Removes only event types no trail entry references, so the foreign key from PisteJET
             // is never violated by this delete.
-            ExecSQL("delete from DB_IDE_PisteJET.dbo.JETEventType where not exists (select jet_id from PisteJet where jet_CodigoJETEventType = jtt_Codigo)");
+            if (TableExists("PisteJET", "DB_IDE_PisteJET"))
+                ExecSQL("delete from DB_IDE_PisteJET.dbo.JETEventType where not exists (select jet_id from DB_IDE_PisteJET.dbo.PisteJET where jet_CodigoJETEventType = jtt_Codigo)");
 
             using (var dc = GetJetDC())
             {
