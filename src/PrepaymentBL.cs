@@ -224,8 +224,8 @@ namespace _renriZo
                     if (tmp == 0)
                         break;
                 }
-                // A failed save is logged rather than thrown, so callers cannot tell from this
-                // method whether the balance was actually consumed.
+                // A failed save is logged and then rethrown, so callers know the balance was not
+                // consumed.
                 try
                 {
                     dc.SubmitChanges();
@@ -235,6 +235,7 @@ namespace _renriZo
                     // tmp here is the part of value left unconsumed, not the full amount
                     // requested.
                     Log5NetLocal.log.Error("L'insertion du prepayement pour le client " + cl.cli_Codigo + " dont le montant est " + tmp + " NE C'EST PAS DEROULE CORRECTEMENT");
+                    throw;
                 }
             }
         }
