@@ -182,7 +182,7 @@ namespace _renriZo
                         sele += GetList((IList)p.GetValue(elem, null));
                     }
                     else
-                        sele += p.GetValue(elem, null).ToString();
+                        sele += (p.GetValue(elem, null) ?? "NULL").ToString();
                 }
                 str += sele;
             }
