@@ -11,6 +11,9 @@ namespace _renriZo
 {
     public class TestBL : MyBL
     {
+        [ThreadStatic]
+        private static bool inTestDC;
+
         public static void Test2()
         {
             using (var dc = GetNewDC())
@@ -46,7 +49,18 @@ namespace _renriZo
                     // another reader on the same connection.
                     if (objReader != null && !objReader.IsClosed)
                         objReader.Close();
-                    Proc2();
+                    if (!inTestDC)
+                    {
+                        inTestDC = true;
+                        try
+                        {
+                            Proc2();
+                        }
+                        finally
+                        {
+                            inTestDC = false;
+                        }
+                    }
                     return;
                 }
                 catch (Exception ex)
