@@ -44,6 +44,7 @@ namespace _renriZo
                     if (l.loj_CodigoExterno[i].ToString().IsNumeric())
                         tckNumber += l.loj_CodigoExterno[i].ToString();
                 }
+                tckNumber = tckNumber.PadLeft(4, '0');
             }
 
             // Takes the third and fourth characters of tckNumber, then the first and second, so
