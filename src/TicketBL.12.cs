@@ -33,7 +33,7 @@ namespace _renriZo
                                      && f.fcx_Status == (int)ETckStatus.Confirmado//Somente Títulos Lançados
                                      && (f.fcx_Tipo == (int)ETipoLancFluxoCaixa.Credito || f.fcx_Tipo == (int)ETipoLancFluxoCaixa.DiretoCaixa)//Somente para Lanc. Positivos
                                      && (f.fcx_OrigemLancamento == (int)EOrigemLancFluxoCaixa.Ticket || f.fcx_OrigemLancamento == (int)EOrigemLancFluxoCaixa.CredSemCPs)//Somente Lanç. Ticket  e CredSemCPs
-                                  select f.fcx_ValorPagamento ?? f.fcx_ValorOriginal).Sum();
+                                  select (decimal?)(f.fcx_ValorPagamento ?? f.fcx_ValorOriginal)).Sum() ?? 0;
                 }
                 return TotPayment;
             }
