@@ -87,8 +87,9 @@ namespace _renriZo
             }
             catch (Exception e)
             {
-                // Failures are only logged; the caller is not told that the batch was not sent.
+                // Failures are logged and passed on, so the caller knows the batch was not sent.
                 Log5NetLocal.log.TraceException(e);
+                throw;
             }
 
         }
@@ -144,12 +145,11 @@ namespace _renriZo
             }
 
             ConvoyerBL cBL = new ConvoyerBL();
-            // Production time is always attributed to the current operator, even when
-            // OperadorCodigo was passed.
+            // Production time is attributed to the same operator recorded above.
             cBL.CalculateTimeProductionArticleAsRunningShopSubLot(LojaBL.CurrentLoja.loj_Codigo,
                                                                     sl.sbl_Serie,
                                                                     sl.sbl_Numero,
-                                                                    OperatorBL.CurrentOperator.ope_Codigo);
+                                                                    ope_Codigo);
 
 
         }

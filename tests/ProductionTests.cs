@@ -163,8 +163,9 @@ namespace _renriZo.Tests
                 dc.LoadOptions = lo;
                 sl = dc.SubLot.Single(f => f.sbl_NumeroSerieTicket == 17 && f.sbl_NumeroTicket == 7002);
             }
+            // The operator passed in, not the one logged in, is recorded and gets the minutes.
             var op = OperatorBL.CurrentOperator;
-            OperatorBL.CurrentOperator = new Operador { ope_Codigo = ProdSeed.Operator };
+            OperatorBL.CurrentOperator = new Operador { ope_Codigo = CashTests.Cashier };
             try { TicketBL.ProduceSubLot(sl, 7005, ProdSeed.Operator); }
             finally { OperatorBL.CurrentOperator = op; }
 
@@ -175,6 +176,7 @@ namespace _renriZo.Tests
             Assert.InRange(a[0].tkp_TempoProducaoDisponibilizacaoMinutos.Value, 89, 91);
             Assert.Equal('A', a[1].tkp_Status);
             Assert.Equal('D', ProdSeed.Services(7002)[0].tps_Status);
+            Assert.Equal(ProdSeed.Operator, ProdSeed.Services(7002)[0].tps_CodigoOperadorDisponibilizou);
             Assert.Equal(7005, ProdSeed.SubLots(7002)[0].sbl_Position);
             Assert.Equal('D', sl.SubLotItem.Single().TicketPeca.tkp_Status);
         }
@@ -199,7 +201,7 @@ namespace _renriZo.Tests
                     TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sl.sbl_Serie, sl.sbl_Numero), -1, ProdSeed.Operator);
                 // Produced again by another operator: no new count, which would record that operator.
                 OperatorBL.CurrentOperator = new Operador { ope_Codigo = CashTests.Cashier };
-                TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sls[0].sbl_Serie, sls[0].sbl_Numero), -1, ProdSeed.Operator);
+                TicketBL.ProduceSubLot(TicketBL.GetSubLot(TestDb.Shop, sls[0].sbl_Serie, sls[0].sbl_Numero));
                 var s = ProdSeed.Services(7013);
                 Assert.Equal(3, s.Count);
                 Assert.All(s, f => Assert.Equal(ProductionBL.GetProductiononMinutes(saturday, f.tps_DataDisponibilizacao.Value), f.tps_TempoProducaoDisponibilizacaoMinutos));
