@@ -141,7 +141,7 @@ namespace _renriZo
                               And  " + txtTicketsSQLWhere;
             string txtSQLupdTicket = @"++ Delivery Ticket	  
                              	update ticket set 	  
-                             	tck_TotalPecasEntregues = (select count(*) from TicketPeca tp1 where ticket.tck_Serie = tp1.tkp_NumeroSerie and ticket.tck_Numero = tp1.tkp_NumeroTicket and tp1.tkp_Status='E' )	  
+                             	tck_TotalPecasEntregues = (select count(*) from TicketPeca tp1 where ticket.tck_CodigoLoja = tp1.tkp_CodigoLoja and ticket.tck_Serie = tp1.tkp_NumeroSerie and ticket.tck_Numero = tp1.tkp_NumeroTicket and tp1.tkp_Status='E' )	  
                              	where tck_DataEmissao < @dat	  
                              	AND tck_DataAnulacao is null	  
                              	And tck_TotalPecasEntregues < tck_TotalPecas	  
@@ -159,7 +159,7 @@ namespace _renriZo
             // This last statement has no WHERE clause. It recounts delivered pieces for every
             // ticket in the table, not only the ones just delivered.
             sqlProds.Add(@"++ Update Ticket pieces	 
-update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp where tck_Numero = tp.tkp_NumeroTicket And tck_Serie = tp.tkp_NumeroSerie And tkp_Status = 'E' )");
+update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp where tck_CodigoLoja = tp.tkp_CodigoLoja And tck_Numero = tp.tkp_NumeroTicket And tck_Serie = tp.tkp_NumeroSerie And tkp_Status = 'E' )");
 
             StringBuilder sbResult = new StringBuilder();
 
@@ -356,9 +356,9 @@ update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp
             else
                 DC = GetNewDC();
 
-            // A non-null UCPayment sets CodigoPayment from the payment method's universal code,
-            // replacing any value passed in. For Origin other than 'A', an unknown code is logged
-            // and throws.
+            // For Origin other than 'A', a non-null UCPayment sets CodigoPayment from the payment
+            // method's universal code, replacing any value passed in, and an unknown code is
+            // logged and throws. Origin 'A' keeps the CodigoPayment passed in.
             if (UCPayment != null)
             {
                 FormaPagamento fpg = null;                
@@ -371,7 +371,8 @@ update Ticket  set tck_TotalPecasEntregues = (select count(*) from TicketPeca tp
                     Log5NetLocal.log.Error(Msg);
                     throw new TheresNoFormaPagamentoException(Msg);
                 }
-                CodigoPayment = fpg.fpg_Codigo;
+                if (fpg != null)
+                    CodigoPayment = fpg.fpg_Codigo;
             }
 
             var cli = DC.Cliente.FirstOrDefault(f => f.cli_Codigo == CodigoCliente);
