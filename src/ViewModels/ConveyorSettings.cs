@@ -78,9 +78,8 @@ namespace _renriZo.ViewModels
 			}
 			//Paridade
 			string p = INI.GetFieldByComputerAndParameterName(DC, ComputerName, "ParidadeCabideiro".ToUpper());
-			// Throws if the parameter is missing, since ToUpper is called on the value directly;
-			// unknown values give no parity.
-			switch (p.ToUpper())
+			// A missing or unknown value gives no parity.
+			switch ((p ?? "").ToUpper())
 			{
 				case "EVEN":
 					Parity = Parity.Even;
@@ -100,8 +99,8 @@ namespace _renriZo.ViewModels
 			}
 			//Protocolo
 			string h = INI.GetFieldByComputerAndParameterName(DC, ComputerName, "ProtocoloCabideiro".ToUpper());
-			// As with parity, a missing value throws and an unknown one gives no handshake.
-			switch (h.ToUpper())
+			// As with parity, a missing or unknown value gives no handshake.
+			switch ((h ?? "").ToUpper())
 			{
 				case "RTXXONXOFF":
 					Handshake = Handshake.RequestToSendXOnXOff;
@@ -120,7 +119,7 @@ namespace _renriZo.ViewModels
 			Regex pt = new Regex(cstFormatPort);  //Conveyor Settings format - CasonCCi, CasonCAdvance...
             // The port must look like COM followed by digits, e.g. "COM3" or "com12"; the two
             // equipment names listed are accepted whatever the port text.
-            CanBeUsed = (pt.IsMatch(Port) || (e.eqp_Nome.ToUpper() == "BATTISTA")) 
+            CanBeUsed = ((Port != null && pt.IsMatch(Port)) || (e.eqp_Nome.ToUpper() == "BATTISTA")) 
                         || e.eqp_Nome.ToUpper() == "BATTISTAMAP";
             return CanBeUsed;
 		}
