@@ -57,11 +57,13 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				// The change is announced before the field is assigned, so a handler reading Nom
-				// during the notification still sees the old value; most setters here follow this
-				// order.
-				if (_Nom != value) NotifyPropertyChanged("Nom");
-				_Nom = value; 
+				// The field is assigned before the change is announced, so a handler reading Nom
+				// during the notification sees the new value; the other setters do the same.
+				if (_Nom != value)
+				{
+					_Nom = value;
+					NotifyPropertyChanged("Nom");
+				}
 			}
 		}
 		
@@ -78,8 +80,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_Prenom != value) NotifyPropertyChanged("Prenom");
-				_Prenom = value; 
+				if (_Prenom != value)
+				{
+					_Prenom = value;
+					NotifyPropertyChanged("Prenom");
+				}
 			}
 		}
 
@@ -95,8 +100,11 @@ namespace _renriZo.ViewModels
 				return _TelephoneMobile; 
 			}
 			set { 
-				if (_TelephoneMobile != value) NotifyPropertyChanged("TelephoneMobile");
-				_TelephoneMobile = value; 
+				if (_TelephoneMobile != value)
+				{
+					_TelephoneMobile = value;
+					NotifyPropertyChanged("TelephoneMobile");
+				}
 			}
 		}
 		
@@ -113,8 +121,11 @@ namespace _renriZo.ViewModels
 			}
 			set 
 			{ 
-				if (_Adresse != value) NotifyPropertyChanged("Adresse");
-				_Adresse = value; 
+				if (_Adresse != value)
+				{
+					_Adresse = value;
+					NotifyPropertyChanged("Adresse");
+				}
 			}
 		}
 		
@@ -131,8 +142,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_eMail != value) NotifyPropertyChanged("eMail");
-				_eMail = value;
+				if (_eMail != value)
+				{
+					_eMail = value;
+					NotifyPropertyChanged("eMail");
+				}
 			}
 		}
 		
@@ -149,8 +163,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_IDCliente != value) NotifyPropertyChanged("IDCliente");
-				_IDCliente = value;
+				if (_IDCliente != value)
+				{
+					_IDCliente = value;
+					NotifyPropertyChanged("IDCliente");
+				}
 			}
 		}
 		
@@ -163,8 +180,11 @@ namespace _renriZo.ViewModels
 		{
 			get { return _ActiveShop; }
 			set { 
-				if (_ActiveShop != value) NotifyPropertyChanged("ActiveShop");
-				_ActiveShop = value; 
+				if (_ActiveShop != value)
+				{
+					_ActiveShop = value;
+					NotifyPropertyChanged("ActiveShop");
+				}
 			}
 		}
 		
@@ -187,8 +207,11 @@ namespace _renriZo.ViewModels
 			set { 
 				// Assigning any value, even 0, makes the record no longer new, because the
 				// nullable field then has a value while the getter still reports 0.
-				if (_Codigo != value) NotifyPropertyChanged("Codigo");
-				_Codigo = value; 
+				if (_Codigo != value)
+				{
+					_Codigo = value;
+					NotifyPropertyChanged("Codigo");
+				}
 			}
 		}
 		
@@ -207,8 +230,6 @@ namespace _renriZo.ViewModels
 			{
 				if (_Civilite != value) 
                 {
-					// Unlike most setters here, the field is assigned before the notification, so
-					// handlers see the new value.
 					_Civilite = value;
                     NotifyPropertyChanged("Civilite");
 				}
@@ -224,8 +245,11 @@ namespace _renriZo.ViewModels
 		{
 			get { return _PasDeMobile; }
 			set { 
-				if (_PasDeMobile != value) NotifyPropertyChanged("PasDeMobile");
-				_PasDeMobile = value; 
+				if (_PasDeMobile != value)
+				{
+					_PasDeMobile = value;
+					NotifyPropertyChanged("PasDeMobile");
+				}
 			}
 		}
 		
@@ -245,8 +269,11 @@ namespace _renriZo.ViewModels
 			} 
 			set 
 			{ 
-				if (_CodigoPais != value) NotifyPropertyChanged("CodigoPais");
-				_CodigoPais = value; 
+				if (_CodigoPais != value)
+				{
+					_CodigoPais = value;
+					NotifyPropertyChanged("CodigoPais");
+				}
 			} 
 		}
 
@@ -266,8 +293,11 @@ namespace _renriZo.ViewModels
 			} 
 			set 
 			{ 
-				if (_Indp != value) NotifyPropertyChanged("Indp");
-				_Indp = value; 
+				if (_Indp != value)
+				{
+					_Indp = value;
+					NotifyPropertyChanged("Indp");
+				}
 			} 
 		}
 		
@@ -284,8 +314,11 @@ namespace _renriZo.ViewModels
 			}
 			set 
 			{ 
-				if (_TelephoneFixe != value) NotifyPropertyChanged("TelephoneFixe");
-				_TelephoneFixe = value; 
+				if (_TelephoneFixe != value)
+				{
+					_TelephoneFixe = value;
+					NotifyPropertyChanged("TelephoneFixe");
+				}
 			}
 		}
 		
@@ -305,8 +338,11 @@ namespace _renriZo.ViewModels
 			} 
 			set 
 			{ 
-				if (_CodigoPaisFixe != value) NotifyPropertyChanged("CodigoPaisFixe");
-				_CodigoPaisFixe = value; 
+				if (_CodigoPaisFixe != value)
+				{
+					_CodigoPaisFixe = value;
+					NotifyPropertyChanged("CodigoPaisFixe");
+				}
 			} 
 		}
 
@@ -326,8 +362,11 @@ namespace _renriZo.ViewModels
 			} 
 			set 
 			{ 
-				if (_IndpFixe != value) NotifyPropertyChanged("IndpFixe");
-				_IndpFixe = value; 
+				if (_IndpFixe != value)
+				{
+					_IndpFixe = value;
+					NotifyPropertyChanged("IndpFixe");
+				}
 			} 
 		}
 		
@@ -344,8 +383,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_CodePostal != value) NotifyPropertyChanged("CodePostal");
-				_CodePostal = value;
+				if (_CodePostal != value)
+				{
+					_CodePostal = value;
+					NotifyPropertyChanged("CodePostal");
+				}
 			}
 		}
 		
@@ -359,8 +401,11 @@ namespace _renriZo.ViewModels
             get { return _Ville; }
             set 
             { 
-                if (_Ville != value) NotifyPropertyChanged("Ville");
-                _Ville = value; 
+                if (_Ville != value)
+                {
+                	_Ville = value;
+                	NotifyPropertyChanged("Ville");
+                }
             }
         }
 		
@@ -377,8 +422,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_DateDeNaissance != value) NotifyPropertyChanged("DateDeNaissance");
-				_DateDeNaissance = value;
+				if (_DateDeNaissance != value)
+				{
+					_DateDeNaissance = value;
+					NotifyPropertyChanged("DateDeNaissance");
+				}
 			}
 		}
 		
@@ -399,9 +447,9 @@ namespace _renriZo.ViewModels
 				// a notification and stores "123" again.
 				if (_FiscalNr != value)
 				{
-					NotifyPropertyChanged("FiscalNr");
 					// Stored trimmed; null stays null through the null-conditional call.
 					_FiscalNr = value?.Trim();
+					NotifyPropertyChanged("FiscalNr");
 				}
 			}
 		}
@@ -419,8 +467,11 @@ namespace _renriZo.ViewModels
 			} 
 			set 
 			{ 
-				if (_Rang != value) NotifyPropertyChanged("Rang");
-				_Rang = value; 
+				if (_Rang != value)
+				{
+					_Rang = value;
+					NotifyPropertyChanged("Rang");
+				}
 			} 
 		}
 		
@@ -437,8 +488,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_Observations != value) NotifyPropertyChanged("Observations");
-				_Observations = value;
+				if (_Observations != value)
+				{
+					_Observations = value;
+					NotifyPropertyChanged("Observations");
+				}
 			}
 		}
 		
@@ -455,8 +509,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_RemiseStd != value) NotifyPropertyChanged("RemiseStd");
-				_RemiseStd = value;
+				if (_RemiseStd != value)
+				{
+					_RemiseStd = value;
+					NotifyPropertyChanged("RemiseStd");
+				}
 			}
 		}
 		
@@ -473,8 +530,11 @@ namespace _renriZo.ViewModels
 			} 
 			set 
 			{ 
-				if (_RefuseClient != value) NotifyPropertyChanged("RefuseClient");
-				_RefuseClient = value; 
+				if (_RefuseClient != value)
+				{
+					_RefuseClient = value;
+					NotifyPropertyChanged("RefuseClient");
+				}
 			} 
 		}
 		
@@ -492,8 +552,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_TicketChoice != value) NotifyPropertyChanged("TicketChoice");
-				_TicketChoice = value;
+				if (_TicketChoice != value)
+				{
+					_TicketChoice = value;
+					NotifyPropertyChanged("TicketChoice");
+				}
 			}
 		}
 		
@@ -510,8 +573,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_EndProdChoice != value) NotifyPropertyChanged("EndProdChoice");
-				_EndProdChoice = value;
+				if (_EndProdChoice != value)
+				{
+					_EndProdChoice = value;
+					NotifyPropertyChanged("EndProdChoice");
+				}
 			}
 		}
 		
@@ -528,8 +594,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_PromoChoice != value) NotifyPropertyChanged("PromoChoice");
-				_PromoChoice = value;
+				if (_PromoChoice != value)
+				{
+					_PromoChoice = value;
+					NotifyPropertyChanged("PromoChoice");
+				}
 			}
 		}
 		
@@ -546,8 +615,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_ValidationState != value) NotifyPropertyChanged("ValidationState");
-				_ValidationState = value;
+				if (_ValidationState != value)
+				{
+					_ValidationState = value;
+					NotifyPropertyChanged("ValidationState");
+				}
 			}
 		}
 
@@ -585,8 +657,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_CardNumber != value) NotifyPropertyChanged("CardNumber");
-				_CardNumber = value;	
+				if (_CardNumber != value)
+				{
+					_CardNumber = value;
+					NotifyPropertyChanged("CardNumber");
+				}
 			} 
 		}
 		
@@ -603,8 +678,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_CardExpirationDate != value) NotifyPropertyChanged("CardExpirationDate");
-				_CardExpirationDate = value;	
+				if (_CardExpirationDate != value)
+				{
+					_CardExpirationDate = value;
+					NotifyPropertyChanged("CardExpirationDate");
+				}
 			}
 		}
 		
@@ -621,8 +699,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_CardStartDate != value) NotifyPropertyChanged("CardStartDate");
-				_CardStartDate = value;
+				if (_CardStartDate != value)
+				{
+					_CardStartDate = value;
+					NotifyPropertyChanged("CardStartDate");
+				}
 			}
 		}
 
@@ -639,8 +720,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_CardEconomie != value) NotifyPropertyChanged("CardEconomie");
-				_CardEconomie = value;
+				if (_CardEconomie != value)
+				{
+					_CardEconomie = value;
+					NotifyPropertyChanged("CardEconomie");
+				}
 			}
 		}
 		#endregion
@@ -660,8 +744,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_DDD != value) NotifyPropertyChanged("DDD");
-				_DDD = value;
+				if (_DDD != value)
+				{
+					_DDD = value;
+					NotifyPropertyChanged("DDD");
+				}
 			}
 		}
 		
@@ -675,8 +762,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_DateBouncesEmail != value) NotifyPropertyChanged("DateBouncesEmail");
-				_DateBouncesEmail = value;
+				if (_DateBouncesEmail != value)
+				{
+					_DateBouncesEmail = value;
+					NotifyPropertyChanged("DateBouncesEmail");
+				}
 			}
 		}
 		
@@ -690,8 +780,11 @@ namespace _renriZo.ViewModels
 			}
 			set
 			{
-				if (_Facturable != value) NotifyPropertyChanged("Facturable");
-				_Facturable = value;
+				if (_Facturable != value)
+				{
+					_Facturable = value;
+					NotifyPropertyChanged("Facturable");
+				}
 			}
 		}
 		
@@ -705,8 +798,11 @@ namespace _renriZo.ViewModels
 			}
 			set 
 			{
-				if (_MarketingStatus != value) NotifyPropertyChanged("MarketingStatus");
-				_MarketingStatus = value;
+				if (_MarketingStatus != value)
+				{
+					_MarketingStatus = value;
+					NotifyPropertyChanged("MarketingStatus");
+				}
 			}
 		}
 		
