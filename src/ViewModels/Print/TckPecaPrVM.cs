@@ -203,7 +203,12 @@ namespace _renriZo.ViewModels.Print
 
             tp.Servicos = new List<TckPecaServicoPrVM>();
             foreach (TckPecaServicoPrVM tps in this.Servicos)
-                tp.Servicos.Add((TckPecaServicoPrVM)tps.Clone());
+            {
+                TckPecaServicoPrVM tpsClone = (TckPecaServicoPrVM)tps.Clone();
+                if (tps.Peca == this)
+                    tpsClone.Peca = tp;
+                tp.Servicos.Add(tpsClone);
+            }
 
             tp.PecaAdditional = new List<TckPecaAddPrVM>();
             foreach (TckPecaAddPrVM tpa in this.PecaAdditional)
