@@ -849,8 +849,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                 // Same calendar day: the whole difference is counted in minutes.
                                 if (q.tck_DataEmissao.Date == q.tps_DataDisponibilizacao.Value.Date)
                                 {
-                                    var ooo = q.tps_DataDisponibilizacao.Value - DateLimite;
-                                    Minuto = Minuto + (int)ooo.TotalMinutes;
+                                    var elapsed = q.tps_DataDisponibilizacao.Value - DateLimite;
+                                    Minuto = Minuto + (int)elapsed.TotalMinutes;
                                 }
                                 else
                                 {
@@ -922,9 +922,9 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 int Minuto = 0;
                 DateTime DataEmissao;
                 DateTime DateLimite;
-                var mete = TicketBL.GetSubLot(CodeShop, NumeroSerie, NumeroSubLot, ESubLotLoadWith.Ticket);
-                var query = DataManager5netProduction.GetShopProductionSubLot(CodeShop, mete.sbl_Serie, mete.sbl_Numero);
-                var GetServices = DataManager5netProduction.GetServicesProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket).Where(f => query.Any(q => q.tps_NumeroItem == f.tps_NumeroItem)).ToList();//Só pega uma vez que não ó a séria de vendas. Mais onde entra é na serie de sublotes como foi criada.
+                var subLot = TicketBL.GetSubLot(CodeShop, NumeroSerie, NumeroSubLot, ESubLotLoadWith.Ticket);
+                var query = DataManager5netProduction.GetShopProductionSubLot(CodeShop, subLot.sbl_Serie, subLot.sbl_Numero);
+                var GetServices = DataManager5netProduction.GetServicesProdcutionTime(CodeShop, subLot.sbl_NumeroSerieTicket, subLot.sbl_NumeroTicket).Where(f => query.Any(q => q.tps_NumeroItem == f.tps_NumeroItem)).ToList();//Só pega uma vez que não ó a séria de vendas. Mais onde entra é na serie de sublotes como foi criada.
                 if (GetServices.Count == 0)
                 {
                     foreach (var q in query)
@@ -945,8 +945,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
 
                                 if (q.tck_DataEmissao.Date == q.tps_DataDisponibilizacao.Value.Date)
                                 {
-                                    var ooo = q.tps_DataDisponibilizacao.Value - DateLimite;
-                                    Minuto = Minuto + (int)ooo.TotalMinutes;
+                                    var elapsed = q.tps_DataDisponibilizacao.Value - DateLimite;
+                                    Minuto = Minuto + (int)elapsed.TotalMinutes;
                                 }
                                 else
                                 {
@@ -989,7 +989,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                     DataEmissao = DataEmissao.AddDays(1);
                                 }
                             }
-                            DataManager5netProduction.UpdateProdcutionTime(CodeShop, mete.sbl_NumeroSerieTicket, mete.sbl_NumeroTicket, Item, Sequencia, Minuto, Operador);
+                            DataManager5netProduction.UpdateProdcutionTime(CodeShop, subLot.sbl_NumeroSerieTicket, subLot.sbl_NumeroTicket, Item, Sequencia, Minuto, Operador);
                         }
                     }
                 }
@@ -1124,14 +1124,14 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                             ReadTyp = "ID PEÇA";
                             if (!(int.TryParse(StrArt, out Num)))
                                 StrArt = "-1";
-                            var getticketponrimanod5dig10dig = DataManager5netProduction.GetTicketPecaByCartaoCliente(int.Parse(StrArt));
-                            if (getticketponrimanod5dig10dig.Count == 0)
+                            var pecas = DataManager5netProduction.GetTicketPecaByCartaoCliente(int.Parse(StrArt));
+                            if (pecas.Count == 0)
                             {
                                 StrArt = "-1";
                             }
                             else
                             {
-                                var pp = getticketponrimanod5dig10dig.FirstOrDefault();
+                                var pp = pecas.FirstOrDefault();
                                 if (pp != null)
                                 {
                                     res.Numero = pp.tck_Numero;

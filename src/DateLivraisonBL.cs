@@ -208,8 +208,8 @@ namespace _renriZo
                     }
                     // The items are queued separately from their lots. Everything is saved in a
                     // single SubmitChanges, and a failure is logged and passed on to the caller.
-                    List<SubLotItem> subLots = lstsubLots.SelectMany<SubLot, SubLotItem>(f => f.SubLotItem).ToList<SubLotItem>();
-                    context.SubLotItem.InsertAllOnSubmit(subLots);
+                    List<SubLotItem> subLotItems = lstsubLots.SelectMany<SubLot, SubLotItem>(f => f.SubLotItem).ToList<SubLotItem>();
+                    context.SubLotItem.InsertAllOnSubmit(subLotItems);
                     context.SubmitChanges();
                 }
                 catch (Exception exception)

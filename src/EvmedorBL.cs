@@ -68,8 +68,8 @@ namespace _renriZo
                         subLot.sbl_Numero = _nr++;
                         DC.SubLot.InsertOnSubmit(subLot);
                     }
-                    var alsbi = lstsubLots.SelectMany(f => f.SubLotItem).ToList();
-                    DC.SubLotItem.InsertAllOnSubmit(alsbi);
+                    var subLotItems = lstsubLots.SelectMany(f => f.SubLotItem).ToList();
+                    DC.SubLotItem.InsertAllOnSubmit(subLotItems);
                     DC.SubmitChanges();
                 }
                 catch (Exception exc)

@@ -104,16 +104,16 @@ namespace _renriZo
                 load1.LoadWith<TicketPeca>(e => e.TicketPecaServico);
                 DCReport.LoadOptions = load1;
 
-                var volty = DCReport.TicketPeca.Where(f => f.tkp_NumeroSerie == SerieTicket && f.tkp_NumeroTicket == NumeroTicket);
+                var ticketPecas = DCReport.TicketPeca.Where(f => f.tkp_NumeroSerie == SerieTicket && f.tkp_NumeroTicket == NumeroTicket);
 
                 if (NumeroItem.HasValue)
                 {
                     // Without an item number, every article of the ticket is produced.
-                    volty = volty.Where(f => (int?)f.tkp_NumeroItem == NumeroItem);
+                    ticketPecas = ticketPecas.Where(f => (int?)f.tkp_NumeroItem == NumeroItem);
 
                 }
 
-                var l = volty.ToList();
+                var l = ticketPecas.ToList();
                 int minute = -1;
                 foreach (TicketPeca ticP in l)
                 {
@@ -129,14 +129,14 @@ namespace _renriZo
                         ticP.tkp_Status = Status.Value;
                     if (OpDispo.HasValue)
                         ticP.tkp_CodigoOperadorDisponibilizou = OpDispo;
-                    foreach (TicketPecaServico tekps in ticP.TicketPecaServico)
+                    foreach (TicketPecaServico tpServ in ticP.TicketPecaServico)
                     {
-                        tekps.tps_DataDisponibilizacao = EndProductionTime;
-                        tekps.tps_TempoProducaoDisponibilizacaoMinutos = minute;
+                        tpServ.tps_DataDisponibilizacao = EndProductionTime;
+                        tpServ.tps_TempoProducaoDisponibilizacaoMinutos = minute;
                         if (Status.HasValue)
-                            tekps.tps_Status = Status.Value;
+                            tpServ.tps_Status = Status.Value;
                         if (OpDispo.HasValue)
-                            tekps.tps_CodigoOperadorDisponibilizou = OpDispo;
+                            tpServ.tps_CodigoOperadorDisponibilizou = OpDispo;
                     }
                 }
                 DCReport.SubmitChanges();
@@ -213,12 +213,12 @@ namespace _renriZo
                             }
 
                             if (OpDispo.HasValue) tp.tkp_CodigoOperadorDisponibilizou = OpDispo;
-                            foreach (TicketPecaServico tekps in tp.TicketPecaServico)
+                            foreach (TicketPecaServico tpServ in tp.TicketPecaServico)
                             {
-                                tekps.tps_DataDisponibilizacao = EndProductionTime;
-                                tekps.tps_TempoProducaoDisponibilizacaoMinutos = minute;
-                                tekps.tps_Status = 'D';
-                                if (OpDispo.HasValue) tekps.tps_CodigoOperadorDisponibilizou = OpDispo;
+                                tpServ.tps_DataDisponibilizacao = EndProductionTime;
+                                tpServ.tps_TempoProducaoDisponibilizacaoMinutos = minute;
+                                tpServ.tps_Status = 'D';
+                                if (OpDispo.HasValue) tpServ.tps_CodigoOperadorDisponibilizou = OpDispo;
                             }
                         }
                     }

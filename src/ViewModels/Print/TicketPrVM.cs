@@ -340,8 +340,8 @@ namespace _renriZo.ViewModels.Print
                 if (!string.IsNullOrEmpty(ConfigBL.Customizacao.CertifSAFT))
                     sig = enc.Decrypt(ConfigBL.Customizacao.CertifSAFT);
                 RestitutionSignature = String.Format("{0}{1}{2}{3}", d.doc_Signature[0], d.doc_Signature[10], d.doc_Signature[20], d.doc_Signature[30]);
-                string sss = NetTranslate.TranslateText("{0}-Processado por programa certificado n.º {1}", LojaBL.CurrentLanguage, e_Idioma.DEFAULT_IDIOMA, 0);
-                RestitutionSignatureSAFT = string.Format(sss, RestitutionSignature, sig);
+                string signatureFormat = NetTranslate.TranslateText("{0}-Processado por programa certificado n.º {1}", LojaBL.CurrentLanguage, e_Idioma.DEFAULT_IDIOMA, 0);
+                RestitutionSignatureSAFT = string.Format(signatureFormat, RestitutionSignature, sig);
                 if (LojaBL.IsSAFTRecoveryMode)
                 {
                     if (NumeroExterneValue != "")
