@@ -164,8 +164,9 @@ namespace _renriZo
         {
             try
             {
-                // This is true when the store flag is false or not set.
-                bool UsingClientEnCentral = LojaBL.CurrentLoja.loj_SearchCustomerEnCentral != true;
+                // True when the store does not search its customers in the central (flag false or
+                // not set): other shops' customers are then read from the franchise database.
+                bool UsingOtherShopsDatabase = LojaBL.CurrentLoja.loj_SearchCustomerEnCentral != true;
                 EditClientVM cVM = new EditClientVM();
 
                 // Positive codes, -1 and the -2 privilege code are read from this store's Cliente
@@ -211,7 +212,7 @@ namespace _renriZo
                 }
                 else
                 {
-                    if (UsingClientEnCentral)
+                    if (UsingOtherShopsDatabase)
                     {
                         ClienteOutrasLojasFranquia c = GetClienteOther(codigoCliente);
                         if (c == null)
