@@ -290,7 +290,7 @@ Where tkp_CodigoLoja =  @CodigoLoja
                 Log5NetLocal.log.TraceMethod();
                 try
                 {
-                    //20180123 #OP-2594 Melhoria - Aumentar velocidade conexão e travamento por espera 
+                    //Melhoria - Aumentar velocidade conexão e travamento por espera 
                     // Nôva Forma - Utilizando QUERYS para ser agil.
                     LastTicketEnterDatas lastTicked = new LastTicketEnterDatas();
 
