@@ -7,7 +7,7 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// Cash drawer and end-of-day closing (jobs 35-36). Rows of this group: operators, payment
+    /// Cash drawer and end-of-day closing. Rows of this group: operators, payment
     /// modes and categories 6001-6003, the courtesy mode 99, tickets of series 16 numbered 6001-6999,
     /// closings in June 2025.
     /// </summary>

@@ -8,7 +8,7 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// Jobs 15 (B2B claims) and 16 (CRM offers). Keys 2000-2999, ticket series 12.
+    /// B2B claims and CRM offers. Keys 2000-2999, ticket series 12.
     /// </summary>
     public class ClaimAndCrmTests
     {
@@ -49,7 +49,6 @@ namespace _renriZo.Tests
             }
         }
 
-        // Job 15
         [Fact]
         public void ClaimIsReadAttachedToItsTicketAndClosed()
         {
@@ -87,7 +86,6 @@ namespace _renriZo.Tests
             Assert.False(ClaimBL.IsClaim(Serie, 2999));
         }
 
-        // Job 16
         [Fact]
         public void CrmOffersKeepTheClientAndTrackTheOffersUsed()
         {

@@ -8,7 +8,7 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// Jobs 7-12 and 14: client search, look-ups, edit and save, marketing status, cards, import
+    /// Client search, look-ups, edit and save, marketing status, cards, import
     /// from the other shops' database, links. Keys 2000-2999.
     /// </summary>
     public class ClientTests : IDisposable
@@ -80,7 +80,6 @@ namespace _renriZo.Tests
             ConfigBL.Customizacao.FormatRGIE = "";
         }
 
-        // Job 7
         [Fact]
         public void SearchFindsClientsByNameAndByPrivilegeCard()
         {
@@ -119,7 +118,6 @@ namespace _renriZo.Tests
             Assert.Equal("200123", lot);
         }
 
-        // Job 8
         [Fact]
         public void ClientIsFoundByCodePhoneAndNameCardAndEmail()
         {
@@ -152,7 +150,6 @@ namespace _renriZo.Tests
             Assert.Equal("0622002010", vm.TelephoneMobile);
         }
 
-        // Job 9
         [Fact]
         public void NewClientIsInsertedThenEditedAndSaved()
         {
@@ -194,7 +191,6 @@ namespace _renriZo.Tests
             vm = good(); vm.Civilite = 2999; Assert.False(vm.IsValid);
         }
 
-        // Job 10
         [Fact]
         public void MarketingStatusFollowsTheClientFileOnceEmbasementStarts()
         {
@@ -232,7 +228,6 @@ namespace _renriZo.Tests
             Assert.Equal("Quillet", log.Cliente.cli_Sobrenome);
         }
 
-        // Job 11
         [Fact]
         public void RenewalToANewCardClosesTheOldOneAndQueuesTheChanges()
         {
@@ -282,7 +277,6 @@ namespace _renriZo.Tests
             using (var dc = MyBL.GetNewDC(true)) return dc.CartaoCliente.Single(c => c.ccl_CodigoBarras == barcode);
         }
 
-        // Job 12
         [Fact]
         public void ClientOfAnotherShopIsImportedWithItsCard()
         {
@@ -315,7 +309,6 @@ namespace _renriZo.Tests
             Assert.Null(ClientBL.GetClienteOther(-2020));
         }
 
-        // Job 14
         [Fact]
         public void ZendeskLinkCarriesClientShopAndPaddedTicket()
         {

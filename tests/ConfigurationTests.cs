@@ -10,8 +10,8 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// Opening hours and delivery dates (job 2), configuration load and save (job 3), workstation
-    /// peripherals settings (job 4). Keys, printer codes: 1000-1999.
+    /// Opening hours and delivery dates, configuration load and save, workstation
+    /// peripherals settings. Keys, printer codes: 1000-1999.
     /// </summary>
     public class ConfigurationTests
     {
@@ -131,7 +131,7 @@ namespace _renriZo.Tests
             });
         }
 
-        // ---- Configuration (job 3) ----
+        // ---- Configuration ----
 
         static object DbCfg(string campo)
         {
@@ -310,7 +310,7 @@ namespace _renriZo.Tests
             }
         }
 
-        // ---- Workstation peripherals (job 4) ----
+        // ---- Workstation peripherals ----
 
         /// <summary>
         /// Runs with the given INI rows for this workstation; its rows and the peripherals
@@ -386,7 +386,7 @@ namespace _renriZo.Tests
                 Assert.True(t.EAN13);
                 Assert.Equal("\u001bE1", t.AtivaNegrito);
                 Assert.Equal(4, t.DistanciaGuilhotina);
-                // The ticket printer reads its own keys (SLIPS 19), missing numbers give 0.
+                // The ticket printer reads its own keys, missing numbers give 0.
                 Assert.Equal("COM3", t.Porta);
                 Assert.Equal(9600, t.Velocidade);
                 Assert.Equal(0, t.TamanhoBuffer);

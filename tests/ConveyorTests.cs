@@ -133,7 +133,6 @@ namespace _renriZo.Tests
             }
         }
 
-        // Job 44
         [Fact]
         public void LoadConveyorDrivesACasconOverItsSerialPort()
         {
@@ -145,13 +144,13 @@ namespace _renriZo.Tests
                     Assert.Equal(Conveyor.EConveyorStatus.NotSynchronized, c.GetStatus());
                     Assert.Equal(Conveyor.EConveyorResult.Synchronizing, c.SynchronizeConveyor());
                     Assert.Equal(Conveyor.EConveyorStatus.Available, c.GetStatus());
-                    // SLIPS 14: the slot count goes out as T and four digits.
+                    // The slot count goes out as T and four digits.
                     Assert.Equal(Conveyor.EConveyorResult.OK, c.SetTotalNumberOf(12));
                     Assert.Equal(12, c.GetTotalSlots());
                     Assert.Equal(Conveyor.EConveyorResult.OK, c.Load(7));
                     Assert.Equal(Conveyor.EConveyorResult.OK, c.RunForward());
                     Assert.Equal(8, c.GetPosition());
-                    // SLIPS 15: 8 and a sensor distance of -8 is the last slot, not slot 0.
+                    // 8 and a sensor distance of -8 is the last slot, not slot 0.
                     Assert.Equal(10, c.GetPositionLoad());
                     Assert.Contains("O00007", dev.Received);
                     Assert.Contains("T0012", dev.Received);
@@ -169,7 +168,7 @@ namespace _renriZo.Tests
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.SynchronizeConveyor());
                     // Slot 5 is 8 slots past the loading sensor (distance -8): 13 wraps to 3.
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Load(5));
-                    // SLIPS 50: status and position reads are answered.
+                    // Status and position reads are answered.
                     Assert.Equal(Conveyor.EConveyorStatus.Available, z.GetStatus());
                     Assert.Equal(3, z.GetPosition());
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Unload(9));
@@ -180,7 +179,7 @@ namespace _renriZo.Tests
         [Fact]
         public void ACasconWithoutItsPortIsReportedNotAvailable()
         {
-            // SLIPS 16: a port that cannot be opened is not reported as opened.
+            // A port that cannot be opened is not reported as opened.
             WithConveyor("CASCON", "COM8", () =>
             {
                 Assert.Equal(Conveyor.EOpenResult.ComPortNotAvailable, Conveyor.conveyor.OpenConveyor());
@@ -197,10 +196,10 @@ namespace _renriZo.Tests
                     var bl = new ConvoyerBL();
                     var oconf = ConfigBL.Configuracao;
                     Assert.True(bl.ConnectionConvoyerCascon(oconf, "COM7", 9600, "NONE", "NONE").State);
-                    // SLIPS 13: slot 7 goes out as 0007.
+                    // Slot 7 goes out as 0007.
                     Assert.True(bl.WriteCascon(oconf, 7, 1, 0, false));
                     Assert.Contains("O10007", dev.Received);
-                    // SLIPS 58: the position read returns the device's slot.
+                    // The position read returns the device's slot.
                     Cascon pos = bl.DiscoverPositionConvoyerCascon(Log5NetLocal.log, oconf);
                     bl.ClosingConnectionConvoyerCascon();
                     Assert.True(pos.State);
@@ -221,7 +220,6 @@ namespace _renriZo.Tests
             }
         }
 
-        // Job 45
         [Fact]
         public void BattistaBatchesGoToAutomatApThenToNumberedFiles()
         {
@@ -237,7 +235,7 @@ namespace _renriZo.Tests
             string head = sl.sbl_Serie.ToString().PadLeft(3, '0') + sl.sbl_Numero.ToString().PadLeft(4, '0') + "02";
             Assert.Equal(new[] { head + "0170301" + "Chemise".PadRight(30) + "060S1", head + "0270302" + "Chemise".PadRight(30) + "040S1" },
                 File.ReadAllLines(Path.Combine(dir, "AUTOMAT.IDE_002")));
-            // SLIPS 59: three batches waiting in the door's folder reach it in their numbers' order.
+            // Three batches waiting in the door's folder reach it in their numbers' order.
             string metal = Directory.CreateDirectory(Path.Combine(dir, "METAL")).FullName;
             for (int i = 1; i <= 3; i++)
                 File.WriteAllText(Path.Combine(metal, "AUTOMAT.IDE_00" + i), "batch " + i);
@@ -263,14 +261,14 @@ namespace _renriZo.Tests
             File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=7031\r\n");
             DeliveryDoor res = null;
             WithConveyorSettings(() => res = new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""));
-            // SLIPS 10: a ticket all ready is delivered, and the door shows it in green.
+            // A ticket all ready is delivered, and the door shows it in green.
             Assert.True(res.State);
             Assert.Equal(7031, res.Numero);
             string screen = File.ReadAllText(Path.Combine(dir, "METAL", "SCREEN.AP"));
             Assert.Contains("7031DELIVERY IN PROGRESS", screen);
             Assert.Contains("CARDIN", screen);
             Assert.False(File.Exists(Path.Combine(dir, "METAL", "CARDREAD.AM")));
-            // SLIPS 43: the ticket's unload lines reach the door, and all its pieces are delivered.
+            // The ticket's unload lines reach the door, and all its pieces are delivered.
             string line = "00007031020{0}7031{0}" + "Chemise".PadRight(30) + "050SU" + new string(' ', 12);
             Assert.Equal(new[] { string.Format(line, 1), string.Format(line, 2) }, File.ReadAllLines(Path.Combine(dir, "METAL", "AUTOMAT.AP")));
             Assert.Equal(new[] { 'E', 'E' }, ProdSeed.Articles(7031).Select(f => f.tkp_Status));
@@ -320,7 +318,6 @@ namespace _renriZo.Tests
             Directory.Delete(dir, true);
         }
 
-        // Job 46
         [Fact]
         public void ResetRecordsListArticlesOfTicketsStillInProduction()
         {
@@ -337,7 +334,7 @@ namespace _renriZo.Tests
             Assert.Equal(2, art.EnProd);
             Assert.Equal("Chemise", art.Article);
             Assert.Equal(7006, art.Position);
-            // SLIPS 42: the reset map has a line for it.
+            // The reset map has a line for it.
             string order = $"{sbl.sbl_Serie:00}{sbl.sbl_Numero:0000}".PadRight(20);
             string line = Assert.Single(new ConveyorDbBL().GetMapResetSB().ToString().Split('\n'), f => f.StartsWith(order));
             Assert.Equal(order + "0201", line.Substring(0, 24));
@@ -345,7 +342,6 @@ namespace _renriZo.Tests
             Assert.Equal("Chemise".PadRight(30) + "060SL0107006", line.Substring(44, 42));
         }
 
-        // Job 43
         [Fact]
         public void SlotsAreReservedRoundTheRingFoundFreeAndReleased()
         {
@@ -362,7 +358,7 @@ namespace _renriZo.Tests
 
                 ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);
                 Assert.DoesNotContain(SlotRows(), f => f.pfx_NumeroTicket != null);
-                // SLIPS 45: the free runs are recounted, the whole ring is free.
+                // The free runs are recounted, the whole ring is free.
                 Assert.Equal(7001, ConvoyerBL.GetBestPositionOnConveyor(1, Slots));
 
                 // Past the last slot the reservation goes on from the first.
@@ -376,7 +372,7 @@ namespace _renriZo.Tests
         public void RecordingATicketAvailableHoldsItsSlotsAndCountsItsWholeMinutes()
         {
             FreeSlots();
-            // Issued two and a half hours ago, the same day (SLIPS 12: the hours count too).
+            // Issued two and a half hours ago, the same day (the hours count too).
             DateTime now = DateTime.Now, issued = now.Hour >= 3 ? now.AddMinutes(-150) : now.Date;
             ProdSeed.Ticket(7021, issued, 50, 50);
             bool ok = false;
@@ -387,7 +383,7 @@ namespace _renriZo.Tests
             Assert.All(a, f => Assert.Equal('D', f.tkp_Status));
             Assert.All(a, f => Assert.Equal("7004", f.tkp_Posicao));
             int expected = (int)(DateTime.Now - issued).TotalMinutes;
-            // SLIPS 44: every article's service, not only the last.
+            // Every article's service, not only the last.
             Assert.All(ProdSeed.Services(7021), f => Assert.InRange(f.tps_TempoProducaoDisponibilizacaoMinutos.Value, expected - 2, expected));
         }
     }

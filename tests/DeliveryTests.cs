@@ -8,7 +8,7 @@ using Xunit;
 
 namespace _renriZo.Tests
 {
-    /// <summary>Jobs 29 (scan and deliver at the counter) and 30 (bulk delivery of old tickets).</summary>
+    /// <summary>Scan and deliver at the counter, and bulk delivery of old tickets.</summary>
     public class DeliveryTests
     {
         public DeliveryTests() { TestDb.Init(); DeliverySeed.Base(); }
@@ -107,7 +107,7 @@ namespace _renriZo.Tests
         [Fact]
         public void LastTicketDeliveredIsTheLatestDeliveryUpToTheDate()
         {
-            // SLIPS 7: the earliest delivery used to be taken.
+            // The earliest delivery used to be taken.
             DeliverySeed.Ticket(5006, new DateTime(1990, 1, 2), "E", delivered: 1, position: "3");
             DeliverySeed.Ticket(5007, new DateTime(1990, 1, 3), "E", delivered: 1, position: "4");
             DeliverySeed.Ticket(5008, new DateTime(1990, 1, 4), "E", delivered: 1, position: "5");
@@ -141,7 +141,7 @@ namespace _renriZo.Tests
             Assert.Equal(2, Convert.ToInt32(Db("select tck_TotalPecasEntregues from Ticket where tck_Serie=@s and tck_Numero=5101", "s", DeliverySeed.Serie)));
             Assert.Equal(new DateTime(1991, 3, 1), Db("select tkp_DataEntrega from TicketPeca where tkp_NumeroSerie=@s and tkp_NumeroTicket=5101 and tkp_NumeroItem=2", "s", DeliverySeed.Serie));
             Assert.Equal(0L, Convert.ToInt64(Db("select count(*) from TicketPecaServico where tps_NumeroSerie=@s and tps_NumeroTicket=5101 and tps_Status<>'E'", "s", DeliverySeed.Serie)));
-            // SLIPS 8: the note is the translated text, not the code that was meant to make it.
+            // The note is the translated text, not the code that was meant to make it.
             Assert.Equal(_taltaTiaTranslate.NetTranslate.TranslateText("ENTREGA MANUAL FEITA POR APOIO", LojaBL.CurrentLanguage),
                 Db("select max(tko_Observacao) from TicketObservacao where tko_NumeroSerie=@s and tko_NumeroTicket=5101", "s", DeliverySeed.Serie));
             Assert.Equal(0L, Convert.ToInt64(Db("select count(*) from TicketPeca where tkp_NumeroSerie=@s and tkp_NumeroTicket in (5102, 5103, 5104) and tkp_Status<>'A'", "s", DeliverySeed.Serie)));

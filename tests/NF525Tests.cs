@@ -11,7 +11,7 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// NF525 fiscal closing, audit trail and period archive (jobs 37-39). Rows of this group: client
+    /// NF525 fiscal closing, audit trail and period archive. Rows of this group: client
     /// and operator 6001, tickets of series 16 numbered 6101-6199, documents numbered alike, days in
     /// June 2025.
     /// </summary>
@@ -122,14 +122,14 @@ namespace _renriZo.Tests
 
             var ap = ArchiveXmlBL.GetLastArchivePeriod();
             Assert.Equal("20250614", ap.arc_PeriodCode);
-            // The period's total is stored and signed (SLIPS 36).
+            // The period's total is stored and signed.
             Assert.Equal(40m, ap.arc_MontantTotal);
             Assert.Equal(last?.arc_Signature, ap.arc_SignaturePrecedente);
             string xmlFile = Path.Combine(dir, ap.arc_FileName);
             string xml = File.ReadAllText(xmlFile);
             Assert.Equal(ap.arc_Signature, ArchiveXmlBL.GetSignature(ap, xml.GetHash()));
             Assert.Equal(ap.arc_Signature, File.ReadAllText(xmlFile.Replace(".XML", ".sgn")));
-            // A ticket without stored VAT: its HT is its TTC (SLIPS 17).
+            // A ticket without stored VAT: its HT is its TTC.
             Assert.Contains("<TotalHT>40", xml);
             string zip = xmlFile + ".zip";
             Assert.Equal(File.ReadAllText(ShippedPdf), NTZip.GetFileFromZip(zip, "Description_contenu_Archive_Fiscale_NF525.pdf"));
@@ -149,7 +149,7 @@ namespace _renriZo.Tests
             Sale(6103, day.AddHours(10), "forged", day.AddHours(11));
             // Cancelled the next day: counted on the day of its issue, taken off the next day.
             Sale(6104, day.AddHours(12), "forged", day.AddDays(1).AddHours(10));
-            // The yearly total of 2024 is made again so that its audit entries are written (SLIPS 29).
+            // The yearly total of 2024 is made again so that its audit entries are written.
             MyBL.ExecSQL("delete from GrandTotal where gtt_Type = 30 and gtt_Numero = '2024'");
             DateTime start = DateTime.Now.AddSeconds(-1);
             bool finished = false;

@@ -8,7 +8,7 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// Operator login (job 5) and operator time sheet (job 6). Operator codes 1001-1009.
+    /// Operator login and operator time sheet. Operator codes 1001-1009.
     /// </summary>
     public class OperatorTests
     {
@@ -114,7 +114,7 @@ namespace _renriZo.Tests
             finally { OperatorBL.ChangePassword(1005, "pw1005"); }
         }
 
-        // ---- Time sheet (job 6) ----
+        // ---- Time sheet ----
 
         static readonly DateTime Day = new DateTime(2031, 10, 20);
 

@@ -111,7 +111,6 @@ namespace _renriZo.Tests
     {
         public ProductionTests() { TestDb.Init(); }
 
-        // Job 40
         [Fact]
         public void SubLotsSavedTogetherShareOneSeriesWithConsecutiveNumbers()
         {
@@ -186,7 +185,7 @@ namespace _renriZo.Tests
         {
             // Issued last Saturday 10:00, Sunday closed, produced now: not the calendar minutes the
             // routine wrote, but the shop's opening hours (Saturday 10:00-19:00 is 540, Sunday none),
-            // for every article (SLIPS 44), of the second sub-lot too, once.
+            // for every article, of the second sub-lot too, once.
             DateTime saturday = DateTime.Today.AddDays(-(int)DateTime.Today.DayOfWeek - 1).AddHours(10);
             ProdSeed.Ticket(7013, saturday, 50, 50, 50);
             DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7013, 1, 1, 2), ProdSeed.SubLot(7013, 2, 3) });
@@ -216,7 +215,6 @@ namespace _renriZo.Tests
             }
         }
 
-        // Job 41
         [Fact]
         public void ProducingAnArticleCountsOnlyOpeningHoursMinutes()
         {
@@ -247,7 +245,7 @@ namespace _renriZo.Tests
                 // 10:00 is 60, Tuesday 10:15 to Wednesday 08:00 is 525.
                 Assert.Equal(60, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 8, 19, 30, 0), new DateTime(2031, 7, 9, 10, 0, 0)));
                 Assert.Equal(525, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 8, 10, 15, 0), new DateTime(2031, 7, 9, 8, 0, 0)));
-                // SLIPS 49: Sunday closed counts nothing, whether the start or the end falls on it.
+                // Sunday closed counts nothing, whether the start or the end falls on it.
                 LojaBL.CurrentLoja.loj_AberturaDomingo = "00:00";
                 Assert.Equal(60, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 6, 10, 0, 0), new DateTime(2031, 7, 7, 10, 0, 0)));
                 Assert.Equal(60, ProductionBL.GetProductiononMinutes(new DateTime(2031, 7, 5, 18, 0, 0), new DateTime(2031, 7, 6, 12, 0, 0)));
@@ -265,11 +263,11 @@ namespace _renriZo.Tests
             ProdSeed.WithOpeningHours(() => produced = ProductionBL.ProduceSubLot(monday.AddHours(2), sbl.sbl_Serie, sbl.sbl_Numero, ProdSeed.Operator, true, 9, 3));
 
             var a = ProdSeed.Articles(7004);
-            // 60 fits slot 9; each further 60 passes 100, so it moves on to the next slot (SLIPS 48).
+            // 60 fits slot 9; each further 60 passes 100, so it moves on to the next slot.
             Assert.Equal(new[] { "9", "10", "11" }, a.Select(f => f.tkp_Posicao).ToArray());
             Assert.All(a, f => Assert.Equal(120, f.tkp_TempoProducaoDisponibilizacaoMinutos));
             Assert.All(a, f => Assert.Equal('D', f.tkp_Status));
-            // SLIPS 47: the lowest slot as a number, 9 and not "10".
+            // The lowest slot as a number, 9 and not "10".
             Assert.Equal(9, ProdSeed.SubLots(7004)[0].sbl_Position);
             Assert.Equal(monday.AddHours(2), ProdSeed.SubLots(7004)[0].sbl_DateProduction);
             Assert.Equal(9, produced.sbl_Position);
@@ -303,11 +301,10 @@ namespace _renriZo.Tests
             var byItem = ProdSeed.SubLots(7006).OrderBy(f => f.sbl_NumeroItem).ToList();
             Assert.Equal(7010, byItem[0].sbl_Position);
             Assert.Equal(7011, byItem[1].sbl_Position);
-            // SLIPS 48: the 50 that passed 100 starts slot 7011, so the next 60 passes it too.
+            // The 50 that passed 100 starts slot 7011, so the next 60 passes it too.
             Assert.Equal(7012, byItem[2].sbl_Position);
         }
 
-        // Job 42
         [Fact]
         public void AverageInternalProductionTimeLeavesOutOutsideProduction()
         {
@@ -339,7 +336,7 @@ namespace _renriZo.Tests
                 ProductionBL.ProduceTicketArticle(day.AddHours(1), 17, 7010);
             });
             Assert.Equal(before - 3, InventarBL.GetNrPiecesRemaining());
-            // SLIPS 46: the piece made on site, not the two sent out.
+            // The piece made on site, not the two sent out.
             Assert.Equal(1, InventarBL.GetNrPiecesProducedOnSite(day));
 
             var rows = MyBL.GetDataTableBySQL(InventarBL.CreateQueryForInventarPiecesInProd(day, TestDb.Shop, true, new[] { "A" })).Select("Tck = 7009");

@@ -141,7 +141,7 @@ namespace _renriZo.Tests
             TvTicketVM res = PromotionBL.CalculPromos(tck, 10);
             // 4 shirts meet the rule twice: the first line and one shirt split off the second get
             // ironing at -50 %, the two others and the unpromoted cleanings get the 10 % privilege
-            // discount (SLIPS 39).
+            // discount.
             Assert.Equal(new[] { 1.0, 1.0, 2.0 }, res.Items.Select(i => i.Value).ToArray());
             Assert.Equal(-2.0, res.Items[1].Items[1].Items.Single().Value, 6);
             Assert.Equal(ETvDiscountType.Promotion, ((TvDiscount)res.Items[1].Items[1].Items.Single()).DiscountType);

@@ -33,7 +33,7 @@ namespace _renriZo.Tests
             FiskalyApiService.BaseAddress = Env("FISKALY_URL", "http://127.0.0.1:18082/api/v1/");
         }
 
-        // ---- job 13: client from the central HTTP API ----
+        // ---- client from the central HTTP API ----
 
         static CustomerProfil Profile(int code, string card, string lastname, DateTime updated) => new CustomerProfil
         {
@@ -87,7 +87,7 @@ namespace _renriZo.Tests
                 }
 
                 // Fetched again by its "shop_id" code once central has newer data and a new card: the same
-                // local customer is updated and the new card is his (SLIPS 37, 38).
+                // local customer is updated and the new card is his.
                 p.lastname = "Martin-Roux";
                 p.updatelocal_date = new DateTime(2024, 7, 1);
                 p.card.card_number = "8000000011";
@@ -155,14 +155,14 @@ namespace _renriZo.Tests
                 AppB2CResponse r = ClientBL.GetClientFromCentralByIdCliente(ClientBL.GetClientByCodigo(8002));
                 Assert.Equal(EApiError.NoError, r.errorCode);
                 Assert.Equal("Durand", lastname());
-                // Central's card goes to the local customer (SLIPS 37).
+                // Central's card goes to the local customer.
                 Assert.Equal(8002, (int)MyBL.GetDBValue("select ccl_CodigoClienteLojaAtual from CartaoCliente where ccl_CodigoBarras = '8000000002'"));
                 Assert.Equal(5, Convert.ToInt32(MyBL.GetDBValue("select tci_QuantidadeUtilizada from TabelaPrecoServicoPacoteItemCartao where tci_ID_CodigoLojaPacoteOperacao = 80020")));
             }
             finally { DeleteLocal(p.idprivilege, "8000000002"); }
         }
 
-        // ---- job 47: client uploaded to the central synchronisation server ----
+        // ---- client uploaded to the central synchronisation server ----
 
         [Fact]
         public void ClientIsUploadedToCentralOnItsOwnThread()
@@ -175,7 +175,7 @@ namespace _renriZo.Tests
             string stamp = "Upload" + DateTime.Now.Ticks;
             try
             {
-                // Two uploads started together, as the process's first calls (SLIPS 41).
+                // Two uploads started together, as the process's first calls.
                 foreach (int code in new[] { 8003, 8004 })
                     new ThreadSynClient(new SRSynchro.Cliente1 { cli_Codigo = code, cli_CodigoLoja = TestDb.Shop, cli_Sobrenome = stamp, cli_Nome = "Paul",
                         cli_IDCliente = TestDb.Shop + "00" + code, cli_Ativo = '1', cli_DataCadastramento = DateTime.Today, cli_DataUltimaVisita = DateTime.Today }).Start();
@@ -205,7 +205,7 @@ namespace _renriZo.Tests
             }
         }
 
-        // ---- job 48: invoice signed with Fiskaly ----
+        // ---- invoice signed with Fiskaly ----
 
         static CreateInvoiceObject Invoice(string number) => new CreateInvoiceObject
         {
@@ -245,7 +245,7 @@ namespace _renriZo.Tests
             finally { shop.loj_FiscalyKey = k; shop.loj_FiscalySecret = s; }
         }
 
-        // ---- job 49: payment error mailed to customer care ----
+        // ---- payment error mailed to customer care ----
 
         /// <summary>
         /// Sends the payment mail for order 8001 (ticket 18/8001) through the SMTP stand-in and

@@ -13,7 +13,7 @@ using Xunit;
 namespace _renriZo.Tests
 {
     /// <summary>
-    /// Job 27. Signatures are checked with the public half of the test keys; ticket 14/4101 is a
+    /// Fiscal signing. Signatures are checked with the public half of the test keys; ticket 14/4101 is a
     /// SAF-T sale of 12.30 at 23% issued 2024-01-02 03:04:05, with its signed document S 1012024A/5.
     /// </summary>
     public class SigningTests

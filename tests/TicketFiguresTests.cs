@@ -7,7 +7,7 @@ using Xunit;
 
 namespace _renriZo.Tests
 {
-    /// <summary>Jobs 31 (ticket figures), 32 (cash-ledger rows), 33 (sub-lot labels and coupons), 34 (reports).</summary>
+    /// <summary>Ticket figures, cash-ledger rows, sub-lot labels and coupons, reports.</summary>
     public class TicketFiguresTests
     {
         const int Serie = DeliverySeed.Serie;
@@ -163,7 +163,7 @@ namespace _renriZo.Tests
         [Fact]
         public void ReprintListKeepsOnlyTheGivenDays()
         {
-            // SLIPS 6: the dates used to be ignored.
+            // The dates used to be ignored.
             Db("delete from TicketReemissao where tre_NumeroSerie=@s and tre_NumeroTicket=5501", "s", Serie);
             foreach (var d in new[] { new DateTime(1993, 4, 30, 23, 0, 0), new DateTime(1993, 5, 1, 9, 0, 0), new DateTime(1993, 5, 2, 18, 0, 0), new DateTime(1993, 5, 3, 8, 0, 0) })
                 Db("insert into TicketReemissao (tre_CodigoLoja, tre_NumeroSerie, tre_NumeroTicket, tre_DataReemissao, tre_CodigoOperador, tre_TipoReemissao, tre_JustificativaReemissao) values (@l, @s, 5501, @d, @o, 'T', 'papier')",

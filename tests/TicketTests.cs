@@ -76,7 +76,6 @@ namespace _renriZo.Tests
 
         static TicketPrVM Unzip(TicketPrintedXML x) => ViewModels.VM.Deserialize<TicketPrVM>(NTZip.UnZip(x.tpx_TicketPrVM_XML));
 
-        // Job 24
         [Fact]
         public void GetTicketFindsTheShopTicketWithItsClientAndPieces()
         {
@@ -116,7 +115,6 @@ namespace _renriZo.Tests
             Assert.Null(TicketBL.GetLastSerieOfTicket(4999));
         }
 
-        // Job 25
         [Fact]
         public void ReceiptCarriesClientLinesVatAndAmountDue()
         {
@@ -197,15 +195,14 @@ namespace _renriZo.Tests
             TicketPrVM pr = TicketBL.GetTicketPrVM(B2BTicket());
             Assert.True(pr.Client.IsB2B);
             Assert.Contains("Hotel Lumière", pr.LblB2BSocieteValue);
-            // SLIPS 1-2: the last (here only) service gets its end-user price, counted once.
+            // The last (here only) service gets its end-user price, counted once.
             Assert.Equal(9m, pr.Pecas.Single().Servicos.Single().PriceEndUser);
             Assert.Equal(9m, pr.TotalValueEndUser);
             Assert.Equal(6m, pr.TotalValue);
-            // SLIPS 3: the end of use is printed.
+            // The end of use is printed.
             Assert.EndsWith(" 31/12/2030", pr.LblB2BDateValiditeValue);
         }
 
-        // Job 26
         [Fact]
         public void UpdateXmlStoresOneCopyPerTicketAndKeepsTheFirstPrintDate()
         {
@@ -234,7 +231,6 @@ namespace _renriZo.Tests
             Assert.Equal(4006, stored.NumeroShort);
         }
 
-        // Job 28
         [Fact]
         public void CreditNoteCopiesTheTicketUnderANewNumberWithNegatedAmounts()
         {

@@ -1,5 +1,5 @@
 // Stand-in for the central synchronisation server: the WCF service `SRSynchro.ISynchro` that
-// SRSynchro.SynchroClient calls (ThreadSynClient, job 47). It listens on 127.0.0.1 (port 8735 by
+// SRSynchro.SynchroClient calls (ThreadSynClient). It listens on 127.0.0.1 (port 8735 by
 // default, path /Synchro.svc, as src/app.config says) and answers SOAP 1.1 as basicHttpBinding
 // sends it, for the operations the code calls:
 //   init_GetShop(p_CodeShop, AppiKey)   -> the shop with a fresh session token (TB_CentralShop)
