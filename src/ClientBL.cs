@@ -160,6 +160,20 @@ namespace _renriZo
             return clt;
         }
 
+        /// <summary>
+        /// Savings run up to the card's expiry day, or one year after activation when there is no
+        /// expiry date; a card activated on 10 March 2023 with no expiry counts up to 10 March
+        /// 2024. The end date is capped at today, so a card that expires later is counted only up
+        /// to now.
+        /// </summary>
+        static DateTime GetDateMaxForEconomy(EditClientVM cVM)
+        {
+            DateTime DateMaxForEconomy = cVM.CardExpirationDate == null ? cVM.CardStartDate.AddYears(1) : cVM.CardExpirationDate.Value.Date;
+            if (DateMaxForEconomy > DateTime.Now.Date)
+                DateMaxForEconomy = DateTime.Now.Date;
+            return DateMaxForEconomy;
+        }
+
         public static EditClientVM GetEditClienteByCodigo(long codigoCliente)
         {
             try
@@ -188,15 +202,7 @@ namespace _renriZo
                         cVM.CardExpirationDate = CartaoCli.ccl_DataVencimento;
                         cVM.CardStartDate = CartaoCli.ccl_DataAtivacao;
                         cVM.CardNumber = CartaoCli.ccl_CodigoBarras;
-                        // Savings run up to the card's expiry day, or one year after activation
-                        // when there is no expiry date; a card activated on 10 March 2023 with no
-                        // expiry counts up to 10 March 2024.
-                        DateTime? DateMaxForEconomy = cVM.CardExpirationDate == null ? (DateTime?)cVM.CardStartDate.AddYears(1) : cVM.CardExpirationDate.Value.Date;
-                        // The end date is capped at today, so a card that expires later is counted
-                        // only up to now.
-                        if (DateMaxForEconomy > DateTime.Now.Date)
-                            DateMaxForEconomy = DateTime.Now.Date;
-                        cVM.CardEconomie = CardBL.GetPrivilegeCardEconomy(cVM.Codigo, DateMaxForEconomy.Value);
+                        cVM.CardEconomie = CardBL.GetPrivilegeCardEconomy(cVM.Codigo, GetDateMaxForEconomy(cVM));
                     }
                     // For a Phenix customer, the Phenix savings up to today replace any card
                     // savings set above.
@@ -231,10 +237,7 @@ namespace _renriZo
                             cVM.CardNumber = CartaoCli.cco_CodigoBarras;
                             // For another franchise store's customer, savings are counted over the
                             // same period as in the local branch.
-                            DateTime? DateMaxForEconomy = cVM.CardExpirationDate == null ? (DateTime?)cVM.CardStartDate.AddYears(1) : cVM.CardExpirationDate.Value.Date;
-                            if (DateMaxForEconomy > DateTime.Now.Date)
-                                DateMaxForEconomy = DateTime.Now.Date;
-                            cVM.CardEconomie = CardBL.GetPrivilegeCardEconomy((int)codigoCliente, DateMaxForEconomy.Value);
+                            cVM.CardEconomie = CardBL.GetPrivilegeCardEconomy((int)codigoCliente, GetDateMaxForEconomy(cVM));
                         }
                         Pais p = ConfigBL.GetPaisByCodigo(c.col_Pais);
                     }
