@@ -140,10 +140,10 @@ namespace _renriZo
             using (_taltaTiaDataContext DC = new _taltaTiaDataContext(ConnectionString))
             {
                 cli = DC.Cliente.Where(a => a.cli_Codigo == CodigoClienteLojaAtual).FirstOrDefault();
-                if (cli != null)
+                // An empty Classification (no barcode, or neither card kind enabled) leaves the
+                // client's class as it is.
+                if (cli != null && Classification.Length > 0)
                 {
-                    // This takes the first character of Classification, so Classification must not
-                    // be empty when the client exists.
                     cli.cli_Classificacao = Classification[0];
                     DC.SubmitChanges();
                 }

@@ -117,9 +117,10 @@ namespace _renriZo
             if (string.IsNullOrEmpty(UF))
                 UF = "XX";
 
-            // The new code is one past the highest code in this store, for example 41 becomes 42.
-            // It is assigned here, before insertion, because later statements embed it.
-            clientLoc.cli_Codigo = (int)GetDBValue("Select max(cli_Codigo) + 1 From Cliente (NOLOcK) Where cli_CodigoLoja = " + CodeShop);
+            // The new code is one past the highest code in this store, for example 41 becomes 42,
+            // and 101 in a store with no clients yet. It is assigned here, before insertion,
+            // because later statements embed it.
+            clientLoc.cli_Codigo = (int)GetDBValue("Select isnull(max(cli_Codigo), 100) + 1 From Cliente (NOLOcK) Where cli_CodigoLoja = " + CodeShop);
             clientLoc.cli_CodigoLoja = CodeShop;                    ;
             // Only the first row is read, since client and card columns are the same on every
             // joined row.

@@ -264,7 +264,11 @@ namespace _renriZo.Tests
             string card = "/FR2000002007", id = "1010002005";
             MyBL.ExecSQL("delete from CartaoCliente where ccl_CodigoBarras = @b", new[] { new SqlParameter("@b", card) });
             ClientBL.InsertUpdateCarteClient(TestDb.Shop, card, Carded, 'P', DateTime.Today.AddYears(-1), DateTime.Today, null, null, 0m, '1', 10, 5, false, null, null, id);
-            ClientBL.InsertUpdateCarteClient(TestDb.Shop, card.ToLower(), Carded, 'P', DateTime.Today, DateTime.Today.AddYears(1), null, null, 0m, '1', 20, 5, true, card, DateTime.Today, id);
+            // With neither card kind enabled, the client keeps its class.
+            ConfigBL.Customizacao.PossuiCartaoFidelidade = false;
+            try { ClientBL.InsertUpdateCarteClient(TestDb.Shop, card.ToLower(), Carded, 'P', DateTime.Today, DateTime.Today.AddYears(1), null, null, 0m, '1', 20, 5, true, card, DateTime.Today, id); }
+            finally { ConfigBL.Customizacao.PossuiCartaoFidelidade = true; }
+            Assert.Equal('P', ClientBL.GetClientByCodigo(Carded).cli_Classificacao);
             CartaoCliente c = Card(card);
             Assert.Equal('R', c.ccl_Status);
             Assert.Equal(DateTime.Today.AddYears(1), c.ccl_DataVencimento);
@@ -284,7 +288,7 @@ namespace _renriZo.Tests
             string id = "2022002020", card = "/FR2000002020";
             MyBL.ExecSQL("delete from CartaoCliente where ccl_CodigoBarras = @b", new[] { new SqlParameter("@b", card) });
             MyBL.ExecSQL("delete from Cliente where cli_IDCliente = @id", new[] { new SqlParameter("@id", id) });
-            MyBL.ExecSQL("delete from DB_IDE_ClienteOutrasLojasFranquia..ClienteOutrasLojasFranquia where col_Codigo = -2020", new SqlParameter[0]);
+            MyBL.ExecSQL("delete from DB_IDE_ClienteOutrasLojasFranquia..ClienteOutrasLojasFranquia where col_Codigo in (-2020, -2021)", new SqlParameter[0]);
             MyBL.ExecSQL("delete from DB_IDE_ClienteOutrasLojasFranquia..CartaoClienteOutrasLojasFranquia where cco_CodigoBarras = @b", new[] { new SqlParameter("@b", card) });
             MyBL.ExecSQL("insert into DB_IDE_ClienteOutrasLojasFranquia..ClienteOutrasLojasFranquia (col_Codigo, col_Nome, col_Sobrenome, col_CEP, col_Pais, col_IDCliente, col_Telefone, col_EMail, col_Sexo, col_DataCadastramento, col_DataUltimaVisita) " +
                          "values (-2020, 'Anne', 'Roux', '75011', 1, @id, '0622002020', 'anne.roux@mail.example', 'F', @d, @d)", new[] { new SqlParameter("@id", id), new SqlParameter("@d", new DateTime(2020, 2, 20)) });
@@ -307,6 +311,15 @@ namespace _renriZo.Tests
             Assert.Equal(code, copied.ccl_CodigoClienteLojaAtual);
             Assert.Equal(12.5m, copied.ccl_SaldoAtualCartao);
             Assert.Null(ClientBL.GetClienteOther(-2020));
+
+            // The first client of a shop that has none yet takes code 101.
+            MyBL.ExecSQL("delete from Cliente where cli_CodigoLoja = @s", new[] { new SqlParameter("@s", TestDb.Shop + 1) });
+            MyBL.ExecSQL("delete from DB_IDE_ClienteOutrasLojasFranquia..CartaoClienteOutrasLojasFranquia where cco_CodigoClienteLojaAtual = -2021", new SqlParameter[0]);
+            MyBL.ExecSQL("insert into DB_IDE_ClienteOutrasLojasFranquia..ClienteOutrasLojasFranquia (col_Codigo, col_Nome, col_Sobrenome, col_CEP, col_Pais, col_IDCliente, col_DataCadastramento, col_DataUltimaVisita) " +
+                         "values (-2021, 'Paul', 'Roux', '75011', 1, '2022002021', @d, @d)", new[] { new SqlParameter("@d", DateTime.Today) });
+            MyBL.ExecSQL("insert into DB_IDE_ClienteOutrasLojasFranquia..CartaoClienteOutrasLojasFranquia (cco_CodigoBarras, cco_CodigoClienteLojaAtual, cco_DataAtivacao, cco_DataVencimento, cco_IDCliente, cco_Status) " +
+                         "values ('/FR2021', -2021, @d, @d, '2022002021', 'N')", new[] { new SqlParameter("@d", DateTime.Today) });
+            Assert.Equal("101", ClientBL.ImportClientToPrimaryBDD(TestDb.Shop + 1, "2022002021", ref bar));
         }
 
         [Fact]
