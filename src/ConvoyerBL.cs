@@ -1752,8 +1752,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
         /// <summary>
         /// Reads one file from the METAL folder, AUTOMAT.AM first and CARDREAD.AM otherwise. Card
         /// lines go to the delivery check; load ("L") and unload ("U") lines go to the handlers.
-        /// The file is always deleted in finally, even after an error, so each file is processed
-        /// once.
+        /// A file that is read is always deleted in finally, even after an error, so each file is
+        /// processed once.
         /// </summary>
         public DeliveryDoor Battista_MonitoringFile(int CodeShop, string Directory, NTLog log, bool ManageLog, bool PorteAuto, ConfiguracaoVM oconf, string TypeOperation)//GERENCIA OS ARQUIVOS ENVIADOS PELA ESTEIRA BATTISTA.
         {
@@ -1789,15 +1789,17 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         log.Debug("CARDREAD.AM existe");
                     }
                     // A request from the local app is not handled here. A PC request only proceeds
-                    // with AUTOMAT.AM present.
+                    // with AUTOMAT.AM present. A file left unread is kept for the next call.
                     if (TypeOperation == "ENTREGA_SOLICITADA_5NETLOCAL")
                     {
+                        FaultFile = "";
                         return null;
                     }
                     if (TypeOperation == "ENTREGA_SOLICITADA_PC")
                     {
                         if (FaultFile != "AUTOMAT.AM")
                         {
+                            FaultFile = "";
                             return null;
                         }
 
@@ -1938,8 +1940,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
 
 
                 log.Debug("delete du fichier ");
-                // FaultFile is empty when neither file existed, so Combine gives the folder itself
-                // and File.Exists is false for a directory.
+                // FaultFile is empty when neither file existed or the file was left unread, so
+                // Combine gives the folder itself and File.Exists is false for a directory.
                 if (System.IO.File.Exists(Path.Combine(Directory, "METAL", FaultFile)))
                 {
                     File.SetAttributes(Path.Combine(Directory, "METAL", FaultFile), FileAttributes.Normal);

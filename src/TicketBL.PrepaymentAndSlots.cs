@@ -197,6 +197,8 @@ namespace _renriZo
 
             public static int GetFreeFixedSlotsFrom(int pos)
             {
+                // With no occupied slot ahead, the free run goes on round the ring to the first
+                // occupied slot, or is the whole ring when none is occupied.
                 string sql = @"
             declare @newpos as int
             select top 1 @newpos = pfx_Posicao 
@@ -204,7 +206,7 @@ namespace _renriZo
             where pfx_NumeroSerie is not null and pfx_Posicao >= @pos
             order by pfx_Posicao;
 
-            set @newpos = @newpos-@pos;
+            set @newpos = isnull(@newpos, isnull((select min(pfx_Posicao) from PosicaoFixa where pfx_NumeroSerie is not null), @pos) + (select count(*) from PosicaoFixa))-@pos;
             select @newpos
             ";
                 SqlParameter[] arrayParLoc = { new SqlParameter("pos", pos) };  

@@ -154,6 +154,9 @@ namespace _renriZo.Tests
                     Assert.Equal(10, c.GetPositionLoad());
                     Assert.Contains("O00007", dev.Received);
                     Assert.Contains("T0012", dev.Received);
+                    // A command written on a closed port is not taken as sent.
+                    c.CloseConveyor();
+                    Assert.Throws<InvalidOperationException>(() => c.Write("?"));
                 });
         }
 
@@ -174,6 +177,45 @@ namespace _renriZo.Tests
                     Assert.Equal(Conveyor.EConveyorResult.OK, z.Unload(9));
                     Assert.Equal(new[] { "/Posx0003", "/Rtrp", "/Posx0003", "/Lpos", "/Lpos", "/Posx0009" }, dev.Received);
                 });
+        }
+
+        [Fact]
+        public void AZetolinkReplySplitAcrossPollsIsReadToItsLineEnd()
+        {
+            // The test plays the device on the other end of a pseudo-terminal pair.
+            string link = Path.Combine(Environment.CurrentDirectory, "COM9"), end = link + "-device";
+            File.Delete(link);
+            File.Delete(end);
+            var socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 PTY,link={end},raw,echo=0") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100 && !(File.Exists(link) && File.Exists(end)); i++) Thread.Sleep(50);
+                using (var device = new FileStream(end, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+                    WithConveyor("ZETOLINK", "COM9", () =>
+                    {
+                        var reply = System.Threading.Tasks.Task.Run(() =>
+                        {
+                            var b = new byte[64];
+                            for (int n = 0; !System.Text.Encoding.ASCII.GetString(b, 0, n).EndsWith("\r\n");) n += device.Read(b, n, b.Length - n);
+                            foreach (string part in new[] { "/RtrpAc", "kn\r\n" })
+                            {
+                                device.Write(System.Text.Encoding.ASCII.GetBytes(part), 0, part.Length);
+                                device.Flush();
+                                Thread.Sleep(200);
+                            }
+                        });
+                        Assert.Equal(Conveyor.EConveyorResult.OK, Conveyor.conveyor.SynchronizeConveyor());
+                        reply.Wait();
+                    });
+            }
+            finally
+            {
+                ConveyorCOM.SerialPort.Close();
+                socat.Kill();
+                socat.WaitForExit();
+                File.Delete(link);
+                File.Delete(end);
+            }
         }
 
         [Fact]
@@ -259,6 +301,8 @@ namespace _renriZo.Tests
             ProdSeed.Ticket(7031, DateTime.Now.AddHours(-3), 50, 50);
             MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7031");
             File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=7031\r\n");
+            // A request of the local app leaves the card read for the door's own call.
+            Assert.Null(new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, "ENTREGA_SOLICITADA_5NETLOCAL"));
             DeliveryDoor res = null;
             WithConveyorSettings(() => res = new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, ""));
             // A ticket all ready is delivered, and the door shows it in green.
@@ -353,11 +397,13 @@ namespace _renriZo.Tests
                 Assert.Equal(new int?[] { null, 7020, 7020, 7020, null }, rows.Skip(2).Take(5).Select(f => f.pfx_NumeroTicket).ToArray());
                 // The free run from 7007 goes on round the ring's end: 7007-7010 and 7001-7003.
                 Assert.Equal(7, rows[6].pfx_Livres);
+                Assert.Equal(7, TicketBL.GetFreeFixedSlotsFrom(7007));
                 Assert.Equal(7007, ConvoyerBL.GetBestPositionOnConveyor(1, 4));
                 Assert.Equal(-1, ConvoyerBL.GetBestPositionOnConveyor(1, 8));
 
                 ConvoyerBL.ReleasePosicaoFixa(TestDb.Shop, 17, 7020);
                 Assert.DoesNotContain(SlotRows(), f => f.pfx_NumeroTicket != null);
+                Assert.Equal(Slots, TicketBL.GetFreeFixedSlotsFrom(7004));
                 // The free runs are recounted, the whole ring is free.
                 Assert.Equal(7001, ConvoyerBL.GetBestPositionOnConveyor(1, Slots));
 

@@ -93,9 +93,9 @@ namespace _renriZo.ViewModels
             }
             catch (Exception ex)
             {
-                // Write errors are logged and swallowed, so callers returning OK after Write
-                // report success even if nothing was sent.
+                // Write errors are logged and passed on, so no caller reports a command as sent.
                 _taltaTiaUtil.Log5NetLocal.log.TraceException(ex);
+                throw;
             }
             finally
             {
@@ -129,9 +129,9 @@ namespace _renriZo.ViewModels
                 if (EOLPos >= 0)
                     buffer = buffer.Substring(0, EOLPos);
                 sOut += buffer;
-                // The loop stops on the first non-empty chunk whatever ConsiderEOL says, so a
-                // reply split across two polls is returned cut short.
-                if (!String.IsNullOrEmpty(sOut))
+                // Without ConsiderEOL the loop stops on the first non-empty chunk; with it, a reply
+                // split across polls is read on until its line ending.
+                if (!ConsiderEOL && !String.IsNullOrEmpty(sOut))
                 {
                     break;
                 }
