@@ -55,7 +55,7 @@ namespace _renriZo
                                                 ELSE 0 
                                            END 
                                     from ticketpeca tp
-                                    inner join TicketPecaServico tps on tp.tkp_NumeroTicket=tps.tps_NumeroTicket and tp.tkp_NumeroItem = tps.tps_NumeroItem
+                                    inner join TicketPecaServico tps on tp.tkp_NumeroSerie=tps.tps_NumeroSerie and tp.tkp_NumeroTicket=tps.tps_NumeroTicket and tp.tkp_NumeroItem = tps.tps_NumeroItem
                                     inner join peca p on p.pea_codigo=tp.tkp_CodigoPeca
                                     inner join Servico s on s.svr_Codigo = tps.tps_CodigoServico
                                     where  tp.tkp_NumeroTicket=TicketPeca.tkp_NumeroTicket and tp.tkp_NumeroSerie=TicketPeca.tkp_NumeroSerie AND tps_Sequencia = 1 and tp.tkp_NumeroItem = TicketPeca.tkp_NumeroItem)
@@ -82,8 +82,10 @@ namespace _renriZo
         /// </summary>
         public static void CalculTO(Loja loja, int NumeroSerie, int NumeroTicket, Ticket ticket = null, _taltaTiaDataLayer._taltaTiaDataContext dc = null)
         {
-            using (_taltaTiaDataLayer._taltaTiaDataContext db = (dc == null) ? GetNewDC() : dc)
+            // Only a context created here is disposed; a caller's context stays open for its own use.
+            using (_taltaTiaDataLayer._taltaTiaDataContext owned = (dc == null) ? GetNewDC() : null)
             {
+                _taltaTiaDataLayer._taltaTiaDataContext db = owned ?? dc;
                 Ticket tck;
                 if (ticket != null)
                 {

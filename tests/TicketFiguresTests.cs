@@ -48,6 +48,12 @@ namespace _renriZo.Tests
             Assert.Equal(6m, Db("select tck_TurnoverGlobalDiscount from Ticket where tck_Serie=@s and tck_Numero=@n", "s", Serie, "n", nr));
             Assert.Equal(4m, Db("select sum(tps_TurnoverDiscountService) from TicketPecaServico where tps_NumeroSerie=@s and tps_NumeroTicket=@n", "s", Serie, "n", nr));
             Assert.Equal(10m, Db("select tpr_TurnoverProduct from TicketProduto where tpr_NumeroSerie=@s and tpr_NumeroTicket=@n", "s", Serie, "n", nr));
+            // A caller's own context stays open after the call.
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                TicketBL.CalculTO(LojaBL.CurrentLoja, Serie, nr, dc: dc);
+                Assert.Equal(30m, dc.Ticket.Single(t => t.tck_Serie == Serie && t.tck_Numero == nr).tck_TurnoverTicket);
+            }
         }
 
         [Fact]
