@@ -329,6 +329,12 @@ namespace _renriZo.Tests
             DateTime day = new DateTime(2031, 7, 10, 9, 0, 0);
             ProdSeed.Ticket(7009, day, 50, 50, 50);
             ProdSeed.TicketWith(ProdSeed.OutsideService, 7010, day, 50, 50);
+            // A piece of another shop's ticket with the same series and number is not counted.
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                dc.TicketPeca.InsertOnSubmit(new TicketPeca { tkp_NumeroSerie = 17, tkp_NumeroTicket = 7009, tkp_NumeroItem = 4, tkp_CodigoLoja = TestDb.Shop + 1, tkp_CodigoPeca = ProdSeed.Garment, tkp_Status = 'A', tkp_TipoMedida = 'U', tkp_Quantidade = 1, tkp_PctOcupacaoCabideiro = 50 });
+                dc.SubmitChanges();
+            }
             int before = InventarBL.GetNrPiecesRemaining();
             ProdSeed.WithOpeningHours(() =>
             {
