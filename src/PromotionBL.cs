@@ -206,7 +206,7 @@ namespace _renriZo
                                 {
                                     // Benefits are granted to at most pb.ppb_Quantidade * max
                                     // units in total across the matching lines, in ticket order.
-                                    if (qtc + ITckBenefice.Value <= pb.ppb_Quantidade * max)
+                                    if (qtc + ITckBenefice.Value <= pb.ppb_Quantidade * (long)max)
                                     {
                                         qtc += (int)ITckBenefice.Value;
                                         AddDiscountToService(ITvBenefice, pb.ppb_Valor.Value, ETvDiscountType.Promotion, pb.ppb_TipoDesconto.Value.ToString());
@@ -228,7 +228,7 @@ namespace _renriZo
                                         AddDiscountToService(ITvBenefice, pb.ppb_Valor.Value, ETvDiscountType.Promotion, pb.ppb_TipoDesconto.Value.ToString());
                                     }
 
-                                    if (qtc == pb.ppb_Quantidade * max)
+                                    if (qtc == pb.ppb_Quantidade * (long)max)
                                         break;
                                 }
                             }

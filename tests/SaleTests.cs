@@ -149,6 +149,22 @@ namespace _renriZo.Tests
             Assert.Equal(-8.8, res.DiscountsValue, 6);
             Assert.Equal(47.2, res.TotalValue, 6);
             Assert.Empty(tck.Items[0].Items[0].Items);
+            // A promotion with no rule quantity has no cap: a coat ironed keeps its one line.
+            const string dropPromo = "DELETE FROM PromocaoPecaServicoBeneficio WHERE ppb_CodigoPromocao = 3002; DELETE FROM Promocao WHERE prc_Codigo = 3002";
+            MyBL.ExecSQL(dropPromo);
+            using (var dc = MyBL.GetNewDC(true))
+            {
+                dc.Promocao.InsertOnSubmit(new Promocao { prc_Codigo = 3002, prc_Ativo = '1', prc_AtivoMatriz = '1' });
+                dc.GetTable<PromocaoPecaServicoBeneficio>().InsertOnSubmit(new PromocaoPecaServicoBeneficio { ppb_CodigoPromocao = 3002, ppb_CodigoPeca = Coat, ppb_CodigoServico = Ironing, ppb_Quantidade = 2, ppb_TipoDesconto = '%', ppb_Valor = 50 });
+                dc.SubmitChanges();
+            }
+            try
+            {
+                var coat = new TvTicketVM();
+                coat.Items.Add(Line(Coat, 1, Tuple.Create(Ironing, 8.0)));
+                Assert.Equal(new[] { 1.0 }, PromotionBL.CalculPromos(coat).Items.Select(i => i.Value).ToArray());
+            }
+            finally { MyBL.ExecSQL(dropPromo); }
         }
 
         [Fact]
