@@ -279,9 +279,9 @@ namespace _renriZo
             }
             catch (Exception e)
             {
-                // Any failure is logged and swallowed, so steps already executed stay applied and
-                // the caller is not told.
+                // Any failure is logged and passed on; steps already executed stay applied.
                 Log5NetLocal.log.TraceException(e);
+                throw;
             }
         }
 

@@ -31,6 +31,11 @@ namespace _renriZo.Tests
             Assert.False(before.NotPayed);
             Assert.Equal(DeliverySeed.Client, before.CodigoCliente);
 
+            // With no operator, passed or logged in, the delivery fails and says so.
+            Operador op = OperatorBL.CurrentOperator;
+            OperatorBL.CurrentOperator = null;
+            try { Assert.ThrowsAny<Exception>(() => TicketBL.DeliverSubLot(TicketBL.GetSubLot(TestDb.Shop, DeliverySeed.Serie, 5001))); }
+            finally { OperatorBL.CurrentOperator = op; }
             TicketBL.DeliverSubLot(TicketBL.GetSubLot(TestDb.Shop, DeliverySeed.Serie, 5001), DeliverySeed.Operator);
 
             Assert.Equal(2L, Convert.ToInt64(Db("select count(*) from TicketPeca where tkp_NumeroSerie=@s and tkp_NumeroTicket=@n and tkp_Status='E' and tkp_CodigoOperadorEntregou=@o", "s", DeliverySeed.Serie, "n", nr, "o", DeliverySeed.Operator)));
