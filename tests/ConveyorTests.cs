@@ -16,22 +16,36 @@ namespace _renriZo.Tests
     /// <summary>
     /// The conveyor stand-in (stubs/Conveyor) on one end of a pseudo-terminal pair made by socat;
     /// the other end is linked as "COMn" in the current folder, which is where Mono's SerialPort
-    /// opens a port of that name. Each command the device received is in its log.
+    /// opens a port of that name. Each command the device received is in its log. With no kind,
+    /// the pair is bare and the test plays the device on End.
     /// </summary>
     sealed class ConveyorDevice : IDisposable
     {
         readonly Process socat;
         readonly string link, log = Path.GetTempFileName();
+        /// <summary>The other end of a bare pair, where the test plays the device itself.</summary>
+        public readonly string End;
 
         public ConveyorDevice(string port, string kind, int slots, bool synchronised = false)
         {
             link = Path.Combine(Environment.CurrentDirectory, port);
             File.Delete(link);
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
-            string exe = Directory.GetFiles(Path.Combine(dir, "stubs", "Conveyor", "bin"), "ConveyorStandIn.exe", SearchOption.AllDirectories).First();
-            socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 \"EXEC:mono {exe} {kind} {slots} {log}{(synchronised ? " synchronised" : "")}\"") { UseShellExecute = false });
-            for (int i = 0; i < 100 && !File.Exists(link); i++) Thread.Sleep(50);
+            string other;
+            if (kind == null)
+            {
+                End = link + "-device";
+                File.Delete(End);
+                other = $"PTY,link={End},raw,echo=0";
+            }
+            else
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(dir, "stubs"))) dir = Path.GetDirectoryName(dir);
+                string exe = Directory.GetFiles(Path.Combine(dir, "stubs", "Conveyor", "bin"), "ConveyorStandIn.exe", SearchOption.AllDirectories).First();
+                other = $"\"EXEC:mono {exe} {kind} {slots} {log}{(synchronised ? " synchronised" : "")}\"";
+            }
+            socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 {other}") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(link) && (End == null || File.Exists(End))); i++) Thread.Sleep(50);
         }
 
         public string[] Received => File.ReadAllLines(log);
@@ -43,6 +57,7 @@ namespace _renriZo.Tests
             socat.WaitForExit();
             File.Delete(log);
             File.Delete(link);
+            if (End != null) File.Delete(End);
         }
     }
 
@@ -182,40 +197,25 @@ namespace _renriZo.Tests
         [Fact]
         public void AZetolinkReplySplitAcrossPollsIsReadToItsLineEnd()
         {
-            // The test plays the device on the other end of a pseudo-terminal pair.
-            string link = Path.Combine(Environment.CurrentDirectory, "COM9"), end = link + "-device";
-            File.Delete(link);
-            File.Delete(end);
-            var socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 PTY,link={end},raw,echo=0") { UseShellExecute = false });
-            try
-            {
-                for (int i = 0; i < 100 && !(File.Exists(link) && File.Exists(end)); i++) Thread.Sleep(50);
-                using (var device = new FileStream(end, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
-                    WithConveyor("ZETOLINK", "COM9", () =>
+            // The test plays the device on the other end of a bare pseudo-terminal pair.
+            using (var dev = new ConveyorDevice("COM9", null, 0))
+            using (var device = new FileStream(dev.End, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+                WithConveyor("ZETOLINK", "COM9", () =>
+                {
+                    var reply = System.Threading.Tasks.Task.Run(() =>
                     {
-                        var reply = System.Threading.Tasks.Task.Run(() =>
+                        var b = new byte[64];
+                        for (int n = 0; !System.Text.Encoding.ASCII.GetString(b, 0, n).EndsWith("\r\n");) n += device.Read(b, n, b.Length - n);
+                        foreach (string part in new[] { "/RtrpAc", "kn\r\n" })
                         {
-                            var b = new byte[64];
-                            for (int n = 0; !System.Text.Encoding.ASCII.GetString(b, 0, n).EndsWith("\r\n");) n += device.Read(b, n, b.Length - n);
-                            foreach (string part in new[] { "/RtrpAc", "kn\r\n" })
-                            {
-                                device.Write(System.Text.Encoding.ASCII.GetBytes(part), 0, part.Length);
-                                device.Flush();
-                                Thread.Sleep(200);
-                            }
-                        });
-                        Assert.Equal(Conveyor.EConveyorResult.OK, Conveyor.conveyor.SynchronizeConveyor());
-                        reply.Wait();
+                            device.Write(System.Text.Encoding.ASCII.GetBytes(part), 0, part.Length);
+                            device.Flush();
+                            Thread.Sleep(200);
+                        }
                     });
-            }
-            finally
-            {
-                ConveyorCOM.SerialPort.Close();
-                socat.Kill();
-                socat.WaitForExit();
-                File.Delete(link);
-                File.Delete(end);
-            }
+                    Assert.Equal(Conveyor.EConveyorResult.OK, Conveyor.conveyor.SynchronizeConveyor());
+                    reply.Wait();
+                });
         }
 
         [Fact]
