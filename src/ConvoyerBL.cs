@@ -390,8 +390,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 spCascon.Write(sendCaracter);
 
                 // While the loop below polls, the timer resends SendCaracter every three command
-                // intervals in case the first one was lost. It is closed on both the success and
-                // the normal exit paths.
+                // intervals in case the first one was lost. It is closed on the success, the
+                // normal and the timeout exit paths.
                 TimerCascon timer = new TimerCascon(oconf.CabideiroTempoMilisegundosEntreComandos * 3);
                 timer.oconf = oconf;
                 timer.SendCaracter = sendCaracter;
@@ -421,6 +421,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         // timeout off and the loop waits until an answer comes.
                         if (DateTime.Now.Subtract(ult).Seconds > oconf.NumeroCiclosMaximoTentativaExecucaoComandoCascon / 1000) //Se foir maior que 2 segundos em trca de caracter tem um problema com o arduino, se o arduino não estiver nessa situação, por favor tirar de controle da Tablet
                         {
+                            timer.Close();
                             ClosingConnectionConvoyerCascon();
                             return "FAILURE";
                         }
@@ -532,7 +533,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                 Int32 QuemChamou = 1; //1 = CiclorConexao : OnCicleConnection; = 0 CicloPosicao: OnCicleDiscoverPosition;
                 string content = null;
                 // A new SerialPort replaces the static field on every call, so IsOpen below is
-                // checked on that new object.
+                // checked on that new object. The previous port is closed first.
+                if (m_PortaSerialCascon != null) ClosingConnectionConvoyerCascon();
                 m_PortaSerialCascon = new SerialPort();
                 Cascon cas = new Cascon();
                 try
@@ -631,6 +633,8 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                                 cas.State = false;
                                 return cas;
                             }
+                            // The reset's answer to "?" is the connect's own answer.
+                            if (content == "?") break;
                         }
                         else
                         {
@@ -1175,7 +1179,7 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         // single piece, so partial delivery checks only that article.
                         if (row.tkp_IDPecaCabideiro != null & IdArtEntryPartial > 0)
                         {
-                            LstResTicket = LstResTicket.Where(f => f.tkp_IDPecaCabideiro.Value == IdArtEntryPartial).ToList();
+                            LstResTicket = LstResTicket.Where(f => f.tkp_IDPecaCabideiro == IdArtEntryPartial).ToList();
                             break;
                         }
                     }
@@ -1649,10 +1653,11 @@ where pfx_CodigoLoja = {0} and pfx_NumeroSerie = {1} and pfx_NumeroTicket={2}
                         CapLote = LineFile.Substring(60, 3);
                     }
                 }
-                // TryParse also refreshes VariosCavideiro from CapLote here, so a numeric lot
-                // passes even when X is not 01, 05 or the extraction area. In that case no
-                // position update is made and only the log line runs.
-                if (X_Largura == "EXTRACAO" || int.TryParse(CapLote, out VariosCavideiro))
+                // TryParse refreshes VariosCavideiro from CapLote first, so the extraction area's
+                // 3-character lot is read too. A numeric lot passes even when X is not 01, 05 or
+                // the extraction area. In that case no position update is made and only the log
+                // line runs.
+                if (int.TryParse(CapLote, out VariosCavideiro) || X_Largura == "EXTRACAO")
                 {
                     //Primeiro Caso: B y = A01 então Q1
                     if (X_Largura == "01")

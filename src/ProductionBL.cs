@@ -341,9 +341,9 @@ namespace _renriZo
                     sbl.sbl_Position = nbPos;
                     foreach (SubLotItem sli in sbl.SubLotItem)
                     {
-                        // Each article's occupancy percentage is read with .Value, so it must be
-                        // non-null here.
-                        occupacion += sli.TicketPeca.tkp_PctOcupacaoCabideiro.Value;
+                        // An article with no occupancy percentage takes no room, as in
+                        // ProduceSubLot.
+                        occupacion += sli.TicketPeca.tkp_PctOcupacaoCabideiro.GetValueOrDefault();
 
                         if (occupacion > 100)
                         {

@@ -167,7 +167,7 @@ namespace _renriZo
             /** UPDATE TICKET - Total positions **/
             set nocount on
             declare @STP as int
-            select  @STP=(sum(isnull(pea_PctOcupacaoCabideiro, 0)) + 99)/100  
+            select  @STP=(isnull(sum(isnull(pea_PctOcupacaoCabideiro, 0)), 0) + 99)/100  
             from	TicketPeca tp
             inner join	Peca p on tp.tkp_CodigoPeca = p.pea_Codigo
             where tkp_NumeroTicket=@TckNr and tkp_NumeroSerie =  @TckSer;

@@ -72,7 +72,7 @@ namespace _renriZo
                                     sli.sli_ItemNr.ToString().PadLeft(2, '0') +
                                     sli.TicketPeca.tkp_IDPecaCabideiro.Value.ToString().PadLeft(5, '0') +
                                     sli.TicketPeca.Peca.pea_Nome.PadRight(30, ' ') +
-                                    sli.TicketPeca.tkp_PctOcupacaoCabideiro.Value.ToString().PadLeft(3, '0') +
+                                    sli.TicketPeca.tkp_PctOcupacaoCabideiro.GetValueOrDefault().ToString().PadLeft(3, '0') +
                                     "S" + Stat
                                     );
             }

@@ -247,6 +247,17 @@ namespace _renriZo.Tests
                     Assert.True(pos.State);
                     Assert.Equal("0007", pos.Where);
                 });
+            // A device not yet synchronised answers W: the reset sequence synchronises it and connects.
+            using (new ConveyorDevice("COM7", "cascon", 10))
+                WithConveyorSettings(() =>
+                {
+                    var bl = new ConvoyerBL();
+                    var oconf = ConfigBL.Configuracao;
+                    bool reset = oconf.CabideiroCasconPossuiFuncaoReset;
+                    oconf.CabideiroCasconPossuiFuncaoReset = true;
+                    try { Assert.True(bl.ConnectionConvoyerCascon(oconf, "COM7", 9600, "NONE", "NONE").State); }
+                    finally { bl.ClosingConnectionConvoyerCascon(); oconf.CabideiroCasconPossuiFuncaoReset = reset; }
+                });
         }
 
         static SubLot LoadedSubLot(int numero)
@@ -277,6 +288,10 @@ namespace _renriZo.Tests
             string head = sl.sbl_Serie.ToString().PadLeft(3, '0') + sl.sbl_Numero.ToString().PadLeft(4, '0') + "02";
             Assert.Equal(new[] { head + "0170301" + "Chemise".PadRight(30) + "060S1", head + "0270302" + "Chemise".PadRight(30) + "040S1" },
                 File.ReadAllLines(Path.Combine(dir, "AUTOMAT.IDE_002")));
+            // An article with no occupancy is written with 000.
+            sl.SubLotItem.First().TicketPeca.tkp_PctOcupacaoCabideiro = null;
+            TicketBL.CreateBattistaFileForSubLot1Line(sl, "1", dir);
+            Assert.Contains(File.ReadAllLines(Path.Combine(dir, "AUTOMAT.IDE_003")), l => l.EndsWith("000S1"));
             // Three batches waiting in the door's folder reach it in their numbers' order.
             string metal = Directory.CreateDirectory(Path.Combine(dir, "METAL")).FullName;
             for (int i = 1; i <= 3; i++)
@@ -319,6 +334,8 @@ namespace _renriZo.Tests
             // A piece read unloads and delivers that piece; read again, it is not counted twice.
             ProdSeed.Ticket(7032, DateTime.Now.AddHours(-3), 50, 50, 50);
             MyBL.ExecSQL("update TicketPeca set tkp_Status = 'D', tkp_Posicao = '7006' where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7032");
+            // A piece with no hanger id does not stop the check.
+            MyBL.ExecSQL("update TicketPeca set tkp_IDPecaCabideiro = null where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7032 and tkp_NumeroItem = 3");
             for (int i = 0; i < 2; i++)
             {
                 File.WriteAllText(Path.Combine(dir, "METAL", "CARDREAD.AM"), "Trak 1=70322\r\n");
@@ -359,6 +376,11 @@ namespace _renriZo.Tests
                 Assert.Equal(0, a.tkp_PosicaoCabideiroOrganizaLote);
             }
             Assert.False(File.Exists(Path.Combine(dir, "METAL", "AUTOMAT.AM")));
+            // Loaded into the extraction area ("#"), at its lot 007.
+            File.WriteAllText(Path.Combine(dir, "METAL", "AUTOMAT.AM"), "01909001000190011".PadRight(50) + "SL" + new string(' ', 7) + "#007\r\n");
+            new ConvoyerBL().Battista_MonitoringFile(TestDb.Shop, dir, Log5NetLocal.log, false, true, ConfigBL.Configuracao, "");
+            using (var dc = MyBL.GetNewDC(true))
+                Assert.Equal(7, dc.TicketPeca.Single(f => f.tkp_NumeroSerie == 19 && f.tkp_NumeroTicket == 9001).tkp_PosicaoCabideiroExtrator);
             Directory.Delete(dir, true);
         }
 
@@ -424,6 +446,9 @@ namespace _renriZo.Tests
             bool ok = false;
             WithConveyorSettings(() => ok = ConvoyerBL.RecordDispoTotalTicketNoEmail(LojaBL.CurrentLoja, 17, 7021, 7004, 2));
             Assert.True(ok);
+            // A ticket with no pieces yet needs no slot.
+            ProdSeed.Ticket(7023, issued);
+            Assert.Equal(new[] { 1, 0 }, new[] { TicketBL.RecalculPositionsNeededOnConveyor(17, 7021), TicketBL.RecalculPositionsNeededOnConveyor(17, 7023) });
             Assert.Equal(new[] { 7004, 7005 }, SlotRows().Where(f => f.pfx_NumeroTicket == 7021).Select(f => f.pfx_Posicao).ToArray());
             var a = ProdSeed.Articles(7021);
             Assert.All(a, f => Assert.Equal('D', f.tkp_Status));

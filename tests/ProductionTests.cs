@@ -297,6 +297,8 @@ namespace _renriZo.Tests
         {
             ProdSeed.Ticket(7006, DateTime.Now, 60, 50, 60, 30);
             DateLivraisonBL.InsertSubLots(new List<SubLot> { ProdSeed.SubLot(7006, 2, 3), ProdSeed.SubLot(7006, 1, 1, 2), ProdSeed.SubLot(7006, 3, 4) });
+            // An article with no occupancy takes no room.
+            MyBL.ExecSQL("update TicketPeca set tkp_PctOcupacaoCabideiro = null where tkp_NumeroSerie = 17 and tkp_NumeroTicket = 7006 and tkp_NumeroItem = 4");
             ProductionBL.UpdateSubLotsPosition(17, 7006, 7010);
             var byItem = ProdSeed.SubLots(7006).OrderBy(f => f.sbl_NumeroItem).ToList();
             Assert.Equal(7010, byItem[0].sbl_Position);
