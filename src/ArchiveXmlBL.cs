@@ -102,10 +102,10 @@ namespace _renriZo
             }
             catch (Exception ex)
             {
-                // Every failure is only logged, so the caller cannot tell whether the files, the
-                // signature or the database row were produced. A failure after SaveObject leaves
-                // the row saved without the zip or the event log.
+                // A failure is logged and passed on to the caller. Steps already done stay: a
+                // failure after SaveObject leaves the row saved without the zip or the event log.
                 Log5NetLocal.log.TraceException(ex);
+                throw;
             }
         }
         #endregion

@@ -101,6 +101,7 @@ namespace _renriZo
             catch (Exception ex)
             {
                 Log5NetLocal.log.TraceException(ex);
+                throw;
             }
         }
 
@@ -118,6 +119,7 @@ namespace _renriZo
             catch (Exception ex)
             {
                 Log5NetLocal.log.TraceException(ex);
+                throw;
             }
         }
 
@@ -501,7 +503,7 @@ namespace _renriZo
                         if (f != null)
                         {
                             object value = Row[c.ColumnName];
-                            if (value == DBNull.Value) value = "";
+                            if (value == DBNull.Value) value = f.PropertyType == typeof(String) ? "" : null;
                             f.SetValue(obj, value, null);
                         }
 

@@ -107,6 +107,7 @@ namespace _renriZo.Tests
             Assert.Equal(text + " CAISSE 6001 (6001)", second.jet_InfosCompl);
             Assert.Equal(first.jet_Signature, second.jet_SignaturePrecedente);
             Assert.False(second.jet_FirstSignature);
+            Assert.ThrowsAny<System.Data.SqlClient.SqlException>(() => MyBL.SaveObjectJET(second));
             Assert.True(SigningTests.VerifiesNF525($"{second.jet_ID},{second.jet_CodigoJETEventType},{second.jet_Date:yyyyMMddHHmmss},{second.jet_InfosCompl},O,{first.jet_Signature}", second.jet_Signature));
         }
 
@@ -139,6 +140,11 @@ namespace _renriZo.Tests
             var jet = PisteJetBL.GetPisteJET(DateTime.Today).Last();
             Assert.Equal(JETEventType.Types.ArchFiscalDePeriode.Codigo, jet.jet_CodigoJETEventType);
             Assert.StartsWith("20250614 Op:CAISSE 6001", jet.jet_InfosCompl);
+
+            // Failures reach the caller: the period saved again, a file where the folder should be.
+            Assert.ThrowsAny<System.Data.SqlClient.SqlException>(() => MyBL.SaveObject(ap));
+            File.WriteAllText(Path.Combine(dir, "file"), "");
+            Assert.ThrowsAny<IOException>(() => ArchiveXmlBL.ExportPeriod("20250614", Path.Combine(dir, "file"), "9.9.9"));
         }
 
         [Fact]
