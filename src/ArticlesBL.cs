@@ -155,9 +155,7 @@ namespace _renriZo
             using (_taltaTiaDataContext dc = GetNewDC())
             {
 
-                // The lookup is by name only, with no store filter, so an existing item with this
-                // name in any store is returned.
-                _PecaSearch = dc.Peca.FirstOrDefault(f => f.pea_Nome == name);
+                _PecaSearch = dc.Peca.FirstOrDefault(f => f.pea_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.pea_Nome == name);
                 if (_PecaSearch != null)
                     return _PecaSearch;
 
@@ -247,9 +245,7 @@ namespace _renriZo
         {
             using (_taltaTiaDataContext dc = GetNewDC())
             {
-                // Filters by code only, so when several stores share a code the first match is
-                // returned.
-                return dc.Peca.FirstOrDefault(f => f.pea_Codigo == CodigoPeca);
+                return dc.Peca.FirstOrDefault(f => f.pea_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.pea_Codigo == CodigoPeca);
 
             }
         }
@@ -268,7 +264,7 @@ namespace _renriZo
             if (CodigoPeca > 1)
                 using (_taltaTiaDataContext dc = GetNewDC())
                 {
-                    _result = dc.Peca.FirstOrDefault(f => f.pea_Codigo == CodigoPeca).pea_PctConveyorOccupCovers;
+                    _result = dc.Peca.FirstOrDefault(f => f.pea_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.pea_Codigo == CodigoPeca).pea_PctConveyorOccupCovers;
                 }
             return _result;
         }
@@ -285,7 +281,7 @@ namespace _renriZo
             if (CodigoPeca > 1)
                 using (_taltaTiaDataContext dc = GetNewDC())
                 {
-                    return dc.Peca.FirstOrDefault(f => f.pea_Codigo == CodigoPeca).pea_PctConveyorOccupCoversQuilts;
+                    return dc.Peca.FirstOrDefault(f => f.pea_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.pea_Codigo == CodigoPeca).pea_PctConveyorOccupCoversQuilts;
                 }
             else
                 return 0;

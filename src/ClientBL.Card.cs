@@ -339,11 +339,11 @@ namespace _renriZo
         }
         public static string GetIDCliente(long CodigoCliente)
         {
-            // The store code is right-padded to four characters and the client code is kept to its
-            // last six digits. For example store 12 and client 345 give "1200" + "000345" =
-            // "1200000345". A client code of 1234567 keeps only "234567", and a store code longer
-            // than four characters is not cut.
-            string IDCliente = LojaBL.CurrentLoja.loj_Codigo.ToString().PadRight(4, '0') +
+            // The store code is left-padded to four characters and the client code is kept to its
+            // last six digits. For example store 12 and client 345 give "0012" + "000345" =
+            // "0012000345", and store 120 gives "0120000345". A client code of 1234567 keeps only
+            // "234567", and a store code longer than four characters is not cut.
+            string IDCliente = LojaBL.CurrentLoja.loj_Codigo.ToString().PadLeft(4, '0') +
                            ("000000" + CodigoCliente.ToString()).Right(6);
 
 

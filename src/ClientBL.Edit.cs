@@ -325,6 +325,7 @@ namespace _renriZo
                 {
                     Log5NetLocal.log.Error(e.Message);
                     Log5NetLocal.log.TraceException(e);
+                    ret = null;
                 }
             }
 

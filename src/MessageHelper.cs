@@ -79,7 +79,7 @@ internal class MessageHelper {
                 break;
             case EFormat.NumeroVariasDecimaisNuloViraZero:
                 if ((!Texto.IsNumeric())) {
-                    ret = "NULL";
+                    ret = "0";
                 } else {
                     Texto = double.Parse(Texto).ToString("N" + CasasDecimais);
                     ret = Texto.Replace(CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, ".");

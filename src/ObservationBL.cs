@@ -164,14 +164,13 @@ namespace _renriZo
                 int ins = 0;
                 foreach (var ot in lst)
                 {
-                    // Lookup by code ignores the store column, so a row with the same code from
-                    // any store counts as a match and is updated, and UpdateFromOT then moves it
-                    // to the current store.
-                    ObservacaoTamanho ots = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_Codigo == ot.obt_Codigo);
+                    // Both lookups keep to the current store, so another store's row of the same
+                    // code or name is left as it is.
+                    ObservacaoTamanho ots = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obt_Codigo == ot.obt_Codigo);
                     // Both lookups go to the database per item, so rows inserted earlier in the
                     // same loop are not yet visible; two incoming items sharing a code are both
                     // queued for insert.
-                    ObservacaoTamanho otsl = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_Nome == ot.obt_Nome);
+                    ObservacaoTamanho otsl = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obt_Nome == ot.obt_Nome);
                     // A name match whose stored code is zero or negative is not overwritten; its
                     // name gets "_" appended so the incoming row no longer collides with it by
                     // name, and the incoming row is then inserted and counted.
@@ -219,8 +218,8 @@ namespace _renriZo
                 int ins = 0;
                 foreach (var ot in lst)
                 {
-                    ObservacaoCor ots = dc.ObservacaoCor.FirstOrDefault(f => f.obc_Codigo == ot.obc_Codigo);
-                    ObservacaoCor otsl = dc.ObservacaoCor.FirstOrDefault(f => f.obc_Nome == ot.obc_Nome);
+                    ObservacaoCor ots = dc.ObservacaoCor.FirstOrDefault(f => f.obc_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obc_Codigo == ot.obc_Codigo);
+                    ObservacaoCor otsl = dc.ObservacaoCor.FirstOrDefault(f => f.obc_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obc_Nome == ot.obc_Nome);
                     if (null == ots && null != otsl && !(otsl.obc_Codigo > 0))
                     {
                         otsl.obc_Nome += "_";
@@ -261,8 +260,8 @@ namespace _renriZo
                 int ins = 0;
                 foreach (var ot in lst)
                 {
-                    ObservacaoMarca ots = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_Codigo == ot.obm_Codigo);
-                    ObservacaoMarca otsl = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_Nome == ot.obm_Nome);
+                    ObservacaoMarca ots = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obm_Codigo == ot.obm_Codigo);
+                    ObservacaoMarca otsl = dc.ObservacaoMarca.FirstOrDefault(f => f.obm_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obm_Nome == ot.obm_Nome);
                     if (null == ots && null != otsl && !(otsl.obm_Codigo > 0))
                     {
                         otsl.obm_Nome+="_";

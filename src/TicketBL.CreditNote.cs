@@ -65,7 +65,7 @@ namespace _renriZo
                     // When LoadPecas is set, the item and service relations are filled from this
                     // context, so callers can read them without saving first.
                     if (LoadPecas)
-                        tkp.Peca = db.Peca.FirstOrDefault(f => f.pea_Codigo == tp.tkp_CodigoPeca);
+                        tkp.Peca = db.Peca.FirstOrDefault(f => f.pea_CodigoEmpresaLoja == tp.tkp_CodigoLoja && f.pea_Codigo == tp.tkp_CodigoPeca);
                     // Atribuição de variáveis não alteradas automaticamente
                     tkp.tkp_NumeroSerie = CreditNote.tck_Serie;
                     tkp.tkp_NumeroTicket = CreditNote.tck_Numero;

@@ -89,6 +89,16 @@ namespace _renriZo.Tests
             Assert.Equal(new[] { 0m, 10m }, pps.Select(p => p.pph_Balance).ToArray());
             Assert.Equal(new[] { 50m, 10m }, pps.Select(p => p.PrepaymentOperation.Single().ppo_Amount).ToArray());
             Assert.All(pps, p => Assert.Equal(3002, p.PrepaymentOperation.Single().ppo_TicketNumber));
+
+            // Shops 12 and 120 give the same client different ids.
+            try
+            {
+                LojaBL.CurrentLoja = new Loja { loj_Codigo = 12 };
+                string id12 = Id(3001);
+                LojaBL.CurrentLoja = new Loja { loj_Codigo = 120 };
+                Assert.NotEqual(id12, Id(3001));
+            }
+            finally { LojaBL.CurrentLoja = null; }
         }
 
         [Fact]

@@ -83,6 +83,11 @@ namespace _renriZo.Tests
             Assert.Equal('0', divers.pea_Ativo);
             Assert.Equal(divers.pea_Codigo, ArticlesBL.GetOrInsertNew_PecaDiversos(name).pea_Codigo);
             Assert.Equal(divers.pea_Codigo - 1, ArticlesBL.GetOrInsertNew_PecaDiversos(name + "b").pea_Codigo);
+            // Another shop's article of the same name is not taken.
+            MyBL.ExecSQL("DELETE FROM Peca WHERE pea_Codigo = 3004");
+            MyBL.ExecSQL(@"INSERT INTO Peca (pea_Codigo, pea_Ativo, pea_CodigoEmpresaLoja, pea_Imagem, pea_Nome, pea_NaoVaiParaProducao, pea_PctConveyorOccupCovers, pea_PctConveyorOccupCoversQuilts, pea_PrintCouponOnSecondPrinter)
+                           VALUES (3004, '0', @l, '', @n, '0', 0, 0, 0)", new SqlParameter("l", TestDb.Shop + 1), new SqlParameter("n", name + "c"));
+            Assert.Equal(TestDb.Shop, ArticlesBL.GetOrInsertNew_PecaDiversos(name + "c").pea_CodigoEmpresaLoja);
         }
 
         [Fact]
@@ -104,7 +109,7 @@ namespace _renriZo.Tests
         {
             string local = "Taille 3000 " + Guid.NewGuid().ToString("N").Substring(0, 8);
             int localCode = ObservationBL.GetOrInsertNew_ObservacaoTamanho(local).obt_Codigo;
-            MyBL.ExecSQL("DELETE FROM ObservacaoMarca WHERE obm_Codigo IN (3001, 3002)");
+            MyBL.ExecSQL("DELETE FROM ObservacaoMarca WHERE obm_Codigo IN (3001, 3002, 3003)");
             MyBL.ExecSQL("DELETE FROM ObservacaoTamanho WHERE obt_Codigo = 3002");
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3001, obm_Nome = "Marque 3001", obm_Ativo = '1' } });
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3001, obm_Nome = "Marque 3001 bis", obm_Ativo = '0' } });
@@ -113,8 +118,12 @@ namespace _renriZo.Tests
             // A central row whose name matches a local miscellaneous one renames the local one aside
             // and comes in.
             ObservationBL.InsertOrUpdateObsTamanho(new List<ObservacaoTamanho> { new ObservacaoTamanho { obt_Codigo = 3002, obt_Nome = local, obt_Ativo = '1' } });
+            // Another shop's row of the same code and name stays that shop's.
+            MyBL.ExecSQL("INSERT INTO ObservacaoMarca (obm_CodigoEmpresaLoja, obm_Codigo, obm_Ativo, obm_Nome) VALUES (" + (TestDb.Shop + 1) + ", 3003, '1', 'Marque 3003')");
+            ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3003, obm_Nome = "Marque 3003", obm_Ativo = '1' } });
             using (var dc = MyBL.GetNewDC(true))
             {
+                Assert.Equal(new[] { TestDb.Shop, TestDb.Shop + 1 }, dc.ObservacaoMarca.Where(f => f.obm_Codigo == 3003).Select(f => f.obm_CodigoEmpresaLoja).OrderBy(c => c).ToArray());
                 var brand = dc.ObservacaoMarca.Single(f => f.obm_Codigo == 3002);
                 Assert.False(dc.ObservacaoMarca.Any(f => f.obm_Codigo == 3001));
                 Assert.Equal("Marque 3001 bis", brand.obm_Nome);
