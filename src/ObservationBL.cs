@@ -164,8 +164,8 @@ namespace _renriZo
                 int ins = 0;
                 foreach (var ot in lst)
                 {
-                    // Both lookups keep to the current store, so another store's row of the same
-                    // code or name is left as it is.
+                    // Code and name are looked up in the current store only, so another store's
+                    // row is left as it is.
                     ObservacaoTamanho ots = dc.ObservacaoTamanho.FirstOrDefault(f => f.obt_CodigoEmpresaLoja == LojaBL.CurrentLoja.loj_Codigo && f.obt_Codigo == ot.obt_Codigo);
                     // Both lookups go to the database per item, so rows inserted earlier in the
                     // same loop are not yet visible; two incoming items sharing a code are both

@@ -163,9 +163,9 @@ namespace _renriZo.Tests
                 Cliente inserted = ClientBL.InsertClientByEditVM(vm);
                 Assert.NotNull(inserted);
                 Assert.Equal(inserted.cli_Codigo, vm.Codigo);
+                Assert.Equal(TestDb.Shop + (inserted.cli_Codigo > 9999 ? "0" : "00") + inserted.cli_Codigo, inserted.cli_IDCliente);
                 // A client the database refuses (a town longer than its column) is not returned.
                 Assert.Null(ClientBL.InsertClientByEditVM(new EditClientVM { Nom = "Garnier", Prenom = "Paul", Ville = new string('V', 51), CodigoPais = 1 }));
-                Assert.Equal(TestDb.Shop + (inserted.cli_Codigo > 9999 ? "0" : "00") + inserted.cli_Codigo, inserted.cli_IDCliente);
 
                 EditClientVM edit = ClientBL.GetEditClienteByCodigo(vm.Codigo);
                 Assert.Equal("Garnier", edit.Nom);

@@ -119,7 +119,7 @@ namespace _renriZo.Tests
             // and comes in.
             ObservationBL.InsertOrUpdateObsTamanho(new List<ObservacaoTamanho> { new ObservacaoTamanho { obt_Codigo = 3002, obt_Nome = local, obt_Ativo = '1' } });
             // Another shop's row of the same code and name stays that shop's.
-            MyBL.ExecSQL("INSERT INTO ObservacaoMarca (obm_CodigoEmpresaLoja, obm_Codigo, obm_Ativo, obm_Nome) VALUES (" + (TestDb.Shop + 1) + ", 3003, '1', 'Marque 3003')");
+            MyBL.ExecSQL("INSERT INTO ObservacaoMarca (obm_CodigoEmpresaLoja, obm_Codigo, obm_Ativo, obm_Nome) VALUES (@l, 3003, '1', 'Marque 3003')", new SqlParameter("l", TestDb.Shop + 1));
             ObservationBL.InsertOrUpdateObsMarca(new List<ObservacaoMarca> { new ObservacaoMarca { obm_Codigo = 3003, obm_Nome = "Marque 3003", obm_Ativo = '1' } });
             using (var dc = MyBL.GetNewDC(true))
             {
